@@ -1,0 +1,22 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    /// <summary>
+    /// While the dropdown is open, every state request is redirected to Active so hover and focus
+    /// cannot replace it.
+    /// </summary>
+    sealed class DropdownVisualStateManager : VisualStateManager
+    {
+        protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
+        { 
+            // The cast assumes this manager is attached only to SpectrumDropdown2. With any other
+            // control, the null cast throws.
+            if( (control as SpectrumDropdown2).IsDropDownOpen)
+                return base.GoToStateCore(control, templateRoot, "Active", group, state, useTransitions);
+            else
+                return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
+        }
+    }
+}

@@ -1,0 +1,161 @@
+namespace Adobe.SpectrumComponents.Controls
+{
+    using System;
+    using System.Runtime.InteropServices.WindowsRuntime;
+    using Windows.System;
+    using Windows.UI.Xaml;
+    using Windows.UI.Xaml.Automation.Peers;
+    using Windows.UI.Xaml.Automation.Provider;
+    using Windows.UI.Xaml.Controls;
+    using Windows.UI.Xaml.Input;
+    using Windows.UI.Xaml.Media;
+    using Windows.UI.Xaml.Shapes;
+
+    /// <summary>
+    /// Spectrum Select Menu list view item.
+    /// </summary>
+    internal sealed class SelectorListViewItem : ListViewItem
+    {
+        private const string PointerOverSelectedState = "PointerOverSelected";
+        private const string SelectedState = "Selected";
+        private bool isDivider = false;
+
+        /// <summary>
+        /// Dependency Property for source.
+        /// </summary>
+        private static readonly DependencyProperty SourceProperty =
+        DependencyProperty.Register("Source", typeof(System.Uri), typeof(SelectorListViewItem), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="T:SelectorListViewItem" /> class.
+        /// </summary>
+        public SelectorListViewItem()
+        {
+            // The constructor subscribes to the static ThemeEvents and never unsubscribes in the
+            // shown code, so the events keep each item reachable.
+            this.DefaultStyleKey = typeof(SelectorListViewItem);
+
+            // Theme, resolution scale and language are not resource dependent. They are context dependent and should trigger a manual resource update (by calling SetValue again or similar)
+            Utils.ThemeEvents.ThemeChanged += this.OnThemeChanged;
+
+            // Update the style when the scaling changes
+            Utils.ThemeEvents.ScaleChanged += this.OnThemeChanged;
+        }
+
+        /// <summary>
+        /// Occurs when the theme is changed.
+        /// </summary>
+        /// <param name="sender">Sender.</param>
+        /// <param name="e">Event arguments.</param>
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            // This runs for both theme and scale changes, and each time applies
+            // "SpectrumSelectorListViewItem". That style does not depend on IsDivider, so a
+            // divider item loses its separator style after a theme or scale change.
+            this.Style = Utils.ThemeResources.GetValue("SpectrumSelectorListViewItem") as Style;
+        }
+
+        /// <summary>
+        /// On GotFocus event function.
+        /// </summary>
+        /// <param name="e">Focus event arguments.</param>
+        protected override void OnGotFocus(RoutedEventArgs e)
+        {
+            base.OnGotFocus(e);
+            // Only a selected item switches state on focus. It goes to "PointerOverSelected" so
+            // the selection and the focus show together.
+            if (this.IsSelected == true)
+            {
+                VisualStateManager.GoToState(this, PointerOverSelectedState, true);
+            }
+        }
+
+        /// <summary>
+        /// On LostFocus event function.
+        /// </summary>
+        /// <param name="e">Focus event arguments.</param>
+        protected override void OnLostFocus(RoutedEventArgs e)
+        {
+            base.OnLostFocus(e);
+            // On losing focus, a selected item drops back to the plain "Selected" look.
+            if (this.IsSelected)
+            {
+                VisualStateManager.GoToState(this, SelectedState, true);
+            }
+        }
+
+        /// <summary>
+        /// On KeyDown event function.
+        /// </summary>
+        /// <param name="e">KeyRoutedEvents.</param>
+        protected override void OnKeyDown(KeyRoutedEventArgs e)
+        {
+            if (e.Key == VirtualKey.Space || e.Key == VirtualKey.Enter)
+            {
+                // Space and Enter only ever select the item. They never deselect it.
+                this.IsSelected = true;
+                e.Handled = true;
+            }
+            else if (e.Key == VirtualKey.Up)
+            {
+                // Up moves focus only when the next element upward is another list item, so
+                // keyboard navigation cannot leave the top of the list. The key is still marked
+                // handled either way.
+                if (FocusManager.FindNextFocusableElement(FocusNavigationDirection.Up) is SelectorListViewItem)
+                {
+                    FocusManager.TryMoveFocus(FocusNavigationDirection.Up);
+                }
+
+                e.Handled = true;
+            }
+            else if (e.Key == VirtualKey.Down)
+            {
+                // Down moves focus without checking the target, unlike Up, so it can leave the
+                // list at the bottom.
+                FocusManager.TryMoveFocus(FocusNavigationDirection.Down);
+                e.Handled = true;
+            }
+            else
+            {
+                // Other keys are left unhandled so they route on normally; base.OnKeyDown is never
+                // called for any key.
+                e.Handled = false;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the source dependency property.
+        /// </summary>
+        public System.Uri Source
+        {
+            get { return (System.Uri)this.GetValue(SourceProperty); }
+            set { this.SetValue(SourceProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the divider dependency property.
+        /// </summary>
+        public bool IsDivider
+        {
+            get
+            {
+                return this.isDivider;
+            }
+
+            set
+            {
+                // Setting IsDivider replaces Style immediately. Setting it to false applies
+                // "SpectrumSelectorListViewItemStyle", not the theme-handler key.
+                this.isDivider = value;
+                if (this.isDivider)
+                {
+                    this.Style = Utils.ThemeResources.GetValue("SpectrumSelectorListViewItemSeparatorStyle") as Style;
+                }
+                else
+                {
+                    this.Style = Utils.ThemeResources.GetValue("SpectrumSelectorListViewItemStyle") as Style;
+                }
+            }
+        }
+    }
+}

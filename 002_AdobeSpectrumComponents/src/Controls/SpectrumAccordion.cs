@@ -1,0 +1,43 @@
+using System;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using Windows.UI.Xaml.Media.Animation;
+using CommonSpectrumColors;
+using Adobe.SpectrumComponents.Controls;
+using Adobe.SpectrumComponents.Interfaces;
+using Windows.UI;
+using Adobe.SpectrumComponents.Utils.Extensions;
+using static CommonSpectrumColors.SpectrumForegroundColors;
+using Windows.Foundation.Metadata;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    /// <summary>
+    /// List view whose items are the accordion sections; the four section events below carry the
+    /// item and its index.
+    /// </summary>
+    public sealed class SpectrumAccordion : ListView, ISpectrumAccordion
+    {
+        public SpectrumAccordion()
+        {
+            // Points template lookup at this type instead of ListView, so the control picks up its
+            // own default style.
+            DefaultStyleKey = typeof(SpectrumAccordion);
+        }
+
+        public event EventHandler<SpectrumAccordionEventArgs> SectionOpening;
+
+        public event EventHandler<SpectrumAccordionEventArgs> SectionOpened;
+
+        public event EventHandler<SpectrumAccordionEventArgs> SectionClosing;
+
+        public event EventHandler<SpectrumAccordionEventArgs> SectionClosed;
+    }
+}

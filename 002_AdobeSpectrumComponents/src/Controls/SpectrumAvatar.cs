@@ -1,0 +1,66 @@
+using Adobe.SpectrumComponents.Utils;
+using System;
+using Windows.Foundation;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Data;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    internal sealed class SpectrumAvatar2 : Button
+    {
+
+        #region Source
+
+        /// <summary>
+        /// The <see cref="Windows.UI.Xaml.Media.ImageSource"/> of the avatar control.
+        /// </summary>
+        public ImageSource Source
+        {
+            get { return (ImageSource)GetValue(SourceProperty); }
+            set
+            {
+                SetValue(SourceProperty, value);
+            }
+        }
+        private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar2), new PropertyMetadata(null));
+        #endregion
+
+        public SpectrumAvatar2()
+        {
+            DefaultStyleKey = typeof(SpectrumAvatar2);
+
+            // Static events keep a reference to this control and are never unsubscribed here, so
+            // the control stays reachable for as long as ThemeEvents is.
+            ThemeEvents.ScaleChanged += OnSpectrumThemeChanged;
+            ThemeEvents.ThemeChanged += OnSpectrumThemeChanged;
+        }
+
+        private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)
+        {
+            Style = ThemeResources.GetValue("SpectrumAvatarStyle") as Style;
+        }
+    }
+
+    /// <summary>
+    /// Subtracts the parameter, rounds, then truncates down to a multiple of 4. Example: value 30.6
+    /// and parameter 2 give 29, then 28. Returns an int, not a double.
+    /// </summary>
+    internal sealed class RoundToGridConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            double input = (double)value;
+            double deduce = (double)parameter;
+
+            // return only multiple of 4 value
+            return ((int)Math.Round(input - deduce) / 4) * 4;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    internal sealed partial class SpectrumBreadcrumb2 : ContentControl
+    {
+        /// <summary>
+        /// Holds the path; other members assume it is never null after construction.
+        /// </summary>
+        internal static readonly DependencyProperty BreadcrumbItemsProperty =
+DependencyProperty.Register("BreadcrumbItems",
+typeof(ObservableCollection<string>),
+typeof(SpectrumBreadcrumb2),
+null);
+
+        internal static readonly DependencyProperty ItemsProperty =
+DependencyProperty.Register("Items",
+typeof(IList<string>),
+typeof(SpectrumBreadcrumb2),
+null);
+
+        public event EventHandler<SpectrumBreadcrumbEventArgs2> ItemSelected;
+        /// <summary>
+        /// Stays -1 until an item is selected.
+        /// </summary>
+        private int selectedIndex = -1;
+
+        public SpectrumBreadcrumb2()
+        {
+            this.DefaultStyleKey = typeof(SpectrumBreadcrumb2);
+            BreadcrumbItems = new ObservableCollection<string>();
+        }
+        /// <summary>
+        /// Copies the items, so later changes to the passed list are not seen.
+        /// </summary>
+        private void SetItems(IList<string> items)
+        {
+            BreadcrumbItems.Clear();
+            foreach (var item in items) {BreadcrumbItems.Add(item);}
+
+            OnApplyTemplate();
+        }
+
+        public void PushItem(string item)
+        {
+            if (!string.IsNullOrEmpty(item)) {BreadcrumbItems.Add(item);}
+
+            OnApplyTemplate();
+        }
+
+        public string PopItem()
+        {
+            // Popping an empty trail returns null and still redraws.
+            var item = default(string);
+            if (BreadcrumbItems.Count >= 1)
+            {
+                item = BreadcrumbItems.ElementAt(BreadcrumbItems.Count - 1);
+                BreadcrumbItems.RemoveAt(BreadcrumbItems.Count - 1);
+            }
+
+            OnApplyTemplate();
+
+            return item;
+        }
+
+        public void SelectIndex(int index)
+        {
+            // Out-of-range indices are ignored without raising ItemSelected.
+            if (index >= 0 && index <= BreadcrumbItems.Count - 1)
+            {
+                var item = BreadcrumbItems.ElementAt(index);
+                this.OnItemSelected(new SpectrumBreadcrumbEventArgs2(item, index));
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the whole trail; shown items are regenerated from BreadcrumbItems on every
+        /// change.
+        /// </summary>
+        protected override void OnApplyTemplate()
+        {
+            base.ApplyTemplate();
+            var StackPanel = (StackPanel)GetTemplateChild("Stack");
+
+            if (StackPanel == null) { return; }
+            StackPanel.Children.Clear();
+
+            if (BreadcrumbItems != null && BreadcrumbItems.Count == 0) { return;}
+
+            var i = 0;
+            // Separators only go between items, so the last item is added after the loop with i at
+            // Count - 1.
+            for (i = 0; i < BreadcrumbItems.Count - 1; i++)
+            {
+                SetItem(StackPanel.Children, BreadcrumbItems[i]);
+                SetSeperatorItem(StackPanel.Children);
+            }
+
+            SetItem(StackPanel.Children, BreadcrumbItems[i]);
+
+            // Layout must run so ActualWidth reflects the new children before measuring overflow.
+            UpdateLayout();
+
+            var breadcrumbItems = StackPanel.Children.OfType<SpectrumBreadcrumbItem>().ToList();
+            var separatorItems = StackPanel.Children.OfType<SpectrumBreadcrumbSeparator>().ToList();
+
+            var visIndex = 0;
+            // First turns items into overflow icons from the left, keeping the last item's text;
+            // if still too wide, collapses the first visible item and separator pair. Stops when
+            // nothing is left to hide.
+            while (StackPanel.ActualWidth > ActualWidth)
+            {
+                if (visIndex < breadcrumbItems.Count - 1)
+                {
+                    var item = breadcrumbItems?[visIndex];
+                    if (item == null) { break; }
+
+                    SetOverflowItem(item);
+                    visIndex++;
+                }
+                else
+                {
+                    var itemToHide = breadcrumbItems.FirstOrDefault(b => b.Visibility == Visibility.Visible);
+                    var separatorToHide = separatorItems.FirstOrDefault(b => b.Visibility == Visibility.Visible);
+                    if (itemToHide == null || separatorToHide == null) { break; }
+                    separatorToHide.Visibility = Visibility.Collapsed;
+                    itemToHide.Visibility = Visibility.Collapsed;
+                }
+
+                UpdateLayout();
+            }
+        }
+
+        private void SetSeperatorItem(Windows.UI.Xaml.Controls.UIElementCollection collection)
+        {
+            collection.Add(new SpectrumBreadcrumbSeparator());
+        }
+
+        private void SetOverflowItem(SpectrumBreadcrumbItem item)
+        {
+            item.Content = null;
+            item.Content = new SpectrumBreadcrumbOverflowItem();
+        }
+
+        private void OnItemSelected(SpectrumBreadcrumbEventArgs2 e)
+        {
+            // Handlers run before the trail is trimmed and see the full path.
+            ItemSelected?.Invoke(this, e);
+
+            selectedIndex = e.ItemIndex;
+
+            // Removes everything after the selected item; selecting index 1 of 4 removes 2 items.
+            for (var i = BreadcrumbItems.Count - e.ItemIndex - 1; i > 0; i--)
+            {
+                BreadcrumbItems.RemoveAt(BreadcrumbItems.Count - 1);
+            }
+
+            OnApplyTemplate();
+        }
+        internal ObservableCollection<string> BreadcrumbItems
+        {
+            get => (ObservableCollection<string>)GetValue(BreadcrumbItemsProperty);
+            set => SetValue(BreadcrumbItemsProperty, value);
+        }
+
+        /// <summary>
+        /// Reading returns a copy; editing it does not change the trail.
+        /// </summary>
+        public IList<string> Items {
+            get => BreadcrumbItems.ToList();
+            set => SetItems(value);
+        }
+        public int SelectedIndex => selectedIndex;
+    }
+}

@@ -1,0 +1,46 @@
+#pragma warning disable 1591
+
+namespace Adobe.SpectrumComponents.Controls
+{
+	using System;
+    using global::Windows.UI.Xaml;
+    using global::Windows.UI.Xaml.Controls;
+
+    #if VIEWOBJECTS_EXPORTS
+	[global::Windows.Foundation.Metadata.WebHostHidden]
+	#endif
+
+	#if !VIEWOBJECTS_EXPORTS
+	internal
+	#else
+	public
+	#endif
+	sealed class SpectrumFlyoutMenuItem2 : MenuFlyoutItem, ISpectrumFlyoutMenuItemClass
+	{
+		/// <summary>
+		/// Source Dependency Property Definition
+		/// </summary>
+		private static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(Uri), typeof(SpectrumFlyoutMenuItem2), new PropertyMetadata(null));
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SpectrumFlyoutMenuItem2" /> class.
+		/// </summary>
+		public SpectrumFlyoutMenuItem2()
+		{
+			this.DefaultStyleKey = typeof(SpectrumFlyoutMenuItem2);
+		}
+
+		#region ISpectrumFlyoutMenuItemClass implementation
+
+		/// <summary>
+		/// Gets or sets the Source property
+		/// </summary>
+		public Uri Source
+		{
+			get { return (Uri)GetValue(SourceProperty); }
+			set { SetValue(SourceProperty, value); }
+		}
+
+		#endregion
+	}
+}

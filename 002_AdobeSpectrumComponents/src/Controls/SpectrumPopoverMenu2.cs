@@ -1,0 +1,133 @@
+using System;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    /// <summary>
+    /// Popover menu on a ListView. Attached popover properties set on this control are copied onto
+    /// the template popup, and a selection or pointer release closes it when light dismiss is on.
+    /// </summary>
+    internal sealed class SpectrumPopoverMenu2 : ListView, Interfaces.ISpectrumPopover, ISpectrumPopoverMenuClass
+    {
+        internal static readonly DependencyProperty IsKeyBoardNavigationEnabledProperty = DependencyProperty.Register("IsKeyBoardNavigationEnabled",
+            typeof(bool), typeof(SpectrumPopoverMenu2), new PropertyMetadata(true));
+
+
+        private PopoverControl popup;
+        private ScrollViewer scrollViewer;
+
+        public event EventHandler<RoutedEventArgs> Opened;
+        public event EventHandler<RoutedEventArgs> Closed;
+
+        /// <summary>
+        /// Event that listens to the SpectrumPopoverMenu selection change.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void OnSpectrumPopoverMenuSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // A selection closes the menu only under light dismiss; otherwise the menu stays open
+            // for further picks.
+            if (PopoverProperties.GetIsLightDismissEnabled(this))
+            {
+                PopoverProperties.SetIsOpen(popup, false);
+            }
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            // The template must provide RootPopup and ScrollViewer of these types, or the lines
+            // below fail.
+            this.popup = this.GetTemplateChild("RootPopup") as PopoverControl;
+            this.popup.Opened += OnPopupOpened;
+            this.popup.Closed += OnPopupClosed;
+            this.scrollViewer = this.GetTemplateChild("ScrollViewer") as ScrollViewer;
+            // The flag is read once here, so changing it after the template is applied has no
+            // effect.
+            if (this.IsKeyBoardNavigationEnabled)
+            {
+                // handledEventsToo is true because the ScrollViewer and items mark these events
+                // handled before they reach the ListView. The handlers then replay them into the
+                // ListView's own On* overrides.
+                this.scrollViewer.AddHandler(ListView.KeyDownEvent, new Windows.UI.Xaml.Input.KeyEventHandler(KeyDownEventHandler), true);
+                this.scrollViewer.AddHandler(ListView.PointerReleasedEvent, new Windows.UI.Xaml.Input.PointerEventHandler(PointerReleasedEventHandler), true);
+                this.scrollViewer.AddHandler(ListView.PointerPressedEvent, new Windows.UI.Xaml.Input.PointerEventHandler(PointerPressedEventHandler), true);
+            }
+        }
+
+        private void PointerPressedEventHandler(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+        {
+            // The flag is cleared so the ListView override treats the press as unhandled.
+            e.Handled = false;
+            this.OnPointerPressed(e);
+        }
+
+        private void PointerReleasedEventHandler(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
+        {
+            e.Handled = false;
+            this.OnPointerReleased(e);
+            // A release anywhere in the list closes the menu under light dismiss, even if it does
+            // not change the selection.
+            if (this.popup != null && PopoverProperties.GetIsLightDismissEnabled(this))
+            {
+                PopoverProperties.SetIsOpen(this.popup, false);
+            }
+        }
+
+        private void OnPopupClosed(object sender, RoutedEventArgs e)
+        {
+            PopoverProperties.SetIsOpen(this, false);
+            this.Closed?.Invoke(this, new RoutedEventArgs());
+        }
+
+        private void OnPopupOpened(object sender, RoutedEventArgs e)
+        {
+            this.Opened?.Invoke(this, new RoutedEventArgs());
+        }
+
+        private void KeyDownEventHandler(object sender, Windows.UI.Xaml.Input.KeyRoutedEventArgs e)
+        {
+            e.Handled = false;
+            this.OnKeyDown(e);
+        }
+
+        public bool IsKeyBoardNavigationEnabled { get => (bool)GetValue(IsKeyBoardNavigationEnabledProperty); set => SetValue(IsKeyBoardNavigationEnabledProperty, value); }
+
+        /// <summary>
+        /// Method that listens to OnPopoverPropertiesChanged.
+        /// </summary>
+        /// <param name="property"></param>
+        void Interfaces.ISpectrumPopover.OnPopoverPropertiesChanged(string property)
+        {
+            // Property changes that arrive before the template is applied are dropped, not queued.
+            // The popup only gets values set after OnApplyTemplate.
+            if (popup == null)
+                return;
+
+            switch (property)
+            {
+                case "IsOpenProperty":
+                    PopoverProperties.SetIsOpen(popup, PopoverProperties.GetIsOpen(this));
+                    break;
+                case "PlacementModeProperty":
+                    PopoverProperties.SetPlacementMode(popup, PopoverProperties.GetPlacementMode(this));
+                    break;
+                case "PlacementTargetProperty":
+                    PopoverProperties.SetPlacementTarget(popup, PopoverProperties.GetPlacementTarget(this));
+                    break;
+                case "IsLightDismissEnabledProperty":
+                    PopoverProperties.SetIsLightDismissEnabled(popup, PopoverProperties.GetIsLightDismissEnabled(this));
+                    break;
+                case "HorizontalOffsetProperty":
+                    PopoverProperties.SetHorizontalOffset(popup, PopoverProperties.GetHorizontalOffset(this));
+                    break;
+                case "VerticalOffsetProperty":
+                    PopoverProperties.SetVerticalOffset(popup, PopoverProperties.GetVerticalOffset(this));
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using Adobe.SpectrumComponents.Controls;
+using Windows.Foundation.Metadata;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    /// <summary>
+    /// Spectrum Tooltip Class 
+    /// </summary>
+    internal sealed class SpectrumTooltipFlyout : Flyout, ISpectrumTooltipClass
+    {
+        /// <summary>
+        /// Type property getter setter
+        /// </summary>
+        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register("Type", typeof(TooltipType), typeof(SpectrumTooltipFlyout), new PropertyMetadata(TooltipType.Neutral));
+
+        /// <summary>
+        /// Text property getter setter
+        /// </summary>
+        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(SpectrumTooltipFlyout), new PropertyMetadata(string.Empty));
+
+        /// <summary>
+        /// Width property getter setter
+        /// </summary>
+        internal static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(double), typeof(SpectrumTooltipFlyout), new PropertyMetadata(0.0));
+
+        /// <summary>
+        /// Height property getter setter
+        /// </summary>
+        internal static readonly DependencyProperty HeightProperty = DependencyProperty.Register("Height", typeof(double), typeof(SpectrumTooltipFlyout), new PropertyMetadata(0.0));
+
+        /// <summary>
+        /// IsIconShown property getter setter
+        /// </summary>
+        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register("IsIconShown", typeof(bool), typeof(SpectrumTooltipFlyout), new PropertyMetadata(false));
+
+        /// <summary>
+        /// The spectrumToolTipPresenter
+        /// </summary>
+        private SpectrumTooltipPresenter spectrumToolTipPresenter;
+
+        /// <summary>
+        /// Gets or sets Type
+        /// </summary>
+        public TooltipType Type
+        {
+            get { return (TooltipType)GetValue(TypeProperty); }
+            set { SetValue(TypeProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets Text
+        /// </summary>
+        public string Text
+        {
+            get { return (string)GetValue(TextProperty); }
+            set { SetValue(TextProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets Width
+        /// </summary>
+        public double Width
+        {
+            get { return (double)GetValue(WidthProperty); }
+            set { SetValue(WidthProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets Height
+        /// </summary>
+        public double Height
+        {
+            get { return (double)GetValue(HeightProperty); }
+            set { SetValue(HeightProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets IsIconShown
+        /// </summary>
+        public bool IsIconShown
+        {
+            get { return (bool)GetValue(IsIconShownProperty); }
+            set { SetValue(IsIconShownProperty, value); }
+        }
+
+        /// <summary>
+        /// Called when [spectrum theme manager theme changed].
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="e">The e.</param>
+        private void OnSpectrumThemeManagerThemeChanged(object sender, RoutedEventArgs e)
+        {
+            // A new presenter is created on every call; CreatePresenter returns this field, so
+            // until the handler runs the flyout gets a null presenter.
+            this.spectrumToolTipPresenter = new SpectrumTooltipPresenter();
+        }
+
+        /// <summary>
+        /// Called when [spectrum tool tip opened].
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="e">The e.</param>
+        private void OnSpectrumToolTipOpened(object sender, object e)
+        {
+            // Input on the target passes through the flyout overlay, so the element under the
+            // tooltip still receives pointer input while it is open.
+            this.OverlayInputPassThroughElement = this.Target;
+            // The values below are copied only when the tooltip opens, so changes made while it is
+            // open show up the next time it opens.
+            if (this.spectrumToolTipPresenter != null)
+            {
+                this.spectrumToolTipPresenter.TooltipPlacement = this.Placement;
+                this.spectrumToolTipPresenter.Text = this.Text;
+                this.spectrumToolTipPresenter.Type = this.Type;
+                this.spectrumToolTipPresenter.Target = this.Target;
+                this.spectrumToolTipPresenter.IsIconShown = this.IsIconShown;
+                // A width of zero, the default, means unset, and the presenter keeps its own
+                // width; IsApproximately allows for floating-point rounding near zero.
+                if (!Utils.Helpers.SpectrumNumberUtilities.IsApproximately(this.Width, 0))
+                {
+                    this.spectrumToolTipPresenter.Width = this.Width;
+                }
+
+                // Height follows the same rule: the default zero leaves the presenter's height as
+                // it is.
+                if (!Utils.Helpers.SpectrumNumberUtilities.IsApproximately(this.Height, 0))
+                {
+                    this.spectrumToolTipPresenter.Height = this.Height;
+                }
+
+                // UpdatePresenter is called last so it sees every property assigned above.
+                this.spectrumToolTipPresenter.UpdatePresenter();
+            }
+        }
+
+        /// <summary>
+        /// Creates the presenter.
+        /// </summary>
+        /// <returns>Returns Control</returns>
+        protected override Control CreatePresenter()
+        {
+            // The presenter is never created here; this returns null unless
+            // OnSpectrumThemeManagerThemeChanged has already run.
+            return this.spectrumToolTipPresenter;
+        }
+    }
+}

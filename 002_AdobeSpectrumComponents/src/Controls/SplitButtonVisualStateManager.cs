@@ -1,0 +1,37 @@
+namespace Adobe.SpectrumComponents.Controls
+{
+    using Windows.Foundation.Collections;
+    using Windows.UI.Xaml;
+    using Windows.UI.Xaml.Controls;
+
+    /// <summary>
+    /// VSM for spectrum split button.
+    /// </summary>
+    internal sealed class SplitButtonVisualStateManager : VisualStateManager
+    {
+        /// <summary>
+        /// Go to state protected core.
+        /// </summary>
+        /// <param name="control">Control.</param>
+        /// <param name="templateRoot">Root.</param>
+        /// <param name="stateName">State.</param>
+        /// <param name="group">State group.</param>
+        /// <param name="state">State target.</param>
+        /// <param name="useTransitions">Whether to use transitions.</param>
+        /// <returns>Returns base - gotostate.</returns>
+        protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
+        {
+            // This requires the control to be a Button with a non-null Tag; otherwise it throws.
+            // The Tag is compared as text.
+            var contentButton = (control as Button).Tag.ToString();
+            // While the Tag reads "Opened", every state request shows "Pressed", so the button
+            // stays pressed while its menu is open.
+            if (contentButton == "Opened")
+            {
+                return base.GoToStateCore(control, templateRoot, "Pressed", group, state, useTransitions);
+            }
+
+            return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
+        }
+    }
+}

@@ -1,0 +1,125 @@
+namespace Adobe.SpectrumComponents.Controls
+{
+    using Windows.UI.Xaml;
+    using Windows.UI.Xaml.Controls;
+    using Windows.UI.Xaml.Media;
+
+    /// <summary>
+    /// Tab control.
+    /// </summary>
+    internal sealed partial class Tab : Pivot
+    {
+        /// <summary>
+        /// Dependency Property for Tab Variant.
+        /// </summary>
+        internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
+            "Variant",
+            typeof(DensityMode),
+            typeof(Tab),
+            new PropertyMetadata(DensityMode.Standard, (d, e) =>
+            {
+                ((Tab)d).OnVariantPropertyChanged(e);
+            }));
+
+        /// <summary>
+        /// Dependency Property for Tab IsQuiet.
+        /// </summary>
+        internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
+            "IsQuiet",
+            typeof(bool),
+            typeof(Tab),
+            new PropertyMetadata(false, (d, e) =>
+            {
+                ((Tab)d).OnIsQuietPropertyChanged();
+            }));
+
+        /// <summary>
+        /// Gets or sets the state of variant property.
+        /// </summary>
+        public DensityMode Variant
+        {
+            get { return (DensityMode)this.GetValue(VariantProperty); }
+            set { this.SetValue(VariantProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance is quiet.
+        /// </summary>
+        public bool IsQuiet
+        {
+            get { return (bool)this.GetValue(IsQuietProperty); }
+            set { this.SetValue(IsQuietProperty, value); }
+        }
+
+        /// <summary>
+        /// Method that runs these specified actions when starting.
+        /// </summary>
+        public Tab()
+        {
+            this.InitializeComponent();
+            // The style comes from the control's own XAML resources, which is why
+            // InitializeComponent must run first to load them.
+            this.Style = this.Resources["SpectrumTabStyle"] as Style;
+        }
+
+        /// <summary>
+        /// This writes the four holders declared in the XAML resources. A holder that is missing or
+        /// of a different type makes its cast null and throws.
+        /// </summary>
+        private void Update()
+        {
+            var variant = this.Variant;
+
+            if (variant == DensityMode.Compact)
+            {
+                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder2;
+                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder2;
+                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder2;
+                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder2;
+
+                height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsHeight");
+                // Compact always hides the rule, whatever IsQuiet is set to.
+                visbility.Value = Visibility.Collapsed;
+                textMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsBaseline");
+                iconMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsIconGap");
+            }
+            else
+            {
+                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder2;
+                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder2;
+                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder2;
+                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder2;
+
+                height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsHeight");
+                // Only Standard density honours IsQuiet, where quiet hides the rule.
+                visbility.Value = this.IsQuiet ? Visibility.Collapsed : Visibility.Visible;
+                textMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsBaseline");
+                iconMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsIconGap");
+            }
+        }
+
+        /// <summary>
+        /// Method that manages actions when the Variant property changes.
+        /// </summary>
+        /// <param name="e">Event arguments.</param>
+        private void OnVariantPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            // The values are boxed enums, so != compares references; any change notification
+            // counts as different, and Update runs every time.
+            if (e.OldValue != e.NewValue)
+            {
+                this.Update();
+            }
+        }
+
+        /// <summary>
+        /// Method that manages actions when the IsQuiet property changes.
+        /// </summary>
+        private void OnIsQuietPropertyChanged()
+        {
+            // IsQuiet re-runs the whole Update, since the rule's visibility depends on both
+            // IsQuiet and Variant.
+            this.Update();
+        }
+    }
+}

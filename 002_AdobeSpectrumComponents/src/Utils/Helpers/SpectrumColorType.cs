@@ -1,0 +1,11 @@
+namespace Adobe.SpectrumComponents.Utils.Helpers
+{
+	/// <summary>
+	/// Names which pair of channels, with alpha, a colour is expressed in.
+	/// </summary>
+	public enum SpectrumColorType
+	{
+		RGBA,
+		HSVA
+	}
+}

@@ -1,0 +1,94 @@
+using System;
+using Windows.UI.Xaml;
+
+namespace Adobe.SpectrumComponents.Utils
+{
+    /// <summary>
+    /// Loads the current theme's dictionaries into the application resources on first lookup and
+    /// then reads values from there.
+    /// </summary>
+    internal static class ThemeResources2
+    {
+        static bool initalized = false;
+        static string lightThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Light/SpectrumThemeLight.xaml";
+        static string lightestThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Lightest/SpectrumThemeLightest.xaml";
+        static string darkThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Dark/SpectrumThemeDark.xaml";
+        static string darkestThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Darkest/SpectrumThemeDarkest.xaml";
+        static string lightResource = "ms-appx:///Adobe.SpectrumComponents/Themes/Light/SpectrumLightDesktop.xaml";
+        static string lightestResource = "ms-appx:///Adobe.SpectrumComponents/Themes/Lightest/SpectrumLightestDesktop.xaml";
+        static string darkResource = "ms-appx:///Adobe.SpectrumComponents/Themes/Dark/SpectrumDarkDesktop.xaml";
+        static string darkestResource = "ms-appx:///Adobe.SpectrumComponents/Themes/Darkest/SpectrumDarkestDesktop.xaml";
+
+        /// <summary>
+        /// Read only on the first GetValue call; changing it afterwards does not reload the
+        /// dictionaries already merged.
+        /// </summary>
+        public static SpectrumThemeVariant CurrentTheme { get; set; }
+
+        static string GetCurrentThemePath()
+        {
+            switch (CurrentTheme)
+            {
+                case SpectrumThemeVariant.Lightest:
+                    return lightestThemeSource;
+                case SpectrumThemeVariant.Light:
+                    return lightThemeSource;
+                case SpectrumThemeVariant.Dark:
+                    return darkThemeSource;
+                case SpectrumThemeVariant.Darkest:
+                    return darkestThemeSource;
+            }
+
+            // Reached for an undefined enum value; new Uri then throws on the null path in
+            // GetValue.
+            return null;
+        }
+
+        static string GetCurrentResourcePath()
+        {
+            switch (CurrentTheme)
+            {
+                case SpectrumThemeVariant.Lightest:
+                    return lightestResource;
+                case SpectrumThemeVariant.Light:
+                    return lightResource;
+                case SpectrumThemeVariant.Dark:
+                    return darkResource;
+                case SpectrumThemeVariant.Darkest:
+                    return darkestResource;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Must run on the UI thread with Application.Current set. The flag is not locked, so
+        /// concurrent first calls could merge the dictionaries twice.
+        /// </summary>
+        public static object GetValue(string resourceName)
+        {
+            if (!initalized)
+            {
+                // Order matters: theme colours first, then desktop sizes, then styles, so the
+                // styles can resolve both through the merged dictionaries.
+                ResourceDictionary lightThemeResource = new ResourceDictionary();
+                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(), UriKind.RelativeOrAbsolute));
+                Application.Current.Resources.MergedDictionaries.Add(lightThemeResource);
+
+                ResourceDictionary csresource = new ResourceDictionary();
+                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(), UriKind.RelativeOrAbsolute));
+                Application.Current.Resources.MergedDictionaries.Add(csresource);
+
+                ResourceDictionary spectrumStyles = new ResourceDictionary();
+                Application.LoadComponent(spectrumStyles, new Uri("ms-appx:///Adobe.SpectrumComponents/SpectrumStyles.xaml", UriKind.RelativeOrAbsolute));
+                Application.Current.Resources.MergedDictionaries.Add(spectrumStyles);
+
+                // Set only after all three loads succeed, so a failed load is retried on the next
+                // call.
+                initalized = true;
+            }
+            // Returns null when no merged or application dictionary holds the key.
+            return Application.Current.Resources[resourceName];
+        }
+    }
+}
