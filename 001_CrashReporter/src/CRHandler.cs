@@ -510,9 +510,9 @@ namespace CrashReporter
                     var contentDialog = new CrashReportDialog(ApplicationLocale, ApplicationDisplayName, allowDontAskOptions);
                     await contentDialog.ShowAsync();
                     
-                    // NeverSend and DontSend clean up in the same way here. Any difference in
+                    // DontAskDontSend and DontSend clean up in the same way here. Any difference in
                     // stored preference comes only from the dialog itself.
-                    if (contentDialog.Result == CrashDialogResult.NeverSend)
+                    if (contentDialog.Result == CrashDialogResult.DontAskDontSend)
                     {
                         // Clear the files.
                         String crid = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
@@ -913,9 +913,8 @@ namespace CrashReporter
             }
 
             UserSetting.CreateCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId], UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.CRSessionId]));
-            // LastProcessId is written back with its own stored value. The id of the crashing
-            // process is not taken here.
-            UserSetting.CreateCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastProcessId], UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastProcessId]));
+            // LastProcessId takes the id of the crashing process, so the next launch looks for its dump.
+            UserSetting.CreateCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastProcessId], UserSetting.GetCurrentProcessId());
         }
 
         private void CheckLastSessionCrashed()

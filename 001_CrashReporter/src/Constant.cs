@@ -18,7 +18,8 @@ namespace CrashReporter
             CrashLogExtension,
             CRLockFileExtension,
             CRCustomFileExtension,
-            CRCrashDumpFolderName
+            CRCrashDumpFolderName,
+            CRMinidumpExtension
         }
 
         /// <summary>
@@ -53,7 +54,8 @@ namespace CrashReporter
             {CrashLogFile.CRLogsFolder,"CRLogs" },
             {CrashLogFile.CRLockFileExtension,".lck"},
             {CrashLogFile.CRCustomFileExtension,".custom"},
-            {CrashLogFile.CRCrashDumpFolderName,"Dumps"}
+            {CrashLogFile.CRCrashDumpFolderName,"Dumps"},
+            {CrashLogFile.CRMinidumpExtension,".dmp"}
         };
 
         /// <summary>

@@ -64,6 +64,11 @@ namespace CrashReporter
         public bool NeverAskFlag { get; set; }
 
         /// <summary>
+        /// Gets the button that closed the dialog; Nothing until one is clicked.
+        /// </summary>
+        public CrashDialogResult Result { get; private set; }
+
+        /// <summary>
         /// Gets or Sets debug log file created foe CRDialog.
         /// </summary>
         internal static StorageFile logFile;

@@ -15,7 +15,7 @@ namespace CrashReporter
     [Version(16973824)]
     [Activatable(16973824)]
     [Static(typeof(ICRClientStatic), 16973824)]
-    internal sealed class CrashReporterClient : ICRClientClass
+    public sealed class CrashReporterClient : ICRClientClass
     {
         internal static StorageFile logFile;
         /// <summary>

@@ -69,7 +69,7 @@ namespace CrashReporter
                     var httpClient = new HttpClient();
                     var postResponse = await httpClient.PostAsync(new Uri(uploadUrl), formData);
 
-                    var receivedResponse = postResponse.Content.ReadAsStringAsync().GetResults();
+                    var receivedResponse = await postResponse.Content.ReadAsStringAsync();
                     // An empty or whitespace body counts as not accepted, and the file is kept.
                     if (string.IsNullOrWhiteSpace(receivedResponse))
                     {
@@ -112,7 +112,7 @@ namespace CrashReporter
                 httpRequest.Method = HttpMethod.Post;
 
                 var response = await httpClient.SendRequestAsync(httpRequest);
-                var result = response.Content.ReadAsStringAsync().GetResults();
+                var result = await response.Content.ReadAsStringAsync();
                 return result;
             }
             catch(Exception ex)

@@ -77,7 +77,7 @@ namespace CrashReporter
 
             // Check if this is a high beam user
             if (!string.IsNullOrWhiteSpace(hbSessionId))
-                crashReport.Add(new XElement(UserSettingDictionary[UserSetting.HighbeamSessionId].ToLower(), hbSessionId));
+                crashReport.Add(new XElement(UserSettingDictionary[Constant.UserSetting.HighbeamSessionId].ToLower(), hbSessionId));
 
             document.Add(crashReport);
             return document;
