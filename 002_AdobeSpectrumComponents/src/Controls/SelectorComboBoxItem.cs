@@ -15,8 +15,8 @@ namespace Adobe.SpectrumComponents.Controls
         {
             DefaultStyleKey = typeof(SelectorComboBoxItem);
             // Both theme and scale changes reapply the item style.
-            ThemeEvents.ThemeChanged += OnThemeChanged;
-            ThemeEvents.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
 
         #region DependencyProperties

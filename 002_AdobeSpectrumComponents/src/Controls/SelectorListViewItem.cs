@@ -31,15 +31,15 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SelectorListViewItem()
         {
-            // The constructor subscribes to the static ThemeEvents and never unsubscribes in the
+            // The constructor subscribes to the static SpectrumThemeManager events and never unsubscribes in the
             // shown code, so the events keep each item reachable.
             this.DefaultStyleKey = typeof(SelectorListViewItem);
 
             // Theme, resolution scale and language are not resource dependent. They are context dependent and should trigger a manual resource update (by calling SetValue again or similar)
-            Utils.ThemeEvents.ThemeChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ThemeChanged += this.OnThemeChanged;
 
             // Update the style when the scaling changes
-            Utils.ThemeEvents.ScaleChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ScaleChanged += this.OnThemeChanged;
         }
 
         /// <summary>

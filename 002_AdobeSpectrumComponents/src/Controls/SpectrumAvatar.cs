@@ -32,9 +32,9 @@ namespace Adobe.SpectrumComponents.Controls
             DefaultStyleKey = typeof(SpectrumAvatar2);
 
             // Static events keep a reference to this control and are never unsubscribed here, so
-            // the control stays reachable for as long as ThemeEvents is.
-            ThemeEvents.ScaleChanged += OnSpectrumThemeChanged;
-            ThemeEvents.ThemeChanged += OnSpectrumThemeChanged;
+            // the control stays reachable for as long as SpectrumThemeManager is.
+            SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
         }
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

@@ -85,8 +85,8 @@ namespace Adobe.SpectrumComponents.Controls
 
             // The static events keep a reference to this instance for as long as the handlers stay
             // attached.
-            ThemeEvents.ThemeChanged += OnThemeChanged;
-            ThemeEvents.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

@@ -56,8 +56,8 @@ namespace Adobe.SpectrumComponents.Controls
             
             // These subscriptions are never removed, so the static events keep each instance
             // alive.
-            ThemeEvents.ThemeChanged += OnThemeChanged;
-            ThemeEvents.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

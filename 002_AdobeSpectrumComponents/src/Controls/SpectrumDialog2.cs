@@ -190,13 +190,13 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Hooks both theme events to the same handler. No detach is shown here, so the handlers
-        /// stay attached as long as ThemeEvents holds them.
+        /// stay attached as long as SpectrumThemeManager holds them.
         /// </summary>
         public SpectrumDialog2()
         {
             DefaultStyleKey = typeof(SpectrumDialog2);
-            ThemeEvents.ScaleChanged += OnSpectrumThemeChanged;
-            ThemeEvents.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
         }
 
         #endregion

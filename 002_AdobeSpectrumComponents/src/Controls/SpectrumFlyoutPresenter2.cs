@@ -20,8 +20,8 @@ namespace Adobe.SpectrumComponents.Controls
 		public SpectrumFlyoutPresenter2()
 		{
 			this.DefaultStyleKey = typeof(SpectrumFlyoutPresenter2);
-			ThemeEvents.ThemeChanged += OnSpectrumThemeChanged;
-			ThemeEvents.ScaleChanged += OnSpectrumThemeChanged;
+			SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+			SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
 		}
 
 		private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

@@ -31,8 +31,8 @@ namespace Adobe.SpectrumComponents.Controls
         {
             this.DefaultStyleKey = typeof(SpectrumRadioButton2);          
 
-            ThemeEvents.ScaleChanged += OnSpectrumThemeChanged;
-            ThemeEvents.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
         }
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

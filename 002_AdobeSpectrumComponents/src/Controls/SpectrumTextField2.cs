@@ -391,7 +391,7 @@ namespace Adobe.SpectrumComponents.Controls
             double quietPadding = 3;
 
             // The bottom margin is 4 at the Small scale and 2 at any other scale.
-            var leftMarginPadding = ThemeEvents.GetSpectrumScale() == Spectrum_ScaleType.Small ? 4 : 2;
+            var leftMarginPadding = SpectrumThemeManager.GetSpectrumScale() == SpectrumScale.Desktop ? 4 : 2;
 
             switch (State)
             {

@@ -7,7 +7,7 @@ namespace Adobe.SpectrumComponents.Utils
     /// Loads the current theme's dictionaries into the application resources on first lookup and
     /// then reads values from there.
     /// </summary>
-    internal static class ThemeResources2
+    internal static class ThemeResources
     {
         static bool initalized = false;
         static string lightThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Light/SpectrumThemeLight.xaml";

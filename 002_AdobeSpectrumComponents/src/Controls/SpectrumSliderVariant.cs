@@ -1,0 +1,8 @@
+namespace Adobe.SpectrumComponents.Controls
+{
+    public enum SpectrumSliderVariant
+    {
+        Standard = 0,
+        Filled = 1,
+    }
+}

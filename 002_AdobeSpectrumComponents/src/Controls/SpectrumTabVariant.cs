@@ -1,0 +1,8 @@
+namespace Adobe.SpectrumComponents.Controls
+{
+    public enum SpectrumTabVariant
+    {
+        Default = 0,
+        Compact = 1,
+    }
+}
