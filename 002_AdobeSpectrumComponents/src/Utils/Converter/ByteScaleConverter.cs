@@ -16,9 +16,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         }
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            var val = (byte)value;
+            // The scaled double times the parameter, rounded back to a byte: about 0.502 with
+            // parameter 255 gives 128.
+            var val = (Double)value;
             var mod = (Double)parameter;
-            return (Double)val * mod;
+            return (byte)Math.Round(val * mod);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     {
         /// <summary>
         /// Negates a double and flips a bool; any other value, including null, is returned
-        /// unchanged.
+        /// unchanged. Inverting is its own inverse, so ConvertBack does the same.
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, string language)
         {
@@ -27,9 +27,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         }
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            double v = (double)value;
-            double p = (double)parameter;
-            return v + p;
+            return Convert(value, targetType, parameter, language);
         }
     }
 }
