@@ -24,7 +24,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Occurs when the long press action is performed.
         /// </summary>
-        public event EventHandler<SpectrumLongPressEventArgs2> LongClick;
+        public event EventHandler<SpectrumLongPressEventArgs> LongClick;
 
         /// <summary>
         /// Occurs when the action button is clicked.
@@ -158,7 +158,7 @@ namespace Adobe.SpectrumComponents.Controls
             if(!this.IsHoldIconVisible) return;
             if(!longPressedInvoked && args.HoldingState== HoldingState.Started)
             {
-                LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(args.HoldingState,args.PointerDeviceType));
+                LongClick?.Invoke(this, new SpectrumLongPressEventArgs(args.HoldingState,args.PointerDeviceType));
                 longPressedInvoked = true;
             }
         }
@@ -312,7 +312,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             if (e.HoldingState == HoldingState.Started)
             {
-                LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(e.HoldingState, e.PointerDeviceType));
+                LongClick?.Invoke(this, new SpectrumLongPressEventArgs(e.HoldingState, e.PointerDeviceType));
             }
         }
 

@@ -54,7 +54,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Fires whrn <see cref="SpectrumToolButton"/> is being pressed.
         /// </summary>
-        public event EventHandler<SpectrumLongPressEventArgs2> LongClick;
+        public event EventHandler<SpectrumLongPressEventArgs> LongClick;
 
         /// <summary>
         /// Fires after the user has pressed the <see cref="SpectrumToolButton"/> for <see 
@@ -161,7 +161,7 @@ namespace Adobe.SpectrumComponents.Controls
 
                 if (!longPressedInvoked && args.HoldingState == HoldingState.Started)
                 {
-                    LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(args.HoldingState, args.PointerDeviceType));
+                    LongClick?.Invoke(this, new SpectrumLongPressEventArgs(args.HoldingState, args.PointerDeviceType));
                     longPressedInvoked = true;
                 }
             }
@@ -338,7 +338,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (e.HoldingState == HoldingState.Started && IsHoldIconVisible)
             {
-                LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(e.HoldingState, e.PointerDeviceType));
+                LongClick?.Invoke(this, new SpectrumLongPressEventArgs(e.HoldingState, e.PointerDeviceType));
                 longPressedInvoked = true;
             }
         }

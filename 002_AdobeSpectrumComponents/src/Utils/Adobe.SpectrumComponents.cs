@@ -35,6 +35,30 @@ namespace Adobe.SpectrumComponents.Utils
         /// </summary>
         object GetValue(string resourceName);
     }
+    [global::Windows.Foundation.Metadata.GuidAttribute(0x3c1d5a72, 0x6e0b, 0x5d1f, 0x8a, 0x41, 0x2f, 0x90, 0xc7, 0x1e, 0x55, 0x08)]
+    [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
+    [global::Windows.Foundation.Metadata.ExclusiveToAttribute(typeof(global::Adobe.SpectrumComponents.Utils.SpectrumResourceProvider))]
+    internal interface ISpectrumResourceProviderClass
+    {
+    }
+    [global::Windows.Foundation.Metadata.GuidAttribute(0x7a4e2b19, 0x0c3d, 0x5f62, 0x91, 0x5e, 0x0b, 0x7c, 0x24, 0xd8, 0x3a, 0x6f)]
+    [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
+    [global::Windows.Foundation.Metadata.ExclusiveToAttribute(typeof(global::Adobe.SpectrumComponents.Utils.SpectrumThemeManager))]
+    internal interface ISpectrumThemeManagerClass
+    {
+    }
+    [global::Windows.Foundation.Metadata.GuidAttribute(0x1f8c6d40, 0x9b27, 0x5a3e, 0x6c, 0x02, 0xe4, 0x5b, 0x71, 0x9d, 0x20, 0xc3)]
+    [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
+    [global::Windows.Foundation.Metadata.ExclusiveToAttribute(typeof(global::Adobe.SpectrumComponents.Utils.SpectrumUIHelper))]
+    internal interface ISpectrumUIHelperClass
+    {
+    }
+    [global::Windows.Foundation.Metadata.GuidAttribute(0x5e2a9c07, 0x41f6, 0x5b8d, 0x73, 0xa9, 0x1c, 0x0e, 0x86, 0x4f, 0xb2, 0x15)]
+    [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
+    [global::Windows.Foundation.Metadata.ExclusiveToAttribute(typeof(global::Adobe.SpectrumComponents.Utils.SpectrumUnitTestResourceProvider))]
+    internal interface ISpectrumUnitTestResourceProviderClass
+    {
+    }
     [global::Windows.UI.Xaml.Data.BindableAttribute]
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -44,16 +68,20 @@ namespace Adobe.SpectrumComponents.Utils
     {
         // Static properties.
         
-        public static extern bool IsUnitTestApp { get; set; }
+        public static bool IsUnitTestApp { get; set; }
         
         // Static methods.
         
-        public static extern object GetValue(string resourceName);
+        public static object GetValue(string resourceName)
+        {
+            // A unit-test app reads the dictionaries of its own chosen theme instead of the application's.
+            return IsUnitTestApp ? SpectrumUnitTestResourceProvider.GetValue(resourceName) : ThemeResources.GetValue(resourceName);
+        }
         /// <summary>
         /// IStringable lets the Windows Runtime ask any instance for a string form, and every class
         /// in this namespace implements it the same way.
         /// </summary>
-        extern string global::Windows.Foundation.IStringable.ToString();
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     public enum SpectrumFonts
@@ -98,43 +126,82 @@ namespace Adobe.SpectrumComponents.Utils
         // Static events.
         
         [System.Runtime.CompilerServices.SpecialNameAttribute]
-        public static extern event global::Windows.Foundation.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> ScaleChanged;
+        public static event global::System.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> ScaleChanged;
         
         /// <summary>
         /// ScaleChanged and ThemeChanged are static events, so handlers stay attached for the life
         /// of the process unless callers remove them.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialNameAttribute]
-        public static extern event global::Windows.Foundation.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> ThemeChanged;
+        public static event global::System.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> ThemeChanged;
+
+        private static global::Adobe.SpectrumComponents.Utils.SpectrumScale currentScale;
+        private static global::Adobe.SpectrumComponents.Utils.SpectrumTheme currentTheme;
         
         // Static methods.
         
-        public static extern global::Adobe.SpectrumComponents.Utils.SpectrumScale GetSpectrumScale();
+        public static global::Adobe.SpectrumComponents.Utils.SpectrumScale GetSpectrumScale() { return currentScale; }
         
         /// <summary>
         /// GetSpectrumTheme and GetSpectrumScale read back the state that InitializeSpectrum and
         /// the Set methods write.
         /// </summary>
-        public static extern global::Adobe.SpectrumComponents.Utils.SpectrumTheme GetSpectrumTheme();
+        public static global::Adobe.SpectrumComponents.Utils.SpectrumTheme GetSpectrumTheme() { return currentTheme; }
         
         /// <summary>
         /// InitializeSpectrum takes scale and theme together, so both are set in one call rather
         /// than through two separate Set calls.
         /// </summary>
-        public static extern void InitializeSpectrum(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale, global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
+        public static void InitializeSpectrum(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale, global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
+        {
+            currentScale = scale;
+            currentTheme = theme;
+            ThemeResources.CurrentTheme = ResolveTheme(theme);
+            ThemeResources.Reload();
+        }
         /// <summary>
         /// The font is set apart from InitializeSpectrum, so it is not one of the values that call
         /// takes.
         /// </summary>
-        public static extern void SetSpectrumFont(global::Adobe.SpectrumComponents.Utils.SpectrumFonts font);
-        public static extern void SetSpectrumScale(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale);
-        public static extern void SetSpectrumTheme(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
+        public static void SetSpectrumFont(global::Adobe.SpectrumComponents.Utils.SpectrumFonts font)
+        {
+            // The default control templates take their font from this application resource.
+            global::Windows.UI.Xaml.Application.Current.Resources["ContentControlThemeFontFamily"] = new global::Windows.UI.Xaml.Media.FontFamily(font.ToString());
+        }
+        public static void SetSpectrumScale(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale)
+        {
+            currentScale = scale;
+            ThemeResources.Reload();
+            ScaleChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
+        }
+        public static void SetSpectrumTheme(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
+        {
+            currentTheme = theme;
+            UpdateSpectrumColors(theme);
+        }
         /// <summary>
         /// UpdateSpectrumColors takes a theme separately from SetSpectrumTheme, so it can be called
         /// with a theme other than the one GetSpectrumTheme returns.
         /// </summary>
-        public static extern void UpdateSpectrumColors(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public static void UpdateSpectrumColors(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
+        {
+            ThemeResources.CurrentTheme = ResolveTheme(theme);
+            ThemeResources.Reload();
+            ThemeChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
+        }
+
+        /// <summary>
+        /// SystemDefault follows the theme that the system gives the application.
+        /// </summary>
+        internal static SpectrumThemeVariant ResolveTheme(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
+        {
+            if (theme != global::Adobe.SpectrumComponents.Utils.SpectrumTheme.SystemDefault)
+            {
+                return (SpectrumThemeVariant)theme;
+            }
+            return global::Windows.UI.Xaml.Application.Current.RequestedTheme == global::Windows.UI.Xaml.ApplicationTheme.Dark ? SpectrumThemeVariant.Dark : SpectrumThemeVariant.Light;
+        }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     /// <summary>
     /// Agile marshaling with the Both threading model means this class can be called from any
@@ -148,12 +215,25 @@ namespace Adobe.SpectrumComponents.Utils
     {
         // Static methods.
         
-        public static extern void DrawShadow(global::Windows.UI.Xaml.UIElement shadowHost, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumShadowParams shadowParams);
+        public static void DrawShadow(global::Windows.UI.Xaml.UIElement shadowHost, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumShadowParams shadowParams)
+        {
+            // A composition drop shadow, sized by the caller, hangs under the host element as its child visual.
+            var compositor = global::Windows.UI.Xaml.Hosting.ElementCompositionPreview.GetElementVisual(shadowHost).Compositor;
+            var shadow = compositor.CreateDropShadow();
+            shadow.Color = shadowParams.Color;
+            shadow.Opacity = shadowParams.Opacity;
+            shadow.BlurRadius = shadowParams.BlurRadius;
+            shadow.Offset = shadowParams.Offset;
+            var shadowVisual = compositor.CreateSpriteVisual();
+            shadowVisual.Size = shadowParams.Size;
+            shadowVisual.Shadow = shadow;
+            global::Windows.UI.Xaml.Hosting.ElementCompositionPreview.SetElementChildVisual(shadowHost, shadowVisual);
+        }
         /// <summary>
         /// DrawShadow is the only member besides ToString, and it takes the element that hosts the
         /// shadow along with its parameters.
         /// </summary>
-        extern string global::Windows.Foundation.IStringable.ToString();
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.UI.Xaml.Data.BindableAttribute]
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
@@ -164,12 +244,28 @@ namespace Adobe.SpectrumComponents.Utils
     {
         // Static properties.
         
-        public static extern global::Adobe.SpectrumComponents.Utils.SpectrumTheme CurrentTheme { get; set; }
+        public static global::Adobe.SpectrumComponents.Utils.SpectrumTheme CurrentTheme
+        {
+            get { return currentTheme; }
+            set { currentTheme = value; resources = null; }
+        }
+
+        private static global::Adobe.SpectrumComponents.Utils.SpectrumTheme currentTheme;
+        private static global::Windows.UI.Xaml.ResourceDictionary resources;
         
         // Static methods.
         
-        public static extern object GetValue(string resourceName);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public static object GetValue(string resourceName)
+        {
+            // The theme's dictionaries are loaded apart from the application resources, once for each theme.
+            if (resources == null)
+            {
+                resources = ThemeResources.LoadThemeDictionaries(SpectrumThemeManager.ResolveTheme(currentTheme));
+            }
+            object value;
+            return resources.TryGetValue(resourceName, out value) ? value : null;
+        }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
 }
 namespace Adobe.SpectrumComponents.Utils.Converter
@@ -188,17 +284,17 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         /// The public constructor is what XAML resource creation calls, so it must stay
         /// parameterless.
         /// </summary>
-        public extern SpectrumBoolToVisibilityConverter();
+        public SpectrumBoolToVisibilityConverter() { }
         /// <summary>
         /// Convert receives the target type as a TypeName, not a System.Type, because this is the
         /// Windows Runtime IValueConverter signature.
         /// </summary>
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return value is bool && (bool)value ? global::Windows.UI.Xaml.Visibility.Visible : global::Windows.UI.Xaml.Visibility.Collapsed; }
         /// <summary>
         /// ConvertBack is called only for TwoWay bindings.
         /// </summary>
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return value is global::Windows.UI.Xaml.Visibility && (global::Windows.UI.Xaml.Visibility)value == global::Windows.UI.Xaml.Visibility.Visible; }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -206,14 +302,15 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumBoolToVisibilityInverseConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumBoolToVisibilityInverseConverter();
+        public SpectrumBoolToVisibilityInverseConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumBoolToVisibilityInverseConverter2();
         /// <summary>
         /// This Convert goes through the same IValueConverter signature as
         /// SpectrumBoolToVisibilityConverter, so the two converters can be swapped in a binding.
         /// </summary>
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -221,10 +318,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumColorToColorConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumColorToColorConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumColorToColorConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumColorToColorConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -232,14 +330,15 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumDoubleMultiplierConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumDoubleMultiplierConverter();
+        public SpectrumDoubleMultiplierConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleMultiplierConverter2();
         /// <summary>
         /// The parameter argument comes from the binding's ConverterParameter and reaches Convert
         /// as an object, not a double.
         /// </summary>
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -247,10 +346,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumDoubleToThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumDoubleToThicknessConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumDoubleToThicknessConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleToThicknessConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -258,10 +358,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumFieldlabelVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumFieldlabelVisibilityConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumFieldlabelVisibilityConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFieldlabelVisibilityConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -269,10 +370,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumFocusThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumFocusThicknessConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumFocusThicknessConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFocusThicknessConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -280,14 +382,15 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumIntegerDecrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumIntegerDecrementConverter();
+        public SpectrumIntegerDecrementConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumIntegerDecrementConverter2();
         /// <summary>
         /// The increment and decrement converters share the IValueConverter shape, so one can stand
         /// in for the other in a binding.
         /// </summary>
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -295,10 +398,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumIntegerIncrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumIntegerIncrementConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumIntegerIncrementConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new AddConverter();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -306,10 +410,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumInvertConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumInvertConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumInvertConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumInvertConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -317,10 +422,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumLineHeightConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumLineHeightConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumLineHeightConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new global::Adobe.SpectrumComponents.Controls.SpectrumButtonLineHeightConverter();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -328,10 +434,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumStringVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumStringVisibilityConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumStringVisibilityConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new NullToVisibilityConverter();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
@@ -339,10 +446,11 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
     public sealed class SpectrumTabHeaderConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public extern SpectrumTabHeaderConverter();
-        public extern object Convert(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        public extern object ConvertBack(object value, global::Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language);
-        extern string global::Windows.Foundation.IStringable.ToString();
+        public SpectrumTabHeaderConverter() { }
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumTabHeaderConverter2();
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
 }
 namespace Adobe.SpectrumComponents.Utils.Enums
@@ -456,15 +564,22 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
     public sealed class BindableValueHolder : global::Windows.UI.Xaml.DependencyObject, global::Adobe.SpectrumComponents.Utils.Helpers.IBindableValueHolderClass, global::Windows.Foundation.IStringable
     {
         // Constructors
-        public extern BindableValueHolder();
+        public BindableValueHolder() { }
+
+        public static readonly global::Windows.UI.Xaml.DependencyProperty ValueProperty = global::Windows.UI.Xaml.DependencyProperty.Register(
+            nameof(Value), typeof(object), typeof(BindableValueHolder), new global::Windows.UI.Xaml.PropertyMetadata(null));
         // Properties.
         
         [System.Runtime.CompilerServices.SpecialNameAttribute]
-        public extern object Value { get; set; }
+        public object Value
+        {
+            get { return GetValue(ValueProperty); }
+            set { SetValue(ValueProperty, value); }
+        }
         
         // Methods.
         
-        extern string global::Windows.Foundation.IStringable.ToString();
+        string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     /// <summary>
     /// This interface is exclusive to BindableValueHolder, and its Value property must keep the
@@ -517,11 +632,11 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
         /// gradientColors pairs a double key with a colour. ColorFromNormalizedValue reads a colour
         /// out of that list from a normalized value.
         /// </summary>
-        global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor ColorFromNormalizedValue(double normalizedValue, global::Windows.Foundation.Collections.IIterable<global::Windows.Foundation.Collections.IKeyValuePair<double, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor>> gradientColors);
+        global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor ColorFromNormalizedValue(double normalizedValue, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<double, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor>> gradientColors);
         /// <summary>
         /// ColorToNormalizedValue takes the same gradient list shape, so the two methods work as
         /// inverses over one gradient.
         /// </summary>
-        double ColorToNormalizedValue(global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor color, global::Windows.Foundation.Collections.IIterable<global::Windows.Foundation.Collections.IKeyValuePair<double, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor>> gradientColors);
+        double ColorToNormalizedValue(global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor color, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<double, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor>> gradientColors);
     }
 }

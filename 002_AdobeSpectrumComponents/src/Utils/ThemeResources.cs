@@ -20,14 +20,17 @@ namespace Adobe.SpectrumComponents.Utils
         static string darkestResource = "ms-appx:///Adobe.SpectrumComponents/Themes/Darkest/SpectrumDarkestDesktop.xaml";
 
         /// <summary>
-        /// Read only on the first GetValue call; changing it afterwards does not reload the
-        /// dictionaries already merged.
+        /// Read on the first GetValue call after a Reload; the theme manager sets it and reloads.
         /// </summary>
         public static SpectrumThemeVariant CurrentTheme { get; set; }
 
-        static string GetCurrentThemePath()
+        static ResourceDictionary themeDictionary;
+        static ResourceDictionary sizeDictionary;
+        static ResourceDictionary stylesDictionary;
+
+        static string GetCurrentThemePath(SpectrumThemeVariant theme)
         {
-            switch (CurrentTheme)
+            switch (theme)
             {
                 case SpectrumThemeVariant.Lightest:
                     return lightestThemeSource;
@@ -39,14 +42,14 @@ namespace Adobe.SpectrumComponents.Utils
                     return darkestThemeSource;
             }
 
-            // Reached for an undefined enum value; new Uri then throws on the null path in
-            // GetValue.
+            // Reached for SystemDefault, which the theme manager resolves before it sets
+            // CurrentTheme, and for an undefined enum value.
             return null;
         }
 
-        static string GetCurrentResourcePath()
+        static string GetCurrentResourcePath(SpectrumThemeVariant theme)
         {
-            switch (CurrentTheme)
+            switch (theme)
             {
                 case SpectrumThemeVariant.Lightest:
                     return lightestResource;
@@ -65,30 +68,72 @@ namespace Adobe.SpectrumComponents.Utils
         /// Must run on the UI thread with Application.Current set. The flag is not locked, so
         /// concurrent first calls could merge the dictionaries twice.
         /// </summary>
-        public static object GetValue(string resourceName)
+        static void Load()
         {
             if (!initalized)
             {
                 // Order matters: theme colours first, then desktop sizes, then styles, so the
                 // styles can resolve both through the merged dictionaries.
                 ResourceDictionary lightThemeResource = new ResourceDictionary();
-                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(), UriKind.RelativeOrAbsolute));
+                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(CurrentTheme), UriKind.RelativeOrAbsolute));
                 Application.Current.Resources.MergedDictionaries.Add(lightThemeResource);
+                themeDictionary = lightThemeResource;
 
                 ResourceDictionary csresource = new ResourceDictionary();
-                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(), UriKind.RelativeOrAbsolute));
+                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(CurrentTheme), UriKind.RelativeOrAbsolute));
                 Application.Current.Resources.MergedDictionaries.Add(csresource);
+                sizeDictionary = csresource;
 
                 ResourceDictionary spectrumStyles = new ResourceDictionary();
                 Application.LoadComponent(spectrumStyles, new Uri("ms-appx:///Adobe.SpectrumComponents/SpectrumStyles.xaml", UriKind.RelativeOrAbsolute));
                 Application.Current.Resources.MergedDictionaries.Add(spectrumStyles);
+                stylesDictionary = spectrumStyles;
 
                 // Set only after all three loads succeed, so a failed load is retried on the next
                 // call.
                 initalized = true;
             }
+        }
+
+        public static object GetValue(string resourceName)
+        {
+            Load();
             // Returns null when no merged or application dictionary holds the key.
             return Application.Current.Resources[resourceName];
+        }
+
+        /// <summary>
+        /// Takes the merged dictionaries out of the application resources and loads those of the
+        /// current theme in their place.
+        /// </summary>
+        public static void Reload()
+        {
+            foreach (ResourceDictionary dictionary in new[] { themeDictionary, sizeDictionary, stylesDictionary })
+            {
+                if (dictionary != null)
+                {
+                    Application.Current.Resources.MergedDictionaries.Remove(dictionary);
+                }
+            }
+            themeDictionary = sizeDictionary = stylesDictionary = null;
+            initalized = false;
+            Load();
+        }
+
+        /// <summary>
+        /// Loads a theme's colour and size dictionaries into one dictionary of their own, leaving
+        /// the application resources alone.
+        /// </summary>
+        public static ResourceDictionary LoadThemeDictionaries(SpectrumThemeVariant theme)
+        {
+            ResourceDictionary themeResources = new ResourceDictionary();
+            foreach (string path in new[] { GetCurrentThemePath(theme), GetCurrentResourcePath(theme) })
+            {
+                ResourceDictionary dictionary = new ResourceDictionary();
+                Application.LoadComponent(dictionary, new Uri(path, UriKind.RelativeOrAbsolute));
+                themeResources.MergedDictionaries.Add(dictionary);
+            }
+            return themeResources;
         }
     }
 }

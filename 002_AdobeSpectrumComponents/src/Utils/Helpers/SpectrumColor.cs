@@ -2,8 +2,22 @@ using Windows.UI;
 
 namespace Adobe.SpectrumComponents.Utils.Helpers
 {
-	public sealed partial class SpectrumColor
+	public sealed partial class SpectrumColor : ISpectrumColorClass
 	{
+		/// <summary>
+		/// Alpha from 0 to 1.
+		/// </summary>
+		public double A { get; set; }
+		public byte R { get; set; }
+		public byte G { get; set; }
+		public byte B { get; set; }
+		/// <summary>
+		/// Hue from 0 to 360; saturation and value from 0 to 1.
+		/// </summary>
+		public double H { get; set; }
+		public double S { get; set; }
+		public double V { get; set; }
+
 		public void CalculateRGB()
 		{
 			var rgba = SpectrumColorUtilities.SpectrumHSVAtoSpectrumRGBA(this);

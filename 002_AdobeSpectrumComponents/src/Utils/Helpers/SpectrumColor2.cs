@@ -5,6 +5,18 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
 {
     internal sealed partial class SpectrumColor2
     {
+        public byte R { get; set; }
+        public byte G { get; set; }
+        public byte B { get; set; }
+        public byte A { get; set; }
+        /// <summary>
+        /// Hue from 0 to 360; saturation and value from 0 to 100.
+        /// </summary>
+        public double H { get; set; }
+        public double S { get; set; }
+        public double V { get; set; }
+        public ColorModel ColorType { get; set; }
+
         public static SpectrumColor2 FromColor(Color color)
         {
             var spectrumColor = new SpectrumColor2();

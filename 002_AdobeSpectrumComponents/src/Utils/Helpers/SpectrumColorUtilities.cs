@@ -95,5 +95,62 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
 			return Math.Min(p, 1);
 		}
 		#endregion
+
+		/// <summary>
+		/// Opaque white, a new instance on each read, so a caller may change the colour it gets.
+		/// </summary>
+		internal static SpectrumColor DefaultColor
+		{
+			get { return new SpectrumColor { H = 0, S = 0, V = 1, A = 1, R = 255, G = 255, B = 255 }; }
+		}
+
+		/// <summary>
+		/// Index of the greatest value not above the target when <paramref name="below"/> is true;
+		/// else of the least value above it, or of a value equal to it when none is above. -1 when
+		/// there is none.
+		/// </summary>
+		internal static int Nearest(double[] values, double target, bool below = false)
+		{
+			int found = -1;
+			for (int i = 0; i < values.Length; i++)
+			{
+				if (below ? values[i] <= target && (found == -1 || values[i] > values[found])
+					: values[i] > target && (found == -1 || values[i] < values[found]))
+				{
+					found = i;
+				}
+			}
+			if (found == -1 && !below)
+			{
+				found = Array.IndexOf(values, target);
+			}
+			return found;
+		}
+
+		/// <summary>
+		/// Nearest over the colours' alpha values.
+		/// </summary>
+		internal static int NearestByValue(IEnumerable<SpectrumColor> colors, SpectrumColor color, bool below = false)
+		{
+			return Nearest(colors.Select(c => c.A).ToArray(), color.A, below);
+		}
+
+		/// <summary>
+		/// A colour whose R, G and B are those of the given colour's H, S, V and A.
+		/// </summary>
+		internal static SpectrumColor SpectrumHSVAtoSpectrumRGBA(SpectrumColor color)
+		{
+			Color rgb = ColorConverter.FromHsv(color.H, color.S, color.V, color.A);
+			return new SpectrumColor { A = color.A, R = rgb.R, G = rgb.G, B = rgb.B, H = color.H, S = color.S, V = color.V };
+		}
+
+		/// <summary>
+		/// A colour whose H, S and V are those of the given colour's R, G and B.
+		/// </summary>
+		internal static SpectrumColor SpectrumRGBAtoSpectrumHSVA(SpectrumColor color)
+		{
+			SpectrumColor2 hsv = ColorConverter.ToHsv(Color.FromArgb(255, color.R, color.G, color.B));
+			return new SpectrumColor { A = color.A, R = color.R, G = color.G, B = color.B, H = hsv.H, S = hsv.S, V = hsv.V };
+		}
 	}
 }

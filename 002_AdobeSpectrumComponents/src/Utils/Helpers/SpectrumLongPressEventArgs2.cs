@@ -3,15 +3,17 @@ using Windows.UI.Input;
 
 namespace Adobe.SpectrumComponents.Utils.Helpers
 {
-    internal sealed partial class SpectrumLongPressEventArgs2
+    public sealed partial class SpectrumLongPressEventArgs
     {
         /// <summary>
         /// Only stores the holding phase and device type; raising the event is left to the caller.
         /// </summary>
-        public SpectrumLongPressEventArgs2(HoldingState holdingState, PointerDeviceType pointerDeviceType)
+        public SpectrumLongPressEventArgs()
         {
-            PointerDeviceType = pointerDeviceType;
-            HoldingState = holdingState;
         }
+
+        public HoldingState HoldingState { get; private set; }
+
+        public PointerDeviceType PointerDeviceType { get; private set; }
     }
 }
