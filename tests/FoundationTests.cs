@@ -1,6 +1,8 @@
 using System;
 using Adobe.SpectrumComponents.Utils.Converter;
+using Adobe.SpectrumComponents.Utils.Enums;
 using Adobe.SpectrumComponents.Utils.Helpers;
+using Windows.UI;
 using Windows.UI.Xaml;
 using Xunit;
 
@@ -92,6 +94,25 @@ public class FoundationTests
         Assert.Equal(icon, c.Convert(Tuple.Create(icon, "Tab"), null, "0", null));
         Assert.Equal(Visibility.Visible, c.Convert(Tuple.Create(icon, "Tab"), null, "2", null));
         Assert.Equal(Visibility.Collapsed, c.Convert(Tuple.Create((Uri)null, "Tab"), null, "2", null));
+    }
+
+    [Fact]
+    public void ColorConvertersRoundTripThroughSpectrumColor2()
+    {
+        var hex = new ColorValueToHexConverter();
+        var color = (SpectrumColor2)hex.ConvertBack("#80102030", null, null, null);
+        Assert.Equal("#80102030", hex.Convert(color, null, null, null));
+        var toColor = new SpectrumColorToColorConverter2();
+        Assert.Equal(Color.FromArgb(0x80, 0x10, 0x20, 0x30), toColor.Convert(color, null, null, null));
+        Assert.Equal("#80102030", ((SpectrumColor2)toColor.ConvertBack(Color.FromArgb(0x80, 0x10, 0x20, 0x30), null, null, null)).ToHex());
+    }
+
+    [Fact]
+    public void FieldlabelVisibilityShowsTheNamedPositionOfThePublicEnum()
+    {
+        var c = new SpectrumFieldlabelVisibilityConverter2();
+        Assert.Equal(Visibility.Visible, c.Convert(SpectrumLabelPosition.Side, null, "Side", null));
+        Assert.Equal(Visibility.Collapsed, c.Convert(SpectrumLabelPosition.Side, null, "Top", null));
     }
 
     [Theory]
