@@ -3,7 +3,7 @@ using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class ColorSliderThumb : Control
+    public sealed partial class SpectrumColorSliderThumb : Control, ISpectrumColorSliderThumbClass
     {
         /// <summary>
         /// Starts selected, so a new thumb enters the Selected state when its template is applied.
@@ -23,9 +23,9 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        public ColorSliderThumb() : base()
+        public SpectrumColorSliderThumb() : base()
         {
-            DefaultStyleKey = typeof(ColorSliderThumb);
+            DefaultStyleKey = typeof(SpectrumColorSliderThumb);
         }
 
         /// <summary>

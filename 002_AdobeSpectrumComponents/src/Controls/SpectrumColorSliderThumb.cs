@@ -3,27 +3,11 @@ using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed class SpectrumColorSliderThumb : Control
+    /// <summary>
+    /// Partial part of the thumb; IsSelected and its Selected/Unselected states live in
+    /// ColorSliderThumb.cs.
+    /// </summary>
+    public sealed partial class SpectrumColorSliderThumb
     {
-        public SpectrumColorSliderThumb()
-        {
-        }
-
-        /// <summary>
-        /// This flag only stores selection; setting it changes no visual state here.
-        /// </summary>
-        private bool m_isSelected;
-
-        public bool IsSelected
-        {
-            get
-            {
-                return m_isSelected;
-            }
-            set
-            {
-                m_isSelected = value;
-            }
-        }
     }
 }
