@@ -1,45 +1,39 @@
 using System;
 
+using Microsoft.Graphics.Canvas.UI.Xaml;
 using Windows.UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumMeshGradient : UserControl
+    /// <summary>
+    /// Partial part of the mesh gradient: what the XAML compiler would generate for
+    /// SpectrumMeshGradient.xaml, and Close. The corner colours, SetRed/SetGreen/SetBlue and the
+    /// drawing live in SpectrumMeshGradient.xaml.cs.
+    /// </summary>
+    public sealed partial class SpectrumMeshGradient
     {
-        SpectrumGradientAnimation spectrumGradientAnimation;
+        private CanvasControl ControlCanvas;
 
-        public SpectrumMeshGradient()
+        /// <summary>
+        /// Loads the markup, finds the canvas and attaches the handlers that the markup named.
+        /// </summary>
+        public void InitializeComponent()
         {
-            this.InitializeComponent();
-            var canvasLayers = spectrumGradient.CanvasLayers;
-            // InitializeComponent must run first, or spectrumGradient is not yet set when its
-            // canvas layers are read.
-            this.spectrumGradientAnimation = new SpectrumGradientAnimation(canvasLayers);
-        }
+            Application.LoadComponent(this, new Uri("ms-appx:///Adobe.SpectrumComponents/src/Controls/SpectrumMeshGradient.xaml"));
+            this.ControlCanvas = (CanvasControl)this.FindName("ControlCanvas");
 
-        public void Close()
-        {
-            spectrumGradientAnimation.Stop();
+            this.Loaded += this.OnControlLoaded;
+            this.ControlCanvas.Draw += this.OnCanvasDraw;
         }
 
         /// <summary>
-        /// Each channel is a byte from 0 to 255 and goes straight to the animation.
+        /// Nothing animates here any more; closing releases the mesh, as Dispose does.
         /// </summary>
-        public void SetRed(Byte color)
+        public void Close()
         {
-            spectrumGradientAnimation.SetRed(color);
-        }
-
-        public void SetGreen(Byte color)
-        {
-            spectrumGradientAnimation.SetGreen(color);
-        }
-
-        public void SetBlue(Byte color)
-        {
-            spectrumGradientAnimation.SetBlue(color);
+            Dispose();
         }
     }
 }

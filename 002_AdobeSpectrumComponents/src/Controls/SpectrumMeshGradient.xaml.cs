@@ -8,11 +8,11 @@ using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    sealed partial class MeshGradientControl : UserControl, IDisposable
+    public sealed partial class SpectrumMeshGradient : UserControl, IDisposable, ISpectrumMeshGradientClass
     {
         private CanvasGradientMesh gradientMesh;
         private Vector2[] patchPoints;
-        public MeshGradientControl()
+        public SpectrumMeshGradient()
         {
             this.InitializeComponent();
             // Holds the 12 boundary points of a single cubic patch, which are filled in on Loaded.
@@ -21,13 +21,13 @@ namespace Adobe.SpectrumComponents.Controls
 
         #region public variables
 
-        internal static readonly DependencyProperty TopLeftProperty = DependencyProperty.Register("TopLeft", typeof(Color), typeof(MeshGradientControl), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
+        internal static readonly DependencyProperty TopLeftProperty = DependencyProperty.Register("TopLeft", typeof(Color), typeof(SpectrumMeshGradient), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
 
-        internal static readonly DependencyProperty TopRightProperty = DependencyProperty.Register("TopRight", typeof(Color), typeof(MeshGradientControl), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
+        internal static readonly DependencyProperty TopRightProperty = DependencyProperty.Register("TopRight", typeof(Color), typeof(SpectrumMeshGradient), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
 
-        internal static readonly DependencyProperty BottomLeftProperty = DependencyProperty.Register("BottomLeft", typeof(Color), typeof(MeshGradientControl), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
+        internal static readonly DependencyProperty BottomLeftProperty = DependencyProperty.Register("BottomLeft", typeof(Color), typeof(SpectrumMeshGradient), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
 
-        internal static readonly DependencyProperty BottomRightProperty = DependencyProperty.Register("BottomRight", typeof(Color), typeof(MeshGradientControl), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
+        internal static readonly DependencyProperty BottomRightProperty = DependencyProperty.Register("BottomRight", typeof(Color), typeof(SpectrumMeshGradient), new PropertyMetadata(Colors.Transparent, OnColorsChanged));
 
         #endregion
 
@@ -39,8 +39,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private static void OnColorsChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as MeshGradientControl).gradientMesh = null;
-            (d as MeshGradientControl).ControlCanvas.Invalidate();
+            (d as SpectrumMeshGradient).gradientMesh = null;
+            (d as SpectrumMeshGradient).ControlCanvas.Invalidate();
         }
 
         public Color TopLeft
@@ -77,6 +77,33 @@ namespace Adobe.SpectrumComponents.Controls
             // CreateMesh is expected to leave gradientMesh non-null, because every colour or size
             // change sets it to null first.
             args.DrawingSession.DrawGradientMesh(gradientMesh);
+        }
+
+        /// <summary>
+        /// Builds the mesh when a colour or size change has dropped it: one Coons patch over the
+        /// 12 points, with the corner colours in patch order (points 0, 3, 6 and 9).
+        /// </summary>
+        void CreateMesh(CanvasControl canvas)
+        {
+            if (gradientMesh != null)
+            {
+                return;
+            }
+
+            Vector4[] colors = new Vector4[] { ToVector4(TopLeft), ToVector4(TopRight), ToVector4(BottomRight), ToVector4(BottomLeft) };
+            CanvasGradientMeshPatchEdge edge = CanvasGradientMeshPatchEdge.Antialiased;
+            CanvasGradientMeshPatchEdge[] edges = new CanvasGradientMeshPatchEdge[] { edge, edge, edge, edge };
+
+            CanvasGradientMeshPatch patch = CanvasGradientMesh.CreateCoonsPatch(patchPoints, colors, edges);
+            gradientMesh = new CanvasGradientMesh(canvas, new CanvasGradientMeshPatch[] { patch });
+        }
+
+        /// <summary>
+        /// A colour as the mesh takes it: red, green, blue and alpha from 0 to 1.
+        /// </summary>
+        static Vector4 ToVector4(Color color)
+        {
+            return new Vector4(color.R, color.G, color.B, color.A) / 255;
         }
 
         void OnControlLoaded(object sender, RoutedEventArgs e)
