@@ -11,7 +11,7 @@ using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class ColorPicker : Control
+    public sealed partial class SpectrumColorPicker : Control, ISpectrumColorPickerClass
     {
         /// <summary>
         /// Forwards pointer movement on the template's Body grid to OnMovement; created only when
@@ -19,7 +19,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private SpectrumTouchMonitor touchMonitor;
         private CanvasControl hsvCanvas;
-        private MeshGradientControl meshGradient;
+        private SpectrumMeshGradient meshGradient;
         private FrameworkElement sampleSelector;
         /// <summary>
         /// Set while a drag writes the channel properties back, so their change callbacks do not
@@ -27,10 +27,18 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private bool isEditingProperties;
         Grid body;
+        /// <summary>
+        /// Centre of the thumb in canvas pixels.
+        /// </summary>
+        private Point thumbPosition;
+        /// <summary>
+        /// The flat colour of the constant HSV channel's layer, which DrawOnCanvas paints.
+        /// </summary>
+        private Color color;
 
         /// <summary>
-        /// Typed as object, but every use casts it to ColorSliderThumb or FrameworkElement, so it
-        /// must hold a ColorSliderThumb before the template is applied.
+        /// Typed as object, but every use casts it to SpectrumColorSliderThumb or FrameworkElement,
+        /// so it must hold a SpectrumColorSliderThumb before the template is applied.
         /// </summary>
         internal object Thumb
         {
@@ -45,7 +53,7 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnColorPickerLoaded(object sender, RoutedEventArgs e)
         {
             SetThumbLocation();
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
         }
 
         #region Attributes
@@ -55,17 +63,17 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         internal static readonly DependencyProperty ThumbProperty = DependencyProperty.Register("Thumb",
             typeof(object),
-            typeof(ColorPicker),
+            typeof(SpectrumColorPicker),
             null);
 
         internal static readonly DependencyProperty ConstantChannelProperty = DependencyProperty.Register(
             nameof(ConstantChannel),
-            typeof(ColorChannel),
-            typeof(ColorPicker),
-            new PropertyMetadata(ColorChannel.Hue, OnConstantChannelPropertyChanged));
-        public ColorChannel ConstantChannel
+            typeof(SpectrumColorPickerConstantChannel),
+            typeof(SpectrumColorPicker),
+            new PropertyMetadata(SpectrumColorPickerConstantChannel.Hue, OnConstantChannelPropertyChanged));
+        public SpectrumColorPickerConstantChannel ConstantChannel
         {
-            get { return (ColorChannel)GetValue(ConstantChannelProperty); }
+            get { return (SpectrumColorPickerConstantChannel)GetValue(ConstantChannelProperty); }
             set
             {
                 SetValue(ConstantChannelProperty, value);
@@ -75,7 +83,7 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty ConstantChannelValueProperty = DependencyProperty.Register(
             nameof(ConstantChannelValue),
             typeof(double),
-            typeof(ColorPicker),
+            typeof(SpectrumColorPicker),
             new PropertyMetadata(0d, OnConstantChannelValuePropertyChanged));
         /// <summary>
         /// Fraction from 0 to 1 of the fixed channel; the setter clamps, so hue 0.5 means 180
@@ -93,7 +101,7 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty HorizontalChannelValueProperty = DependencyProperty.Register(
             nameof(HorizontalChannelValue),
             typeof(double),
-            typeof(ColorPicker),
+            typeof(SpectrumColorPicker),
             new PropertyMetadata(0d, OnHorizontalVerticalValueChanged));
         /// <summary>
         /// Fraction from 0 to 1 across the field, left to right.
@@ -110,7 +118,7 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty VerticalChannelValueProperty = DependencyProperty.Register(
             nameof(VerticalChannelValue),
             typeof(double),
-            typeof(ColorPicker),
+            typeof(SpectrumColorPicker),
             new PropertyMetadata(1d, OnHorizontalVerticalValueChanged));
         /// <summary>
         /// Fraction from 0 to 1 measured upward: 1 is the top edge, which is why the default of 1
@@ -128,16 +136,15 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Computed on every read from the channel properties.
         /// </summary>
-        public SpectrumColor2 CurrentColor
+        public SpectrumColor CurrentColor
         {
-            get { return GetColor(); }
-            private set { CurrentColor = value; }
+            get { return GetColor().ToSpectrumColor(); }
         }
 
         internal static readonly DependencyProperty IsThumbVisibleProperty = DependencyProperty.Register(
             nameof(IsThumbVisible),
             typeof(bool),
-            typeof(ColorPicker),
+            typeof(SpectrumColorPicker),
             new PropertyMetadata(true, OnThumbVisibilityValueChanged));
         public bool IsThumbVisible
         {
@@ -156,7 +163,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static void OnConstantChannelPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var colorPicker = d as ColorPicker;
+            var colorPicker = d as SpectrumColorPicker;
             // Switching the channel clears the old gradients before drawing the new ones.
             if (!colorPicker.isEditingProperties)
             {
@@ -166,7 +173,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static void OnConstantChannelValuePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            ColorPicker colorPicker = d as ColorPicker;
+            SpectrumColorPicker colorPicker = d as SpectrumColorPicker;
             if (!colorPicker.isEditingProperties)
             {
                 colorPicker.UpdateConstantChannelValue();
@@ -175,7 +182,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static void OnHorizontalVerticalValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            ColorPicker colorPicker = d as ColorPicker;
+            SpectrumColorPicker colorPicker = d as SpectrumColorPicker;
             // Needs the canvas size to turn the fractions into a thumb position, so it is skipped
             // before the template is applied.
             if (!colorPicker.isEditingProperties && colorPicker.hsvCanvas != null)
@@ -186,7 +193,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static void OnThumbVisibilityValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            ColorPicker colorPicker = d as ColorPicker;
+            SpectrumColorPicker colorPicker = d as SpectrumColorPicker;
             if(colorPicker.sampleSelector != null)
             {
                 colorPicker.sampleSelector.Visibility = colorPicker.IsThumbVisible ? Visibility.Visible : Visibility.Collapsed;
@@ -205,13 +212,13 @@ namespace Adobe.SpectrumComponents.Controls
         {
             ResetGradients();
             UpdateGradients(ConstantChannelValue);
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
         }
 
         private void UpdateConstantChannelValue()
         {
             UpdateGradients(ConstantChannelValue);
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
         }
 
         private void UpdateHorizontalVerticalValue()
@@ -220,7 +227,7 @@ namespace Adobe.SpectrumComponents.Controls
             // value of 0.25 gives Y = 150.
             thumbPosition.X = HorizontalChannelValue * hsvCanvas.ActualWidth;
             thumbPosition.Y = (1 - VerticalChannelValue) * hsvCanvas.ActualHeight;
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
             SetThumbLocation();
         }
 
@@ -237,13 +244,13 @@ namespace Adobe.SpectrumComponents.Controls
             CalculateHorizontalVerticalValues();
             isEditingProperties = false;
             SpectrumColor2 color = GetColor();
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(color.ToColor());
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(color.ToColor());
 
             // Listeners get every drag update but not the release, which repeats the last reported
             // position.
             if (type != MovementType.Released)
             {
-                ColorPickerValueChanged?.Invoke(this, color);
+                ColorPickerValueChanged?.Invoke(this, color.ToSpectrumColor());
             }
         }
 
@@ -294,7 +301,8 @@ namespace Adobe.SpectrumComponents.Controls
             hsvCanvas = GetTemplateChild("SelectedHueColor") as CanvasControl;
             hsvCanvas.Draw += DrawOnCanvas;
             sampleSelector = GetTemplateChild("SampleSelector") as FrameworkElement;
-            meshGradient = GetTemplateChild("MeshGradient") as MeshGradientControl;
+            (sampleSelector as ContentControl).Content = Thumb;
+            meshGradient = GetTemplateChild("MeshGradient") as SpectrumMeshGradient;
 
             if (body != null)
             {
@@ -303,8 +311,10 @@ namespace Adobe.SpectrumComponents.Controls
                 touchMonitor.MonitorControl(body);
             }
 
-            (Thumb as ColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
-            (Thumb as ColorSliderThumb).Visibility = IsThumbVisible? Visibility.Visible: Visibility.Collapsed;
+            UpdateConstantChannel();
+
+            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
+            (Thumb as SpectrumColorSliderThumb).Visibility = IsThumbVisible? Visibility.Visible: Visibility.Collapsed;
         }
 
         #region ColorPickerLogic
@@ -321,32 +331,32 @@ namespace Adobe.SpectrumComponents.Controls
             }
             switch (ConstantChannel)
             {
-                case ColorChannel.Hue:
+                case SpectrumColorPickerConstantChannel.Hue:
                     Windows.UI.Color color = ColorConverter.FromHsv(constantValue * 360, 1, 1, 1);
                     this.color = color;
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Saturation:
+                case SpectrumColorPickerConstantChannel.Saturation:
                     // Saturation is a white overlay whose alpha falls as saturation rises: 0.25
                     // gives alpha 191, the opacity of the white wash.
                     color = Windows.UI.Color.FromArgb((byte)((1 - constantValue) * 255), 255, 255, 255);
                     this.color = color;
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Brightness:
+                case SpectrumColorPickerConstantChannel.Brightness:
                     // Brightness is a black overlay; 0.25 gives alpha 191, so low brightness
                     // darkens the field.
                     color = Windows.UI.Color.FromArgb((byte)((1 - constantValue) * 255), 0, 0, 0);
                     this.color = color;
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Red:
+                case SpectrumColorPickerConstantChannel.Red:
                     meshGradient.SetRed((byte)(constantValue * 255));
                     break;
-                case ColorChannel.Green:
+                case SpectrumColorPickerConstantChannel.Green:
                     meshGradient.SetGreen((byte)(constantValue * 255));
                     break;
-                case ColorChannel.Blue:
+                case SpectrumColorPickerConstantChannel.Blue:
                     meshGradient.SetBlue((byte)(constantValue * 255));
                     break;
             }
@@ -368,38 +378,38 @@ namespace Adobe.SpectrumComponents.Controls
             CanvasGradientStop[] brightnessStops = new CanvasGradientStop[2];
             try
             {
-                hueStops = ConstantChannel == ColorChannel.Hue ? GradientStopFactory.GetSolidColorGradientStops(color) : GradientStopFactory.GetHueCanvasGradientStops();
-                saturationStops = ConstantChannel == ColorChannel.Saturation ? GradientStopFactory.GetSolidColorGradientStops(color) : GradientStopFactory.GetSaturationCanvasGradientStops();
-                brightnessStops = ConstantChannel == ColorChannel.Brightness ? GradientStopFactory.GetSolidColorGradientStops(color) : GradientStopFactory.GetBrightnessCanvasGradientStops();
+                hueStops = ConstantChannel == SpectrumColorPickerConstantChannel.Hue ? SpectrumLinearGradient.GetSolidColorGradientStops(color) : SpectrumLinearGradient.GetHueCanvasGradientStops();
+                saturationStops = ConstantChannel == SpectrumColorPickerConstantChannel.Saturation ? SpectrumLinearGradient.GetSolidColorGradientStops(color) : SpectrumLinearGradient.GetSaturationCanvasGradientStops();
+                brightnessStops = ConstantChannel == SpectrumColorPickerConstantChannel.Brightness ? SpectrumLinearGradient.GetSolidColorGradientStops(color) : SpectrumLinearGradient.GetBrightnessCanvasGradientStops();
                 var hueLgBrush = new CanvasLinearGradientBrush(sender, hueStops)
                 {
                     StartPoint = new Vector2(0, 0),
-                    EndPoint = new Vector2((float)ActualWidth,0)
+                    EndPoint = new Vector2((float)sender.ActualWidth,0)
                 };
 
                 var saturationLgBrush = new CanvasLinearGradientBrush(sender, saturationStops);
 
                 // With brightness fixed, saturation runs bottom to top, matching GetColor's
                 // mapping of the vertical value to S.
-                if (ConstantChannel == ColorChannel.Brightness)
+                if (ConstantChannel == SpectrumColorPickerConstantChannel.Brightness)
                 {
-                    saturationLgBrush.StartPoint = new Vector2(0, (float)ActualHeight);
+                    saturationLgBrush.StartPoint = new Vector2(0, (float)sender.ActualHeight);
                     saturationLgBrush.EndPoint = new Vector2(0,0);
                 }
                 else
                 {
                     saturationLgBrush.StartPoint = new Vector2(0, 0);
-                    saturationLgBrush.EndPoint = new Vector2((float)ActualWidth, 0);
+                    saturationLgBrush.EndPoint = new Vector2((float)sender.ActualWidth, 0);
                 }
 
                 var brightnessLgBrush = new CanvasLinearGradientBrush(sender, brightnessStops)
                 {
                     StartPoint = new Vector2(0, 0),
-                    EndPoint = new Vector2(0, (float)ActualHeight)
+                    EndPoint = new Vector2(0, (float)sender.ActualHeight)
                 };
-                args.DrawingSession.FillRectangle(0, 0, (float)ActualWidth, (float)ActualHeight, hueLgBrush);
-                args.DrawingSession.FillRectangle(0, 0, (float)ActualWidth, (float)ActualHeight, saturationLgBrush);
-                args.DrawingSession.FillRectangle(0, 0, (float)ActualWidth, (float)ActualHeight, brightnessLgBrush);
+                args.DrawingSession.FillRectangle(0, 0, (float)sender.ActualWidth, (float)sender.ActualHeight, hueLgBrush);
+                args.DrawingSession.FillRectangle(0, 0, (float)sender.ActualWidth, (float)sender.ActualHeight, saturationLgBrush);
+                args.DrawingSession.FillRectangle(0, 0, (float)sender.ActualWidth, (float)sender.ActualHeight, brightnessLgBrush);
             }
             catch (Exception)
             {
@@ -420,16 +430,16 @@ namespace Adobe.SpectrumComponents.Controls
             HideMeshGradient();
             switch (ConstantChannel)
             {
-                case ColorChannel.Hue:
+                case SpectrumColorPickerConstantChannel.Hue:
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Saturation:
+                case SpectrumColorPickerConstantChannel.Saturation:
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Brightness:
+                case SpectrumColorPickerConstantChannel.Brightness:
                     hsvCanvas.Invalidate();
                     break;
-                case ColorChannel.Red:
+                case SpectrumColorPickerConstantChannel.Red:
                     // The corners encode the two free channels: blue rises left to right and green
                     // rises bottom to top; UpdateGradients then adds the fixed red.
                     meshGradient.TopLeft = Colors.Lime;
@@ -437,13 +447,13 @@ namespace Adobe.SpectrumComponents.Controls
                     meshGradient.BottomLeft = Colors.Black;
                     meshGradient.BottomRight = Colors.Blue;
                     break;
-                case ColorChannel.Green:
+                case SpectrumColorPickerConstantChannel.Green:
                     meshGradient.TopLeft = Colors.Red;
                     meshGradient.TopRight = Colors.Magenta;
                     meshGradient.BottomLeft = Colors.Black;
                     meshGradient.BottomRight = Colors.Blue;
                     break;
-                case ColorChannel.Blue:
+                case SpectrumColorPickerConstantChannel.Blue:
                     meshGradient.TopLeft = Colors.Lime;
                     meshGradient.TopRight = Colors.Yellow;
                     meshGradient.BottomLeft = Colors.Black;
@@ -454,10 +464,9 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void CalculateHorizontalVerticalValues()
         {
-            // Reads the control size, not the canvas size, so the two must match for the fractions
-            // to match the thumb.
-            HorizontalChannelValue = thumbPosition.X / ActualWidth;
-            VerticalChannelValue = 1 - (thumbPosition.Y / ActualHeight);
+            // Reads the canvas size, as SetThumbLocation does, so the fractions match the thumb.
+            HorizontalChannelValue = thumbPosition.X / hsvCanvas.ActualWidth;
+            VerticalChannelValue = 1 - (thumbPosition.Y / hsvCanvas.ActualHeight);
         }
 
         private SpectrumColor2 GetColor()
@@ -474,7 +483,7 @@ namespace Adobe.SpectrumComponents.Controls
             // 0–360 and 0–100 scales, RGB uses bytes.
             switch (ConstantChannel)
             {
-                case ColorChannel.Hue:
+                case SpectrumColorPickerConstantChannel.Hue:
                     defaultColor = new SpectrumColor2
                     {
                         H = ConstantChannelValue * 360,
@@ -484,7 +493,7 @@ namespace Adobe.SpectrumComponents.Controls
                         ColorType = ColorModel.HSVA
                     };
                     break;
-                case ColorChannel.Saturation:
+                case SpectrumColorPickerConstantChannel.Saturation:
                     defaultColor = new SpectrumColor2()
                     {
                         H = HorizontalChannelValue * 360,
@@ -494,7 +503,7 @@ namespace Adobe.SpectrumComponents.Controls
                         ColorType = ColorModel.HSVA
                     };
                     break;
-                case ColorChannel.Brightness:
+                case SpectrumColorPickerConstantChannel.Brightness:
                     defaultColor = new SpectrumColor2
                     {
                         H = HorizontalChannelValue * 360,
@@ -504,7 +513,7 @@ namespace Adobe.SpectrumComponents.Controls
                         ColorType = ColorModel.HSVA
                     };
                     break;
-                case ColorChannel.Red:
+                case SpectrumColorPickerConstantChannel.Red:
                     defaultColor = new SpectrumColor2
                     {
                         R = (byte)(ConstantChannelValue * 255),
@@ -514,7 +523,7 @@ namespace Adobe.SpectrumComponents.Controls
                         ColorType = ColorModel.RGBA
                     };
                     break;
-                case ColorChannel.Green:
+                case SpectrumColorPickerConstantChannel.Green:
                     defaultColor = new SpectrumColor2
                     {
                         R = (byte)(VerticalChannelValue * 255),
@@ -524,7 +533,7 @@ namespace Adobe.SpectrumComponents.Controls
                         ColorType = ColorModel.RGBA
                     };
                     break;
-                case ColorChannel.Blue:
+                case SpectrumColorPickerConstantChannel.Blue:
                     defaultColor = new SpectrumColor2
                     {
                         R = (byte)(HorizontalChannelValue * 255),

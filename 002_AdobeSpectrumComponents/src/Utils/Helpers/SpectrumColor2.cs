@@ -142,6 +142,27 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
             B = rgbColor.B;
         }
 
+        /// <summary>
+        /// The same colour in the public model: alpha, saturation and value from 0 to 1, with both
+        /// the RGB and the HSV fields filled whatever ColorType is.
+        /// </summary>
+        public SpectrumColor ToSpectrumColor()
+        {
+            Color rgb = ToColor();
+            SpectrumColor color = new SpectrumColor { A = rgb.A / 255.0, R = rgb.R, G = rgb.G, B = rgb.B };
+            if (ColorType == ColorModel.HSVA)
+            {
+                color.H = H;
+                color.S = S / 100;
+                color.V = V / 100;
+            }
+            else
+            {
+                color.CalculateHSV();
+            }
+            return color;
+        }
+
         public override string ToString()
         {
             return ToHex();

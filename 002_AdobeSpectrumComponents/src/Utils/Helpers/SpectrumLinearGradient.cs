@@ -31,5 +31,17 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
 			// Same mapping as the hue stops, over the saturation definitions.
 			return SpectrumColorConst.SpectrumSaturationDefinitions.Select(a => new CanvasGradientStop { Position = (float)a.Key, Color = a.Value.A.ToColor(a.Value.R, a.Value.G, a.Value.B) }).ToArray();
 		}
+
+		/// <summary>
+		/// Two stops of the same colour, at 0 and 1: a flat fill through a gradient brush.
+		/// </summary>
+		public static CanvasGradientStop[] GetSolidColorGradientStops(Color color)
+		{
+			return new CanvasGradientStop[]
+			{
+				new CanvasGradientStop { Position = 0, Color = color },
+				new CanvasGradientStop { Position = 1, Color = color }
+			};
+		}
 	}
 }
