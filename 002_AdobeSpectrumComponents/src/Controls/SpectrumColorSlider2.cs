@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Adobe.SpectrumComponents.Utils.Helpers;
 using Windows.UI;
@@ -14,7 +15,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// Slider whose 0..1 value maps to a color along GradientColors; Value and ColorValue are kept
     /// in sync both ways.
     /// </summary>
-    internal sealed class SpectrumColorSlider2 : Slider
+    public sealed partial class SpectrumColorSlider : Slider, ISpectrumColorSliderClass
     {
 
         /// <summary>
@@ -25,13 +26,16 @@ namespace Adobe.SpectrumComponents.Controls
         LinearGradientBrush backgroundBrush;
         Thumb thumb;
 
-        public SpectrumColorSlider2()
+        public SpectrumColorSlider()
         {
             // Keys 0 and 1 must exist; MinColorValue, MaxColorValue and the gradient callback all
             // depend on them.
-            DefaultStyleKey = typeof(SpectrumColorSlider2);
-            ((Dictionary<double , SpectrumColor2>)GradientColors)[0] = SpectrumColor2.FromColor(Colors.Black);
-            ((Dictionary<double , SpectrumColor2>)GradientColors)[1] = SpectrumColor2.FromColor(Colors.White);
+            DefaultStyleKey = typeof(SpectrumColorSlider);
+            GradientColors = new Dictionary<double, SpectrumColor>
+            {
+                [0] = SpectrumColor2.FromColor(Colors.Black).ToSpectrumColor(),
+                [1] = SpectrumColor2.FromColor(Colors.White).ToSpectrumColor()
+            };
         }
 
 
@@ -42,23 +46,23 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// The default dictionary lives in metadata and is shared by every instance, so the
-        /// constructor writes its black and white ends into that shared object.
+        /// constructor gives each slider its own, with black and white ends.
         /// </summary>
         static readonly DependencyProperty GradientColorsProperty = DependencyProperty.Register(
             "GradientColors",
-            typeof(IEnumerable<KeyValuePair<double, SpectrumColor2>>),
-            typeof(SpectrumColorSlider2),
-            new PropertyMetadata(new Dictionary<double, SpectrumColor2> { }, OnGradientColorsPropertyChanged));
+            typeof(IEnumerable<KeyValuePair<double, SpectrumColor>>),
+            typeof(SpectrumColorSlider),
+            new PropertyMetadata(new Dictionary<double, SpectrumColor> { }, OnGradientColorsPropertyChanged));
 
 
 
         static void OnGradientColorsPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            SpectrumColorSlider2 control = d as SpectrumColorSlider2;
+            SpectrumColorSlider control = d as SpectrumColorSlider;
 
             // A gradient missing either end is ignored: no brush update and ColorValue keeps its
             // old color.
-            if (!((Dictionary<double, SpectrumColor2>)control.GradientColors).ContainsKey(0) || !((Dictionary<double, SpectrumColor2>)control.GradientColors).ContainsKey(1))
+            if (!control.GradientColors.Any(a => a.Key == 0) || !control.GradientColors.Any(a => a.Key == 1))
             {
                 return;
             }
@@ -67,7 +71,7 @@ namespace Adobe.SpectrumComponents.Controls
             // Set before SetValue so the ColorValue callback skips writing Value back.
             control.isSetByMe = true;
 
-            control.SetValue(ColorValueProperty, ColorConverter.ColorFromNormalizedValue(control.Value, control.GradientColors));
+            control.SetValue(ColorValueProperty, SpectrumColorUtilities.ColorFromNormalizedValue(control.Value, control.GradientColors));
         }
 
 
@@ -98,10 +102,10 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 backgroundBrush.GradientStops.Clear();
 
-                foreach (KeyValuePair<double, SpectrumColor2> item in GradientColors)
+                foreach (KeyValuePair<double, SpectrumColor> item in GradientColors)
                 {
                     backgroundBrush.GradientStops.Add(
-                        new GradientStop() { Offset = item.Key, Color = item.Value.ToColor() });
+                        new GradientStop() { Offset = item.Key, Color = item.Value.A.ToColor(item.Value.R, item.Value.G, item.Value.B) });
                 }
             }
         }
@@ -118,19 +122,18 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 isSetByMe = true;
 
-                SpectrumColor2 newColor = ColorConverter.ColorFromNormalizedValue(this.Value, GradientColors);
+                SpectrumColor newColor = SpectrumColorUtilities.ColorFromNormalizedValue(this.Value, GradientColors);
 
                 // Converts the sampled color to the model chosen by ColorIsHSBA before publishing
-                // it.
-                if (ColorIsHSBA == true && newColor.ColorType== ColorModel.RGBA)
+                // it: the public colour holds both forms, and that model's fields are filled from
+                // the other's.
+                if (ColorIsHSBA == true)
                 {
                     newColor.CalculateHSV();
-                    newColor.ColorType= ColorModel.HSVA;
                 }
-                else if (ColorIsHSBA == false && newColor.ColorType == ColorModel.HSVA)
+                else
                 {
                     newColor.CalculateRGB();
-                    newColor.ColorType= ColorModel.RGBA;
                 }
 
                 ColorValue= newColor;
@@ -145,23 +148,23 @@ namespace Adobe.SpectrumComponents.Controls
 
         static readonly DependencyProperty ColorValueProperty = DependencyProperty.Register(
             "ColorValue",
-            typeof(SpectrumColor2),
-            typeof(SpectrumColorSlider2),
-            new PropertyMetadata(SpectrumColor2.FromColor(Colors.White), OnColorValuePropertyChanged));
+            typeof(SpectrumColor),
+            typeof(SpectrumColorSlider),
+            new PropertyMetadata(SpectrumColor2.FromColor(Colors.White).ToSpectrumColor(), OnColorValuePropertyChanged));
 
 
 
         static readonly DependencyProperty ColorIsHSBAProperty = DependencyProperty.Register(
             "ColorIsHSBA",
             typeof(Boolean),
-            typeof(SpectrumColorSlider2),
+            typeof(SpectrumColorSlider),
             new PropertyMetadata(false, OnColorIsHSBAPropertyChanged));
 
 
 
         static void OnColorValuePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            SpectrumColorSlider2 control = d as SpectrumColorSlider2;
+            SpectrumColorSlider control = d as SpectrumColorSlider;
 
             // An outside ColorValue moves the thumb to its position on the gradient; a value set
             // from OnValueChanged only clears the flag.
@@ -169,7 +172,10 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 control.isSetByMe = true;
 
-                control.Value = ColorConverter.ColorToNormalizedValue((SpectrumColor2)e.NewValue, control.GradientColors);
+                control.Value = SpectrumColorUtilities.ColorToNormalizedValue((SpectrumColor)e.NewValue, control.GradientColors);
+                // An unchanged Value raises no OnValueChanged to clear the flag, which would
+                // swallow the next user move.
+                control.isSetByMe = false;
             }
             else
             {
@@ -177,7 +183,7 @@ namespace Adobe.SpectrumComponents.Controls
             }
 
             // Raised for every ColorValue change, whichever side started it.
-            control.ColorValueChanged?.Invoke(control, (SpectrumColor2)e.NewValue);
+            control.ColorValueChanged?.Invoke(control, (SpectrumColor)e.NewValue);
         }
 
 
@@ -188,17 +194,15 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         static void OnColorIsHSBAPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            SpectrumColorSlider2 control = d as SpectrumColorSlider2;
+            SpectrumColorSlider control = d as SpectrumColorSlider;
 
-            if (control.ColorIsHSBA == true && control.ColorValue.ColorType== ColorModel.RGBA)
+            if (control.ColorIsHSBA == true)
             {
                 control.ColorValue.CalculateHSV();
-                control.ColorValue.ColorType= ColorModel.HSVA;
             }
-            else if (control.ColorIsHSBA == false && control.ColorValue.ColorType == ColorModel.HSVA)
+            else
             {
                 control.ColorValue.CalculateRGB();
-                control.ColorValue.ColorType= ColorModel.RGBA;
             }
         }
 
@@ -207,7 +211,7 @@ namespace Adobe.SpectrumComponents.Controls
         static readonly DependencyProperty IsThumbVisibleProperty = DependencyProperty.Register(
             "IsThumbVisible",
             typeof(Boolean),
-            typeof(ColorPicker),
+            typeof(SpectrumColorSlider),
             new PropertyMetadata(true, OnThumbVisibilityChanged));
 
 
@@ -218,22 +222,22 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         static void OnThumbVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            SpectrumColorSlider2 control = d as SpectrumColorSlider2;
+            SpectrumColorSlider control = d as SpectrumColorSlider;
             if (control.thumb == null) { return; }
             control.thumb.Visibility = control.IsThumbVisible ? Visibility.Visible : Visibility.Collapsed;
         }
 
 
 
-        public IEnumerable<KeyValuePair<double, SpectrumColor2>> GradientColors
+        public IEnumerable<KeyValuePair<double, SpectrumColor>> GradientColors
         {
-            get => (IEnumerable<KeyValuePair<double, SpectrumColor2>>)GetValue(GradientColorsProperty);
+            get => (IEnumerable<KeyValuePair<double, SpectrumColor>>)GetValue(GradientColorsProperty);
             set => SetValue(GradientColorsProperty, value);
         }
 
-        public SpectrumColor2 ColorValue
+        public SpectrumColor ColorValue
         {
-            get => (SpectrumColor2)GetValue(ColorValueProperty);
+            get => (SpectrumColor)GetValue(ColorValueProperty);
             set => SetValue(ColorValueProperty, value);
         }
 
@@ -247,16 +251,16 @@ namespace Adobe.SpectrumComponents.Controls
         /// Replacing a dictionary entry alone would not notify; a new dictionary makes
         /// GradientColors change and the gradient redraw.
         /// </summary>
-        public SpectrumColor2 MinColorValue
+        public SpectrumColor MinColorValue
         {
-            get => (GradientColors as Dictionary<double, SpectrumColor2>)[0];
-            set => GradientColors = new Dictionary<double, SpectrumColor2>(GradientColors as Dictionary<double, SpectrumColor2>) { [0] = value };
+            get => GradientColors.First(a => a.Key == 0).Value;
+            set => GradientColors = new Dictionary<double, SpectrumColor>(GradientColors) { [0] = value };
         }
 
-        public SpectrumColor2 MaxColorValue
+        public SpectrumColor MaxColorValue
         {
-            get => (GradientColors as Dictionary<double, SpectrumColor2>)[1];
-            set => GradientColors = new Dictionary<double, SpectrumColor2>(GradientColors as Dictionary<double, SpectrumColor2>) { [1] = value };
+            get => GradientColors.First(a => a.Key == 1).Value;
+            set => GradientColors = new Dictionary<double, SpectrumColor>(GradientColors) { [1] = value };
         }
 
         public Boolean IsThumbVisible
