@@ -43,6 +43,7 @@ public class FoundationTests
         var c = new SpectrumBoolToVisibilityInverseConverter2();
         Assert.Equal(Visibility.Collapsed, c.Convert(true, null, null, null));
         Assert.Equal(Visibility.Visible, c.Convert("true", null, null, null));
+        Assert.Equal(true, c.ConvertBack(Visibility.Collapsed, null, null, null));
     }
 
     [Fact]

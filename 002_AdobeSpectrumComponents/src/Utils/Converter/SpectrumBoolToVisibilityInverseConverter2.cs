@@ -13,7 +13,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         }
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            return value is Visibility && (Visibility)value == Visibility.Visible;
+            return value is Visibility && (Visibility)value == Visibility.Collapsed;
         }
     }
 }
