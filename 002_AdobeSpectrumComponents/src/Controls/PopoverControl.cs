@@ -14,16 +14,19 @@ using Windows.UI.Xaml.Media;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class PopoverControl : ContentControl, ISpectrumPopover
+    public sealed partial class SpectrumPopover : ContentControl, ISpectrumPopover, ISpectrumPopoverClass
     {
         private const string PartRootPopup = "RootPopup";
         private const string PartShadowRectangle = "ShadowHost";
         private Size parentSize;
+        private Point parentPosition;
+        private Point popupPosition;
+        private Point popupOffset;
         private Popup rootPopup;
         private Grid shadowHost;
-        public PopoverControl()
+        public SpectrumPopover()
         {
-            DefaultStyleKey = typeof(PopoverControl);
+            DefaultStyleKey = typeof(SpectrumPopover);
         }
         void ISpectrumPopover.OnPopoverPropertiesChanged(string property)
         {
@@ -31,12 +34,12 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
             if (property == "PlacementTargetProperty")
             {
-                if (PopoverProperties.GetPlacementTarget(this) == null)
+                if (SpectrumPopoverProperties.GetPlacementTarget(this) == null)
                 {
                     // With no target, the popup's current offsets are stored as the internal
                     // offsets so the popup keeps its place once the target is cleared.
-                    PopoverProperties.SetHorizontalOffsetInternal(this, rootPopup.HorizontalOffset);
-                    PopoverProperties.SetVerticalOffsetInternal(this, rootPopup.VerticalOffset);
+                    SpectrumPopoverProperties.SetHorizontalOffsetInternal(this, rootPopup.HorizontalOffset);
+                    SpectrumPopoverProperties.SetVerticalOffsetInternal(this, rootPopup.VerticalOffset);
                 }
             }
             // Runs for every property change, including when the target is set, so position and
@@ -52,7 +55,7 @@ namespace Adobe.SpectrumComponents.Controls
             Closed?.Invoke(this, new RoutedEventArgs());
             // Clearing IsOpen after raising Closed keeps the attached state matching the popup, so
             // a later open is seen as a change.
-            PopoverProperties.SetIsOpen(this, false);
+            SpectrumPopoverProperties.SetIsOpen(this, false);
         }
 
         /// <summary>
@@ -60,24 +63,26 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void OnPopupOpened(object sender, object e)
         {
+            UpdateShadow();
             Opened?.Invoke(this, new RoutedEventArgs());
         }
         private void UpdateShadow()
         {
             // No shadow is drawn before the template part exists or while the shadow is collapsed.
-            if (shadowHost == null || PopoverProperties.GetShadowVisibility(this) == Visibility.Collapsed)
+            if (shadowHost == null || SpectrumPopoverProperties.GetShadowVisibility(this) == Visibility.Collapsed)
                 return;
 
-            var shadowProperties = new ShadowParameters
+            var shadowProperties = new SpectrumShadowParams
             {
-                Size = new Vector2((float)rootPopup.ActualWidth, (float)rootPopup.ActualHeight),
+                // The Popup itself takes no layout size, so the shadow is sized to its content.
+                Size = rootPopup.Child.ActualSize,
                 Opacity = 0.15f,
                 BlurRadius = 5.0f,
                 Color = Colors.Black,
                 Offset = new Vector3(0, 0, 0)
 
             };
-            ShadowRenderer.DrawShadow(shadowHost, shadowProperties);
+            SpectrumUIHelper.DrawShadow(shadowHost, shadowProperties);
         }
         public event EventHandler<RoutedEventArgs> Closed;
         public event EventHandler<RoutedEventArgs> Opened;
@@ -126,7 +131,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private InternalPlacementMode UpdatePositionIfNeeded()
         {
-            var mode = PopoverProperties.GetPlacementMode(this);
+            var mode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(this);
             var updatedMode = mode;
             switch (mode)
             {
@@ -228,15 +233,18 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (rootPopup == null)
                 return;
-            rootPopup.IsOpen = PopoverProperties.GetIsOpen(this);
-            FrameworkElement target = PopoverProperties.GetPlacementTarget(this);
-            if (PopoverProperties.GetIsOpen(this) && target == null)
+            // Light dismiss and the sizes reach the popup before it opens.
+            rootPopup.IsLightDismissEnabled = SpectrumPopoverProperties.GetIsLightDismissEnabled(this);
+            UpdatePopupSize();
+            rootPopup.IsOpen = SpectrumPopoverProperties.GetIsOpen(this);
+            FrameworkElement target = SpectrumPopoverProperties.GetPlacementTarget(this);
+            if (SpectrumPopoverProperties.GetIsOpen(this) && target == null)
             {
-                rootPopup.HorizontalOffset = PopoverProperties.GetHorizontalOffset(this);
-                rootPopup.VerticalOffset = PopoverProperties.GetVerticalOffset(this);
+                rootPopup.HorizontalOffset = SpectrumPopoverProperties.GetHorizontalOffset(this);
+                rootPopup.VerticalOffset = SpectrumPopoverProperties.GetVerticalOffset(this);
                 return;
             }
-            else if (PopoverProperties.GetIsOpen(this) && target != null)
+            else if (SpectrumPopoverProperties.GetIsOpen(this) && target != null)
             {
                 var transform = target.TransformToVisual(Window.Current.Content);
                 // The target's position in window coordinates.
@@ -247,8 +255,8 @@ namespace Adobe.SpectrumComponents.Controls
                 // position is subtracted from the target's.
                 popupPosition = new Point(parentPosition.X - localpos.X, parentPosition.Y - localpos.Y);
 
-                popupOffset.X = PopoverProperties.GetHorizontalOffset(this);
-                popupOffset.Y = PopoverProperties.GetVerticalOffset(this);
+                popupOffset.X = SpectrumPopoverProperties.GetHorizontalOffset(this);
+                popupOffset.Y = SpectrumPopoverProperties.GetVerticalOffset(this);
 
 
                 // Before the target's first layout ActualWidth and ActualHeight are 0, so the
@@ -265,10 +273,10 @@ namespace Adobe.SpectrumComponents.Controls
                 rootPopup.UpdateLayout();
                 var desiredheight = rootPopup.Child.DesiredSize.Height;
                 var desiredwidth = rootPopup.Child.DesiredSize.Width;
-                var placementMode = PopoverProperties.GetPlacementMode(this);
-                var isDynamicPlacement = PopoverProperties.GetIsDynamicPlacementEnabled(this);
+                var placementMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(this);
+                var isDynamicPlacement = SpectrumPopoverProperties.GetIsDynamicPlacementEnabled(this);
                 var updatedPlacementmode =
-                    isDynamicPlacement ? UpdatePositionIfNeeded() : PopoverProperties.GetPlacementMode(this);
+                    isDynamicPlacement ? UpdatePositionIfNeeded() : placementMode;
                 switch (updatedPlacementmode)
                 {
                     case InternalPlacementMode.Left:

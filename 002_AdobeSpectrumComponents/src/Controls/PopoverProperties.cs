@@ -9,13 +9,13 @@ namespace Adobe.SpectrumComponents.Controls {
     /// <summary>
     /// Attached properties that configure a popover's placement, size, shadow and dismissal.
     /// </summary>
-    sealed class PopoverProperties : DependencyObject
+    public sealed partial class SpectrumPopoverProperties : DependencyObject, ISpectrumPopoverPropertiesClass
     {
         /// <summary>
         /// The Internal setters write the value without notifying the popover. Use them from inside
         /// the popover to avoid re-entrant change callbacks.
         /// </summary>
-        internal static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.RegisterAttached("VerticalOffset", typeof(double), typeof(PopoverProperties), new PropertyMetadata(0.0));
+        internal static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.RegisterAttached("VerticalOffset", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0, Notify(nameof(VerticalOffsetProperty))));
 
         public static double GetVerticalOffset(DependencyObject obj)
         {
@@ -24,20 +24,35 @@ namespace Adobe.SpectrumComponents.Controls {
 
         internal static void SetVerticalOffsetInternal(DependencyObject obj, double value)
         {
+            isInternalSet = true;
             obj.SetValue(VerticalOffsetProperty, value);
+            isInternalSet = false;
         }
 
         /// <summary>
-        /// Public setters notify an ISpectrumPopover target by property-field name after the value
-        /// is stored, so the popover reads the new value.
+        /// Set while an Internal setter writes, so that write does not notify the popover.
         /// </summary>
+        private static bool isInternalSet;
+
+        /// <summary>
+        /// Public setters, XAML and bindings notify an ISpectrumPopover target by property-field
+        /// name after the value is stored, so the popover reads the new value. The change callback
+        /// runs only when the value actually changes.
+        /// </summary>
+        private static PropertyChangedCallback Notify(string property)
+        {
+            return (d, e) =>
+            {
+                if (!isInternalSet && d is ISpectrumPopover popover) popover.OnPopoverPropertiesChanged(property);
+            };
+        }
+
         public static void SetVerticalOffset(DependencyObject obj, double value)
         {
             obj.SetValue(VerticalOffsetProperty, value);
-            if (obj is ISpectrumPopover) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(VerticalOffsetProperty));
         }
 
-        internal static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.RegisterAttached("HorizontalOffset", typeof(double), typeof(PopoverProperties), new PropertyMetadata(0.0));
+        internal static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.RegisterAttached("HorizontalOffset", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0, Notify(nameof(HorizontalOffsetProperty))));
 
         public static double GetHorizontalOffset(DependencyObject obj)
         {
@@ -46,16 +61,20 @@ namespace Adobe.SpectrumComponents.Controls {
 
         internal static void SetHorizontalOffsetInternal(DependencyObject obj, double value)
         {
+            isInternalSet = true;
             obj.SetValue(HorizontalOffsetProperty, value);
+            isInternalSet = false;
         }
 
         public static void SetHorizontalOffset(DependencyObject obj, double value)
         {
             obj.SetValue(HorizontalOffsetProperty, value);
-            if (obj is ISpectrumPopover) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(HorizontalOffsetProperty));
         }
 
-        internal static readonly DependencyProperty IsLightDismissEnabledProperty = DependencyProperty.RegisterAttached("IsLightDismissEnabled", typeof(bool), typeof(PopoverProperties), new PropertyMetadata(true));
+        /// <summary>
+        /// Light dismiss is on unless turned off.
+        /// </summary>
+        internal static readonly DependencyProperty IsLightDismissEnabledProperty = DependencyProperty.RegisterAttached("IsLightDismissEnabled", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(true, Notify(nameof(IsLightDismissEnabledProperty))));
 
         public static bool GetIsLightDismissEnabled(DependencyObject obj)
         {
@@ -65,10 +84,12 @@ namespace Adobe.SpectrumComponents.Controls {
         public static void SetIsLightDismissEnabled(DependencyObject obj, bool value)
         {
             obj.SetValue(IsLightDismissEnabledProperty, value);
-            if (obj is ISpectrumPopover) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(IsLightDismissEnabledProperty));
         }
 
-        internal static readonly DependencyProperty PlacementTargetProperty = DependencyProperty.RegisterAttached("PlacementTarget", typeof(FrameworkElement), typeof(PopoverProperties), new PropertyMetadata(null));
+        /// <summary>
+        /// This is the element the popover is placed against, and it is null until set.
+        /// </summary>
+        internal static readonly DependencyProperty PlacementTargetProperty = DependencyProperty.RegisterAttached("PlacementTarget", typeof(FrameworkElement), typeof(SpectrumPopoverProperties), new PropertyMetadata(null, Notify(nameof(PlacementTargetProperty))));
 
         public static FrameworkElement GetPlacementTarget(DependencyObject obj)
         {
@@ -78,10 +99,12 @@ namespace Adobe.SpectrumComponents.Controls {
         public static void SetPlacementTarget(DependencyObject obj, FrameworkElement value)
         {
             obj.SetValue(PlacementTargetProperty, value);
-            if (obj is ISpectrumPopover) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(PlacementTargetProperty));
         }
 
-        internal static readonly DependencyProperty IsOpenProperty = DependencyProperty.RegisterAttached("IsOpen", typeof(bool), typeof(PopoverProperties), new PropertyMetadata(false));
+        /// <summary>
+        /// The popover starts closed.
+        /// </summary>
+        internal static readonly DependencyProperty IsOpenProperty = DependencyProperty.RegisterAttached("IsOpen", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(false, Notify(nameof(IsOpenProperty))));
 
         public static bool GetIsOpen(DependencyObject obj)
         {
@@ -90,31 +113,31 @@ namespace Adobe.SpectrumComponents.Controls {
 
         public static void SetIsOpen(DependencyObject obj, bool value)
         {
-            // The previous value is read first, so a popover is notified only when IsOpen actually
-            // changes. Repeated opens or closes do not re-run its handler.
-            var prev = (bool)obj.GetValue(IsOpenProperty);
+            // A popover is notified only when IsOpen actually changes. Repeated opens or closes do
+            // not re-run its handler.
             obj.SetValue(IsOpenProperty, value);
-            if (obj is ISpectrumPopover && prev != value) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(IsOpenProperty));
         }
 
-        internal static readonly DependencyProperty PlacementModeProperty = DependencyProperty.RegisterAttached("PlacementMode", typeof(InternalPlacementMode), typeof(PopoverProperties), new PropertyMetadata(InternalPlacementMode.Bottom));
+        internal static readonly DependencyProperty PlacementModeProperty = DependencyProperty.RegisterAttached("PlacementMode", typeof(SpectrumPlacementMode), typeof(SpectrumPopoverProperties), new PropertyMetadata(SpectrumPlacementMode.Bottom, Notify(nameof(PlacementModeProperty))));
 
-        public static InternalPlacementMode GetPlacementMode(DependencyObject obj)
+        public static SpectrumPlacementMode GetPlacementMode(DependencyObject obj)
         {
-            return (InternalPlacementMode)obj.GetValue(PlacementModeProperty);
+            return (SpectrumPlacementMode)obj.GetValue(PlacementModeProperty);
         }
 
-        public static void SetPlacementMode(DependencyObject obj, InternalPlacementMode value)
+        public static void SetPlacementMode(DependencyObject obj, SpectrumPlacementMode value)
         {
             obj.SetValue(PlacementModeProperty, value);
-            if (obj is ISpectrumPopover) (obj as ISpectrumPopover).OnPopoverPropertiesChanged(nameof(PlacementModeProperty));
         }
 
         /// <summary>
         /// NaN means no explicit height, so the popover sizes to its content.
         /// </summary>
-        internal static readonly DependencyProperty HeightProperty = DependencyProperty.RegisterAttached("Height", typeof(double), typeof(PopoverProperties), new PropertyMetadata(double.NaN));
+        internal static readonly DependencyProperty HeightProperty = DependencyProperty.RegisterAttached("Height", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.NaN));
 
+        /// <summary>
+        /// Throws on a null obj, because GetValue is called on it directly.
+        /// </summary>
         public static double GetHeight(DependencyObject obj)
         {
             return (double)obj.GetValue(HeightProperty);
@@ -129,7 +152,7 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(HeightProperty, value);
         }
 
-        internal static readonly DependencyProperty WidthProperty = DependencyProperty.RegisterAttached("Width", typeof(double), typeof(PopoverProperties), new PropertyMetadata(double.NaN));
+        internal static readonly DependencyProperty WidthProperty = DependencyProperty.RegisterAttached("Width", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.NaN));
 
         public static double GetWidth(DependencyObject obj)
         {
@@ -141,7 +164,10 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(WidthProperty, value);
         }
 
-        internal static readonly DependencyProperty MinHeightProperty = DependencyProperty.RegisterAttached("MinHeight", typeof(double), typeof(PopoverProperties), new PropertyMetadata(0.0));
+        /// <summary>
+        /// 0 means no lower bound. A set Height below this value is raised to it.
+        /// </summary>
+        internal static readonly DependencyProperty MinHeightProperty = DependencyProperty.RegisterAttached("MinHeight", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0));
 
         public static double GetMinHeight(DependencyObject obj)
         {
@@ -157,7 +183,7 @@ namespace Adobe.SpectrumComponents.Controls {
         /// The default of positive infinity means no height cap. The default minimum height of 0
         /// sets no lower bound.
         /// </summary>
-        internal static readonly DependencyProperty MaxHeightProperty = DependencyProperty.RegisterAttached("MaxHeight", typeof(double), typeof(PopoverProperties), new PropertyMetadata(double.PositiveInfinity));
+        internal static readonly DependencyProperty MaxHeightProperty = DependencyProperty.RegisterAttached("MaxHeight", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.PositiveInfinity));
 
         public static double GetMaxHeight(DependencyObject obj)
         {
@@ -169,7 +195,10 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(MaxHeightProperty, value);
         }
 
-        internal static readonly DependencyProperty ShadowVisibilityProperty = DependencyProperty.RegisterAttached("ShadowVisibility", typeof(Visibility), typeof(PopoverProperties), new PropertyMetadata(Visibility.Visible));
+        /// <summary>
+        /// Visibility defaults to Visible, its zero value, so the shadow shows unless it is set.
+        /// </summary>
+        internal static readonly DependencyProperty ShadowVisibilityProperty = DependencyProperty.RegisterAttached("ShadowVisibility", typeof(Visibility), typeof(SpectrumPopoverProperties), new PropertyMetadata(Visibility.Visible));
 
         public static Visibility GetShadowVisibility(DependencyObject obj)
         {
@@ -184,7 +213,7 @@ namespace Adobe.SpectrumComponents.Controls {
         /// <summary>
         /// Dynamic placement and light dismiss both default to true.
         /// </summary>
-        internal static readonly DependencyProperty IsDynamicPlacementEnabledProperty = DependencyProperty.RegisterAttached("IsDynamicPlacementEnabled", typeof(bool), typeof(PopoverProperties), new PropertyMetadata(true));
+        internal static readonly DependencyProperty IsDynamicPlacementEnabledProperty = DependencyProperty.RegisterAttached("IsDynamicPlacementEnabled", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(true));
 
         public static bool GetIsDynamicPlacementEnabled(DependencyObject obj)
         {
@@ -194,6 +223,25 @@ namespace Adobe.SpectrumComponents.Controls {
         public static void SetIsDynamicPlacementEnabled(DependencyObject obj, bool value)
         {
             obj.SetValue(IsDynamicPlacementEnabledProperty, value);
+        }
+
+        /// <summary>
+        /// Copies every popover property but IsOpen, for a control that hands its own values to the
+        /// popover in its template before opening it.
+        /// </summary>
+        internal static void CopyAllButIsOpen(DependencyObject from, DependencyObject to)
+        {
+            SetPlacementTarget(to, GetPlacementTarget(from));
+            SetPlacementMode(to, GetPlacementMode(from));
+            SetHorizontalOffset(to, GetHorizontalOffset(from));
+            SetVerticalOffset(to, GetVerticalOffset(from));
+            SetIsLightDismissEnabled(to, GetIsLightDismissEnabled(from));
+            SetIsDynamicPlacementEnabled(to, GetIsDynamicPlacementEnabled(from));
+            SetShadowVisibility(to, GetShadowVisibility(from));
+            SetHeight(to, GetHeight(from));
+            SetWidth(to, GetWidth(from));
+            SetMinHeight(to, GetMinHeight(from));
+            SetMaxHeight(to, GetMaxHeight(from));
         }
     }
 }

@@ -15,19 +15,27 @@ namespace Adobe.SpectrumComponents.Controls
     [ComVisible(true)]
     public sealed partial class SpectrumPopover : global::Windows.UI.Xaml.Controls.ContentControl, ISpectrumPopover
     {
-        #region Construction
-        public SpectrumPopover()
-        {
-            this.DefaultStyleKey = typeof(SpectrumPopover);
-        }
-        #endregion
-        #region EventHandlers
-        public event EventHandler<RoutedEventArgs> Opened;
-        public event EventHandler<RoutedEventArgs> Closed;
-        #endregion
         #region Methods
 
-        private double CalculateHeight(SpectrumPopoverProperties popoverProperties)
+        /// <summary>
+        /// Gives the popup's content the attached sizes. An explicit Height or Width is then kept
+        /// inside the window; NaN leaves the content sized to itself.
+        /// </summary>
+        private void UpdatePopupSize()
+        {
+            if (!(rootPopup.Child is FrameworkElement content))
+                return;
+            content.MinHeight = SpectrumPopoverProperties.GetMinHeight(this);
+            content.MaxHeight = SpectrumPopoverProperties.GetMaxHeight(this);
+            content.Height = SpectrumPopoverProperties.GetHeight(this);
+            content.Width = SpectrumPopoverProperties.GetWidth(this);
+            if (!double.IsNaN(content.Height))
+                content.Height = CalculateHeight(content);
+            if (!double.IsNaN(content.Width))
+                content.Width = CalculateWidth(content);
+        }
+
+        private double CalculateHeight(FrameworkElement popoverProperties)
         {
             double calculatedHeight = 0;
             double height;
@@ -67,7 +75,7 @@ namespace Adobe.SpectrumComponents.Controls
             return calculatedHeight;
         }
 
-        private double CalculateWidth(SpectrumPopoverProperties popoverProperties)
+        private double CalculateWidth(FrameworkElement popoverProperties)
         {
             Rect bounds = Window.Current.Bounds;
             double width;
@@ -88,18 +96,5 @@ namespace Adobe.SpectrumComponents.Controls
             return width;
         }
         #endregion
-        public void PositionPopup()
-        {
-            if (this.PopoverProperties.IsDynamicPlacementEnabled)
-            {
-                if (this.comboBoxPopup.IsOpen == false)
-                {
-                    placement.Placement(comboBoxPopup, this.PopoverProperties, overlay, 0);
-                }
-            }
-        }
-        void ISpectrumPopover.OnPopoverPropertiesChanged(string property)
-        {
-        }
     }
 }

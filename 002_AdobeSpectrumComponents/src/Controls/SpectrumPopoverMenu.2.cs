@@ -15,22 +15,7 @@ namespace Adobe.SpectrumComponents.Controls
         public SpectrumPopoverMenu()
         {
             this.DefaultStyleKey = typeof(SpectrumPopoverMenu);
-        }
-
-        public event EventHandler<RoutedEventArgs> Opened;
-        public event EventHandler<RoutedEventArgs> Closed;
-
-        /// <summary>
-        /// This auto-property has no change notification, so setting it raises nothing.
-        /// </summary>
-        public bool IsKeyBoardNavigationEnabled { get; set; }
-
-        /// <summary>
-        /// This explicit implementation is reachable only through ISpectrumPopover and has an empty
-        /// body.
-        /// </summary>
-        void ISpectrumPopover.OnPopoverPropertiesChanged(string property)
-        {
+            SelectionChanged += OnSpectrumPopoverMenuSelectionChanged;
         }
     }
 }

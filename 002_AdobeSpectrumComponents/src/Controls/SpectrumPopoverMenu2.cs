@@ -8,15 +8,18 @@ namespace Adobe.SpectrumComponents.Controls
     /// Popover menu on a ListView. Attached popover properties set on this control are copied onto
     /// the template popup, and a selection or pointer release closes it when light dismiss is on.
     /// </summary>
-    internal sealed class SpectrumPopoverMenu2 : ListView, Interfaces.ISpectrumPopover, ISpectrumPopoverMenuClass
+    public sealed partial class SpectrumPopoverMenu : ListView, Interfaces.ISpectrumPopover, ISpectrumPopoverMenuClass
     {
         internal static readonly DependencyProperty IsKeyBoardNavigationEnabledProperty = DependencyProperty.Register("IsKeyBoardNavigationEnabled",
-            typeof(bool), typeof(SpectrumPopoverMenu2), new PropertyMetadata(true));
+            typeof(bool), typeof(SpectrumPopoverMenu), new PropertyMetadata(true));
 
 
-        private PopoverControl popup;
+        private SpectrumPopover popup;
         private ScrollViewer scrollViewer;
 
+        /// <summary>
+        /// Raised by this menu itself; it is a separate event from Popup.Opened.
+        /// </summary>
         public event EventHandler<RoutedEventArgs> Opened;
         public event EventHandler<RoutedEventArgs> Closed;
 
@@ -29,9 +32,9 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // A selection closes the menu only under light dismiss; otherwise the menu stays open
             // for further picks.
-            if (PopoverProperties.GetIsLightDismissEnabled(this))
+            if (SpectrumPopoverProperties.GetIsLightDismissEnabled(this))
             {
-                PopoverProperties.SetIsOpen(popup, false);
+                SpectrumPopoverProperties.SetIsOpen(popup, false);
             }
         }
 
@@ -41,7 +44,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             // The template must provide RootPopup and ScrollViewer of these types, or the lines
             // below fail.
-            this.popup = this.GetTemplateChild("RootPopup") as PopoverControl;
+            this.popup = this.GetTemplateChild("RootPopup") as SpectrumPopover;
             this.popup.Opened += OnPopupOpened;
             this.popup.Closed += OnPopupClosed;
             this.scrollViewer = this.GetTemplateChild("ScrollViewer") as ScrollViewer;
@@ -71,15 +74,15 @@ namespace Adobe.SpectrumComponents.Controls
             this.OnPointerReleased(e);
             // A release anywhere in the list closes the menu under light dismiss, even if it does
             // not change the selection.
-            if (this.popup != null && PopoverProperties.GetIsLightDismissEnabled(this))
+            if (this.popup != null && SpectrumPopoverProperties.GetIsLightDismissEnabled(this))
             {
-                PopoverProperties.SetIsOpen(this.popup, false);
+                SpectrumPopoverProperties.SetIsOpen(this.popup, false);
             }
         }
 
         private void OnPopupClosed(object sender, RoutedEventArgs e)
         {
-            PopoverProperties.SetIsOpen(this, false);
+            SpectrumPopoverProperties.SetIsOpen(this, false);
             this.Closed?.Invoke(this, new RoutedEventArgs());
         }
 
@@ -110,22 +113,25 @@ namespace Adobe.SpectrumComponents.Controls
             switch (property)
             {
                 case "IsOpenProperty":
-                    PopoverProperties.SetIsOpen(popup, PopoverProperties.GetIsOpen(this));
+                    // The values set before the template existed, and those that do not notify,
+                    // reach the popup before it opens.
+                    SpectrumPopoverProperties.CopyAllButIsOpen(this, popup);
+                    SpectrumPopoverProperties.SetIsOpen(popup, SpectrumPopoverProperties.GetIsOpen(this));
                     break;
                 case "PlacementModeProperty":
-                    PopoverProperties.SetPlacementMode(popup, PopoverProperties.GetPlacementMode(this));
+                    SpectrumPopoverProperties.SetPlacementMode(popup, SpectrumPopoverProperties.GetPlacementMode(this));
                     break;
                 case "PlacementTargetProperty":
-                    PopoverProperties.SetPlacementTarget(popup, PopoverProperties.GetPlacementTarget(this));
+                    SpectrumPopoverProperties.SetPlacementTarget(popup, SpectrumPopoverProperties.GetPlacementTarget(this));
                     break;
                 case "IsLightDismissEnabledProperty":
-                    PopoverProperties.SetIsLightDismissEnabled(popup, PopoverProperties.GetIsLightDismissEnabled(this));
+                    SpectrumPopoverProperties.SetIsLightDismissEnabled(popup, SpectrumPopoverProperties.GetIsLightDismissEnabled(this));
                     break;
                 case "HorizontalOffsetProperty":
-                    PopoverProperties.SetHorizontalOffset(popup, PopoverProperties.GetHorizontalOffset(this));
+                    SpectrumPopoverProperties.SetHorizontalOffset(popup, SpectrumPopoverProperties.GetHorizontalOffset(this));
                     break;
                 case "VerticalOffsetProperty":
-                    PopoverProperties.SetVerticalOffset(popup, PopoverProperties.GetVerticalOffset(this));
+                    SpectrumPopoverProperties.SetVerticalOffset(popup, SpectrumPopoverProperties.GetVerticalOffset(this));
                     break;
             }
         }
