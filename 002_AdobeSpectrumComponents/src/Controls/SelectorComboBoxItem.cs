@@ -8,12 +8,12 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// A combo box item that can switch to a separator style.
     /// </summary>
-    internal sealed class SelectorComboBoxItem : ComboBoxItem
+    public sealed partial class SpectrumSelectorComboBoxItem : ComboBoxItem, ISpectrumSelectorComboBoxItemClass
     {
         private bool isDivider;
-        public SelectorComboBoxItem()
+        public SpectrumSelectorComboBoxItem()
         {
-            DefaultStyleKey = typeof(SelectorComboBoxItem);
+            DefaultStyleKey = typeof(SpectrumSelectorComboBoxItem);
             // Both theme and scale changes reapply the item style.
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
@@ -46,12 +46,12 @@ namespace Adobe.SpectrumComponents.Controls
         #endregion DependencyProperties
 
         private static readonly DependencyProperty SourceProperty =
-            DependencyProperty.Register(nameof(Source), typeof(Uri), typeof(SelectorComboBoxItem), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(Source), typeof(Uri), typeof(SpectrumSelectorComboBoxItem), new PropertyMetadata(null));
         
         private void OnThemeChanged(object sender, RoutedEventArgs e)
         {
-            // This always applies the normal item style, even to an item whose IsDivider is set.
-            Style = ThemeResources.GetValue("SpectrumSelectorComboBoxItemStyle") as Style;
+            // The style that IsDivider chooses is applied again, so a divider keeps its style.
+            IsDivider = isDivider;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Spectrum Select Menu list view item.
     /// </summary>
-    internal sealed class SelectorListViewItem : ListViewItem
+    public sealed partial class SpectrumSelectorListViewItem : ListViewItem, ISpectrumSelectorListViewItemClass
     {
         private const string PointerOverSelectedState = "PointerOverSelected";
         private const string SelectedState = "Selected";
@@ -24,16 +24,16 @@ namespace Adobe.SpectrumComponents.Controls
         /// Dependency Property for source.
         /// </summary>
         private static readonly DependencyProperty SourceProperty =
-        DependencyProperty.Register("Source", typeof(System.Uri), typeof(SelectorListViewItem), new PropertyMetadata(null));
+        DependencyProperty.Register("Source", typeof(System.Uri), typeof(SpectrumSelectorListViewItem), new PropertyMetadata(null));
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="T:SelectorListViewItem" /> class.
+        /// Initializes a new instance of the <see cref="T:SpectrumSelectorListViewItem" /> class.
         /// </summary>
-        public SelectorListViewItem()
+        public SpectrumSelectorListViewItem()
         {
             // The constructor subscribes to the static SpectrumThemeManager events and never unsubscribes in the
             // shown code, so the events keep each item reachable.
-            this.DefaultStyleKey = typeof(SelectorListViewItem);
+            this.DefaultStyleKey = typeof(SpectrumSelectorListViewItem);
 
             // Theme, resolution scale and language are not resource dependent. They are context dependent and should trigger a manual resource update (by calling SetValue again or similar)
             Utils.SpectrumThemeManager.ThemeChanged += this.OnThemeChanged;
@@ -49,10 +49,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// <param name="e">Event arguments.</param>
         private void OnThemeChanged(object sender, RoutedEventArgs e)
         {
-            // This runs for both theme and scale changes, and each time applies
-            // "SpectrumSelectorListViewItem". That style does not depend on IsDivider, so a
-            // divider item loses its separator style after a theme or scale change.
-            this.Style = Utils.ThemeResources.GetValue("SpectrumSelectorListViewItem") as Style;
+            // This runs for both theme and scale changes, and each time reapplies the style that
+            // IsDivider chooses, so a divider item keeps its separator style.
+            this.IsDivider = this.isDivider;
         }
 
         /// <summary>
@@ -101,7 +100,7 @@ namespace Adobe.SpectrumComponents.Controls
                 // Up moves focus only when the next element upward is another list item, so
                 // keyboard navigation cannot leave the top of the list. The key is still marked
                 // handled either way.
-                if (FocusManager.FindNextFocusableElement(FocusNavigationDirection.Up) is SelectorListViewItem)
+                if (FocusManager.FindNextFocusableElement(FocusNavigationDirection.Up) is SpectrumSelectorListViewItem)
                 {
                     FocusManager.TryMoveFocus(FocusNavigationDirection.Up);
                 }

@@ -3,6 +3,7 @@ namespace Adobe.SpectrumComponents.Controls
     using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
+    using Adobe.SpectrumComponents.Utils.Helpers;
 
     /// <summary>
     /// VSM for select menu.
@@ -21,12 +22,12 @@ namespace Adobe.SpectrumComponents.Controls
         /// <returns>Returns base - gotostate.</returns>
         protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
         {
-            SelectorListViewItem select = control as SelectorListViewItem;
+            SpectrumSelectorListViewItem select = control as SpectrumSelectorListViewItem;
             // A disabled item is forced into "Disabled" whatever state is requested, so hover or
             // selection cannot override the disabled look.
             if (select != null && select.IsEnabled == false)
             {
-                return base.GoToStateCore(control, templateRoot, "Disabled", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "Disabled", group, SpectrumVisualStateUtil.GetState(group, "Disabled", state), useTransitions);
             }
 
             return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);

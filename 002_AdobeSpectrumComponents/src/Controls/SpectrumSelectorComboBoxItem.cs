@@ -7,70 +7,15 @@ using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumComponents.Input;
-using Adobe.SpectrumComponents.Logging;
-using Adobe.SpectrumCommon.Helpers;
-using Adobe.SpectrumComponents.Logging.Constants.SpectrumLogs;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public partial class SpectrumSelectorComboBoxItem : ComboBoxItem
+    public partial class SpectrumSelectorComboBoxItem
     {
-        #region Dependency Properties
-
-        #region IsDivider
-
-        /// <summary>
-        /// Dependency Property for IsDivider
-        /// </summary>
-        private static readonly DependencyProperty IsDividerProperty
-            = DependencyProperty.Register("IsDivider",
-                typeof(bool),
-                typeof(SpectrumSelectorComboBoxItem),
-                new PropertyMetadata(default(bool)));
-
-        /// <summary>
-        /// Gets or sets whether the SpectrumSelector will have a divider at its bottom.
-        /// </summary>
-        public bool IsDivider
-        {
-            // No change callback is registered; the divider comes from the template binding to
-            // this property.
-            get { return (bool)GetValue(IsDividerProperty); }
-            set { SetValue(IsDividerProperty, value); }
-        }
-
-        #endregion IsDivider
-
-        #region Source
-
-        /// <summary>
-        /// Dependency Property for Source
-        /// </summary>
-        private static readonly DependencyProperty SourceProperty
-            = DependencyProperty.Register("Source",
-                typeof(Uri),
-                typeof(SpectrumSelectorComboBoxItem),
-                new PropertyMetadata(default(Uri)));
         /// <summary>
         /// A single lock object shared by every instance, because the field is static.
         /// </summary>
         internal static readonly object lockObject = new object();
         private bool _willring;
-
-        /// <summary>
-        /// Gets or sets the Uri to the Icon associated with the Spectrum Selector Combobox Item.
-        /// </summary>
-        public Uri Source
-        {
-            // Defaults to null, meaning the item has no icon.
-            get { return (Uri)GetValue(SourceProperty); }
-            set { SetValue(SourceProperty, value); }
-        }
-
-        #endregion Source
-
-        #endregion Dependency Properties
     }
 }
