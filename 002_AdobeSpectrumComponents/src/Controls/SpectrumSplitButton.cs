@@ -4,10 +4,6 @@ using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Input;
-using WinRTXamlToolkit.AwaitableUI;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumCommon.Helpers;
-using Adobe.SpectrumComponents.Logging;
 using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -18,104 +14,9 @@ namespace Adobe.SpectrumComponents.Controls
     /// which are closely related pair of events e.g. send and send later.
     /// </summary>
     [TemplatePart(Name = NamingConstants.Left_Button, Type = typeof(Button))]
-    [TemplatePart(Name = NamingConstants.Right_Button, Type = typeof(SpectrumPopoverMenu))]
-    [TemplatePart(Name = NamingConstants.Menu_Popup, Type = typeof(Popup))]
-    public partial class SpectrumSplitButton : Control
+    [TemplatePart(Name = NamingConstants.Right_Button, Type = typeof(SpectrumButton))]
+    [TemplatePart(Name = NamingConstants.Menu_Popup, Type = typeof(SpectrumPopover))]
+    public partial class SpectrumSplitButton
     {
-        #region Dependency Properties
-
-        #region RightButtonWidth
-
-        /// <summary>
-        /// Dependency Property for RightButtonWidth
-        /// </summary>
-        private static readonly DependencyProperty RightButtonWidthProperty
-            = DependencyProperty.Register("RightButtonWidth",
-                typeof(int),
-                typeof(SpectrumSplitButton),
-                new PropertyMetadata(default(int)));
-
-        /// <summary>
-        /// Gets or sets Width of the Right button of the Spectrum Split button
-        /// </summary>
-        public int RightButtonWidth
-        {
-            // Defaults to 0.
-            get { return (int)GetValue(RightButtonWidthProperty); }
-            set { SetValue(RightButtonWidthProperty, value); }
-        }
-
-        #endregion RightButtonWidth
-
-        #region Variant
-
-        /// <summary>
-        /// Dependency Property for Variant. Default value - medium
-        /// </summary>
-        private static readonly DependencyProperty VariantProperty
-            = DependencyProperty.Register("Variant",
-                typeof(SpectrumSplitButtonVariant),
-                typeof(SpectrumSplitButton),
-                new PropertyMetadata(SpectrumSplitButtonVariant.Primary,OnVariantChanged));
-
-        /// <summary>
-        /// Gets or sets Variant for Spectrum split Button 
-        /// </summary>
-        public SpectrumSplitButtonVariant Variant
-        {
-            // Defaults to Primary, and changing it runs OnVariantChanged.
-            get { return (SpectrumSplitButtonVariant)GetValue(VariantProperty); }
-            set { SetValue(VariantProperty, value); }
-        }
-
-        #endregion Variant
-
-        #endregion Dependency Properties
-
-        #region Properties
-
-        #region LeftButtonStyle
-
-        /// <summary>
-        /// Gets or sets the style for the left button in the Spectrum Split button.
-        /// </summary>
-        public Style LeftButtonStyle { get; private set; }
-
-        #endregion LeftButtonStyle
-
-        #region RightButtonStyle
-
-        /// <summary>
-        /// Gets or sets the style for the right button in the Spectrum Split button.
-        /// </summary>
-        public Style RightButtonStyle { get; private set; }
-
-        #endregion RightButtonStyle
-
-        #endregion Properties
-
-        #region Events
-
-        #region ClickedEventHandler
-
-        /// <summary>
-        /// Raised for the left button.
-        /// </summary>
-        public event EventHandler<RoutedEventArgs> Clicked;
-        #endregion
-
-        #region OpenedEventHandler
-
-        /// <summary>
-        /// Raised when the right-hand menu opens.
-        /// </summary>
-        public event EventHandler<RoutedEventArgs> Opened;
-        #endregion
-
-        #region ClosedEventHandler
-
-        public event EventHandler<RoutedEventArgs> Closed;
-        #endregion
-        #endregion Events
     }
 }

@@ -2,15 +2,16 @@ using System;
 using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Adobe.SpectrumComponents.Utils;
 
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// Split button built on ListView: the items form the popup list, a left button raises Clicked,
-    /// and a right button toggles the popover. Open state lives in the PopoverProperties.IsOpen
+    /// and a right button toggles the popover. Open state lives in the SpectrumPopoverProperties.IsOpen
     /// attached value on this control and is mirrored onto the template popup.
     /// </summary>
-    internal sealed class SpectrumSplitButton2 : ListView, Interfaces.ISpectrumPopover, ISpectrumSplitButtonClass
+    public sealed partial class SpectrumSplitButton : ListView, Interfaces.ISpectrumPopover, ISpectrumSplitButtonClass
     {
         internal static readonly DependencyProperty VariantProperty;
         internal static readonly DependencyProperty LeftButtonStyleProperty;
@@ -18,9 +19,33 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty ButtonMarginProperty;
         internal static readonly DependencyProperty RightButtonWidthProperty;
         internal static readonly DependencyProperty RightButtonIconMarginProperty;
-        private PopoverControl popup;
-        private SpectrumButton2 leftButton;
-        private SpectrumButton2 rightButton;
+        private SpectrumPopover popup;
+        private SpectrumButton leftButton;
+        private SpectrumButton rightButton;
+
+        public SpectrumSplitButton()
+        {
+            IsEnabledChanged += OnIsEnabledChanged;
+            SelectionChanged += OnSpectrumSplitButtonSelectionChanged;
+            // Theme and scale changes reapply the variant's style from the new resources.
+            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            UpdateStyle();
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            leftButton = GetTemplateChild(NamingConstants.Left_Button) as SpectrumButton;
+            rightButton = GetTemplateChild(NamingConstants.Right_Button) as SpectrumButton;
+            popup = GetTemplateChild(NamingConstants.Menu_Popup) as SpectrumPopover;
+            leftButton.Click += OnLeftButtonClicked;
+            rightButton.Click += OnRightButtonClick;
+            popup.Opened += OnPopupOpened;
+            popup.Closed += OnPopupClosed;
+            // The menu opens beside the whole split button.
+            SpectrumPopoverProperties.SetPlacementTarget(popup, this);
+        }
 
         /// <summary>
         /// Disabled always gets a 2-unit left gap on the right half; when enabled only CTA keeps
@@ -37,7 +62,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             switch (Variant)
             {
-                case ActionEmphasis.CTA:
+                case SpectrumSplitButtonVariant.CTA:
                     rightButton.Margin = new Thickness(2d, 0, 0, 0);
                     break;
                 default:
@@ -46,16 +71,15 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        static SpectrumSplitButton2()
+        static SpectrumSplitButton()
         {
-            // The metadata default is a FillStyle value while the property type is ActionEmphasis,
-            // so an explicit Variant is what UpdateStyle switches on.
-            VariantProperty = DependencyProperty.Register("Variant", typeof(ActionEmphasis), typeof(SpectrumSplitButton2), new PropertyMetadata(FillStyle.Standard, OnVariantPropertyChanged));
-            LeftButtonStyleProperty = DependencyProperty.Register("LeftButtonStyle", typeof(Style), typeof(SpectrumSplitButton2), null);
-            RightButtonStyleProperty = DependencyProperty.Register("RightButtonStyle", typeof(Style), typeof(SpectrumSplitButton2), null);
-            ButtonMarginProperty = DependencyProperty.Register("ButtonMargin", typeof(Thickness), typeof(SpectrumSplitButton2), null);
-            RightButtonWidthProperty = DependencyProperty.Register("RightButtonWidth", typeof(int), typeof(SpectrumSplitButton2), null);
-            RightButtonIconMarginProperty = DependencyProperty.Register("RightButtonIconMargin", typeof(Thickness), typeof(SpectrumSplitButton2), null);
+            // Primary is the default variant; the constructor applies its style.
+            VariantProperty = DependencyProperty.Register("Variant", typeof(SpectrumSplitButtonVariant), typeof(SpectrumSplitButton), new PropertyMetadata(SpectrumSplitButtonVariant.Primary, OnVariantPropertyChanged));
+            LeftButtonStyleProperty = DependencyProperty.Register("LeftButtonStyle", typeof(Style), typeof(SpectrumSplitButton), null);
+            RightButtonStyleProperty = DependencyProperty.Register("RightButtonStyle", typeof(Style), typeof(SpectrumSplitButton), null);
+            ButtonMarginProperty = DependencyProperty.Register("ButtonMargin", typeof(Thickness), typeof(SpectrumSplitButton), null);
+            RightButtonWidthProperty = DependencyProperty.Register("RightButtonWidth", typeof(int), typeof(SpectrumSplitButton), null);
+            RightButtonIconMarginProperty = DependencyProperty.Register("RightButtonIconMargin", typeof(Thickness), typeof(SpectrumSplitButton), null);
         }
 
         public event EventHandler<RoutedEventArgs> Closed;
@@ -69,7 +93,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static void OnVariantPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as SpectrumSplitButton2).UpdateStyle();
+            (d as SpectrumSplitButton).UpdateStyle();
         }
 
         /// <summary>
@@ -81,13 +105,13 @@ namespace Adobe.SpectrumComponents.Controls
             // case keeps the current Style.
             switch (Variant)
             {
-                case ActionEmphasis.CTA:
+                case SpectrumSplitButtonVariant.CTA:
                     this.Style = Utils.ThemeResources.GetValue("SpectrumSplitButtonCTAStyle") as Style;
                     break;
-                case ActionEmphasis.Primary:
+                case SpectrumSplitButtonVariant.Primary:
                     this.Style = Utils.ThemeResources.GetValue("SpectrumSplitButtonPrimaryStyle") as Style;
                     break;
-                case ActionEmphasis.Secondary:
+                case SpectrumSplitButtonVariant.Secondary:
                     this.Style = Utils.ThemeResources.GetValue("SpectrumSplitButtonSecondaryStyle") as Style;
                     break;
             }
@@ -102,23 +126,23 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        private void KeyDownEventHandler(object sender, Windows.UI.Xaml.Input.KeyRoutedEventArgs e)
+        protected override void OnKeyDown(Windows.UI.Xaml.Input.KeyRoutedEventArgs e)
         {
             // Tab while open closes the popup and moves focus on, so focus does not stay inside
             // the closed list.
-            if (PopoverProperties.GetIsOpen(this) == true && e.Key == Windows.System.VirtualKey.Tab)
+            if (SpectrumPopoverProperties.GetIsOpen(this) == true && e.Key == Windows.System.VirtualKey.Tab)
             {
-                PopoverProperties.SetIsOpen(popup, false);
+                SpectrumPopoverProperties.SetIsOpen(popup, false);
                 Windows.UI.Xaml.Input.FocusManager.TryMoveFocus(Windows.UI.Xaml.Input.FocusNavigationDirection.Next);
             }
             // If the dropdown is open and the user presses the space/enter key
-            else if (PopoverProperties.GetIsOpen(this) == true)
+            else if (SpectrumPopoverProperties.GetIsOpen(this) == true)
             {
                 // Space or Enter closes the list and is marked handled. The key is still passed to
                 // the ListView's own handling below, so selection by keyboard keeps working.
                 if (e.Key == Windows.System.VirtualKey.Space || e.Key == Windows.System.VirtualKey.Enter)
                 {
-                    PopoverProperties.SetIsOpen(popup, false);
+                    SpectrumPopoverProperties.SetIsOpen(popup, false);
                     e.Handled = true;
                 }
             }
@@ -134,7 +158,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Toggles the attached IsOpen on this control; OnIsOpenChanged then copies it to the
             // popup.
-            PopoverProperties.SetIsOpen(this, !PopoverProperties.GetIsOpen(this));
+            SpectrumPopoverProperties.SetIsOpen(this, !SpectrumPopoverProperties.GetIsOpen(this));
         }
 
         /// <summary>
@@ -146,7 +170,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // A main click always closes the list and raises Closed right after Clicked, even when
             // the list was not open.
-            PopoverProperties.SetIsOpen(this, false);
+            SpectrumPopoverProperties.SetIsOpen(this, false);
             Clicked?.Invoke(this, new RoutedEventArgs());
             Closed?.Invoke(this, new RoutedEventArgs());
         }
@@ -160,7 +184,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Keeps this control's IsOpen in step when the popup closes by itself, for example by
             // light dismiss.
-            PopoverProperties.SetIsOpen(this, false);
+            SpectrumPopoverProperties.SetIsOpen(this, false);
             Closed?.Invoke(this, new RoutedEventArgs());
         }
 
@@ -183,11 +207,11 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Before the template is applied there is no left button, so a selection leaves the
             // content and open state untouched. SelectedItem is expected to be a
-            // SelectorListViewItem. A cleared selection gives null and fails here.
+            // SpectrumSelectorListViewItem. A cleared selection gives null and fails here.
             if (leftButton != null)
             {
-                leftButton.Content = (this.SelectedItem as SelectorListViewItem).Content;
-                PopoverProperties.SetIsOpen(this, false);
+                leftButton.Content = (this.SelectedItem as SpectrumSelectorListViewItem).Content;
+                SpectrumPopoverProperties.SetIsOpen(this, false);
             }
         }
 
@@ -199,8 +223,8 @@ namespace Adobe.SpectrumComponents.Controls
             // The popup follows this control's flag, then the chevron Tag records the state for
             // the template. On close the chevron drops back to PointerOver or Normal, because it
             // could otherwise keep a pressed look.
-            PopoverProperties.SetIsOpen(popup, PopoverProperties.GetIsOpen(this));
-            if (PopoverProperties.GetIsOpen(popup))
+            SpectrumPopoverProperties.SetIsOpen(popup, SpectrumPopoverProperties.GetIsOpen(this));
+            if (SpectrumPopoverProperties.GetIsOpen(popup))
             {
                 rightButton.Tag = "Opened";
             }
@@ -226,7 +250,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         public Style LeftButtonStyle { get => (Style)GetValue(LeftButtonStyleProperty); private set => SetValue(LeftButtonStyleProperty, value); }
         public Style RightButtonStyle { get => (Style)GetValue(RightButtonStyleProperty); private set => SetValue(RightButtonStyleProperty, value); }
-        public ActionEmphasis Variant { get => (ActionEmphasis)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
+        public SpectrumSplitButtonVariant Variant { get => (SpectrumSplitButtonVariant)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
         public int RightButtonWidth { get => (int)GetValue(RightButtonWidthProperty); set => SetValue(RightButtonWidthProperty, value); }
         public Thickness ButtonMargin { get => (Thickness)GetValue(ButtonMarginProperty); set => SetValue(ButtonMarginProperty, value); }
         public Thickness RightButtonIconMargin { get => (Thickness)GetValue(RightButtonIconMarginProperty); set => SetValue(RightButtonIconMarginProperty, value); }

@@ -3,6 +3,7 @@ namespace Adobe.SpectrumComponents.Controls
     using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
+    using Adobe.SpectrumComponents.Utils.Helpers;
 
     /// <summary>
     /// VSM for spectrum split button.
@@ -21,14 +22,14 @@ namespace Adobe.SpectrumComponents.Controls
         /// <returns>Returns base - gotostate.</returns>
         protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
         {
-            // This requires the control to be a Button with a non-null Tag; otherwise it throws.
-            // The Tag is compared as text.
-            var contentButton = (control as Button).Tag.ToString();
+            // This requires the control to be a Button; the Tag, null until the first open, is
+            // compared as text.
+            var contentButton = (control as Button).Tag?.ToString();
             // While the Tag reads "Opened", every state request shows "Pressed", so the button
             // stays pressed while its menu is open.
             if (contentButton == "Opened")
             {
-                return base.GoToStateCore(control, templateRoot, "Pressed", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "Pressed", group, SpectrumVisualStateUtil.GetState(group, "Pressed", state), useTransitions);
             }
 
             return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
