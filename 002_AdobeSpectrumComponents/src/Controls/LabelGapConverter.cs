@@ -5,25 +5,20 @@ namespace Adobe.SpectrumComponents.Controls
 	#if VIEWOBJECTS_EXPORTS
     [global::Windows.Foundation.Metadata.WebHostHidden]
 	#endif
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class LabelGapConverter : global::Windows.UI.Xaml.Data.IValueConverter
+	public sealed partial class SpectrumDropdownLabelMarginConverter : global::Windows.UI.Xaml.Data.IValueConverter
 	{
 		#region IValueConverter implementation
 		public object Convert(object value, global::System.Type targetType, object parameter, string language)
 		{
 			string inputParameter = (string)parameter;
-			Utils.Enums.InternalLabelPosition ParentLabelGapLocation = (Utils.Enums.InternalLabelPosition)value;
+			Utils.Enums.SpectrumLabelPosition ParentLabelGapLocation = (Utils.Enums.SpectrumLabelPosition)value;
 			global::Windows.UI.Xaml.Thickness LabelMargin = new global::Windows.UI.Xaml.Thickness(0);
 
 			if (string.Equals(inputParameter, "False"))
 			{
 				var tempLabelGap = (global::Windows.UI.Xaml.Thickness)Utils.ThemeResources.GetValue("SpectrumDropdownDefaultDimensionsLabelGap");
 
-				if (ParentLabelGapLocation == Utils.Enums.InternalLabelPosition.Side)
+				if (ParentLabelGapLocation == Utils.Enums.SpectrumLabelPosition.Side)
 				{
 					LabelMargin.Right = tempLabelGap.Right - 1;
 				}
@@ -37,7 +32,7 @@ namespace Adobe.SpectrumComponents.Controls
 			{
 				var tempLabelGap = (global::Windows.UI.Xaml.Thickness)Utils.ThemeResources.GetValue("SpectrumDropdownQuietDimensionsLabelGap");
 
-				if (ParentLabelGapLocation == Utils.Enums.InternalLabelPosition.Side)
+				if (ParentLabelGapLocation == Utils.Enums.SpectrumLabelPosition.Side)
 				{
 					LabelMargin.Right = tempLabelGap.Right;
 				}

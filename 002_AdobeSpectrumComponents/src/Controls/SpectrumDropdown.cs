@@ -2,9 +2,9 @@ using Adobe.SpectrumComponents.Interfaces;
 using Adobe.SpectrumComponents.Utils.Enums;
 using System;
 using Windows.UI.Xaml.Controls;
+using Adobe.SpectrumComponents.Utils;
 using Adobe.SpectrumComponents.Utils.Helpers;
 using System.Runtime.CompilerServices;
-using Adobe.SpectrumComponents.Utils.Interfaces;
 using Windows.UI;
 using Windows.UI.Core;
 using Windows.UI.Input;
@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     [TemplatePart(Name = "Popup", Type = typeof(SpectrumPopover))]
     [TemplatePart(Name = "ScrollViewer", Type = typeof(ScrollViewer))]
-    public sealed class SpectrumDropdown : ComboBox
+    public sealed partial class SpectrumDropdown
     {
         #region Constructors
 
@@ -31,25 +31,21 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumDropdown()
         {
-
+            GotFocus += OnGotFocus;
+            LostFocus += OnLostFocus;
+            SelectionChanged += OnSelectionChanged;
+            PointerEntered += OnPointerEntered;
+            PointerExited += OnPointerExited;
+            // The popover in the template opens and closes with the dropdown.
+            RegisterPropertyChangedCallback(IsDropDownOpenProperty, (sender, property) =>
+            {
+                if (rootPopup != null) SpectrumPopoverProperties.SetIsOpen(rootPopup, IsDropDownOpen);
+            });
+            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            UpdateStyle();
         }
 
         #endregion
-
-        /// <summary>
-        /// Gets or sets a value indicating whether IsErrorState is enabled. 
-        /// </summary>
-        public bool IsErrorState { get; set; }
-
-        /// <summary>
-        /// Gets or sets a value indicating whether IsQuiet is enabled. 
-        /// </summary>
-        public bool IsQuiet { get; set; }
-
-        /// <summary>
-        /// Gets or sets LabelPosition.  
-        /// </summary>
-        public SpectrumLabelPosition LabelPosition { get; set; }
-
     }
 }

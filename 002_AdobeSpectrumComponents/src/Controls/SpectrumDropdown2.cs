@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     [TemplatePart(Name = PartRootPopup, Type = typeof(SpectrumPopover))]
     [TemplatePart(Name = PartScrollViewer, Type = typeof(ScrollViewer))]
-    internal sealed class SpectrumDropdown2 : ComboBox, ISpectrumDropdownClass
+    public sealed partial class SpectrumDropdown : ComboBox, ISpectrumDropdownClass
     {
         #region DependencyProperty
 
@@ -33,25 +33,25 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsQuietProperty =
             DependencyProperty.Register(
                 nameof(IsQuiet),
-                typeof(Boolean), typeof(SpectrumDropdown2),
+                typeof(Boolean), typeof(SpectrumDropdown),
                 new PropertyMetadata(false, (d, e) =>
                 {
-                    (d as SpectrumDropdown2)?.UpdateStyle();
+                    (d as SpectrumDropdown)?.UpdateStyle();
                 }));
         internal static readonly DependencyProperty IsErrorStateProperty =
             DependencyProperty.Register(
                  nameof(IsErrorState),
-                 typeof(Boolean), typeof(SpectrumDropdown2),
+                 typeof(Boolean), typeof(SpectrumDropdown),
                  new PropertyMetadata(false, (d, e) =>
                  {
-                     (d as SpectrumDropdown2)?.UpdateStyle();
+                     (d as SpectrumDropdown)?.UpdateStyle();
                  }));
 
         internal static readonly DependencyProperty LabelPositionProperty =
             DependencyProperty.Register(
                  nameof(LabelPosition),
-                 typeof(InternalLabelPosition), typeof(SpectrumDropdown2),
-                 new PropertyMetadata(InternalLabelPosition.Top));
+                 typeof(SpectrumLabelPosition), typeof(SpectrumDropdown),
+                 new PropertyMetadata(SpectrumLabelPosition.Top));
         #endregion //DependencyProperty
 
         #region Properties
@@ -60,9 +60,9 @@ namespace Adobe.SpectrumComponents.Controls
             get { return (Boolean)GetValue(IsErrorStateProperty); }
             set { SetValue(IsErrorStateProperty, value); }
         }
-        public InternalLabelPosition LabelPosition
+        public SpectrumLabelPosition LabelPosition
         {
-            get { return (InternalLabelPosition)GetValue(LabelPositionProperty); }
+            get { return (SpectrumLabelPosition)GetValue(LabelPositionProperty); }
             set { SetValue(LabelPositionProperty, value); }
         }
         public Boolean IsQuiet
@@ -136,7 +136,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             base.OnApplyTemplate();
 
-            rootPopup = GetTemplateChild(PartRootPopup) as Popup;
+            rootPopup = GetTemplateChild(PartRootPopup) as SpectrumPopover;
             popupBorder = GetTemplateChild(PartPopupBorder) as Border;
             scrollViewer = GetTemplateChild(PartScrollViewer) as ScrollViewer;
             
@@ -150,6 +150,11 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 popoverController = new SpectrumComboBoxPopoverController();
                 popoverController.SetPopupBorder(this, background, popupBorder);
+                popoverController.SetQuiet(IsQuiet);
+                // The list is placed beside the field; closing the popover (light dismiss) closes
+                // the dropdown.
+                SpectrumPopoverProperties.SetPlacementTarget(popupBorder, background);
+                rootPopup.Closed += (sender, e) => IsDropDownOpen = false;
             }
             placeholder = GetTemplateChild(PartPlaceholderContent) as TextBlock;
             content = GetTemplateChild(PartContent) as TextBlock;
@@ -255,7 +260,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private TextBlock placeholder;
         private TextBlock content;
-        private Popup rootPopup;
+        private SpectrumPopover rootPopup;
         private Border background;
         private Border popupBorder;
         private ScrollViewer scrollViewer;

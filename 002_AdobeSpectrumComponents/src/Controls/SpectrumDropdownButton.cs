@@ -1,5 +1,4 @@
 using System;
-using Adobe.SpectrumComponents.Utils.Interfaces;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
@@ -12,7 +11,7 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplatePart(Name = "Content", Type = typeof(TextBlock))]
     [TemplatePart(Name = "PlaceholderContent", Type = typeof(TextBlock))]
 
-    public sealed partial class SpectrumDropdownButton : Button
+    public sealed partial class SpectrumDropdownButton
     {
         #region Constructors
 
@@ -21,45 +20,15 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumDropdownButton()
         {
-
+            PointerEntered += OnPointerEntered;
+            PointerExited += OnPointerExited;
+            GotFocus += OnGotFocus;
+            LostFocus += OnLostFocus;
+            Adobe.SpectrumComponents.Utils.SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            Adobe.SpectrumComponents.Utils.SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            UpdateStyle();
         }
 
         #endregion
-
-        /// <summary>
-        /// Gets or sets a value indicating whether the button is in the error state. 
-        /// </summary>
-        public bool IsErrorState { get; set; }
-
-        /// <summary>
-        /// Gets or sets a value indicating whether the button uses the quiet style. 
-        /// </summary>
-        public bool IsQuiet { get; set; }
-
-        /// <summary>
-        /// Gets or sets the string that is displayed as a placeholder when no item is selected.  
-        /// </summary>
-        public string PlaceholderText
-        {
-            // Returns the stored placeholder, which is null until set.
-            get { return m_placeholderString; }
-            // Setting the text only stores it. Showing or hiding it goes through
-            // ShowPlaceHolderText and HidePlaceHolderText.
-            set
-            {
-                m_placeholderString = value;
-            }
-        }
-
-        /// <summary>
-        /// Placeholder visibility is switched by explicit calls, not by PlaceholderText changes.
-        /// </summary>
-        public void ShowPlaceHolderText()
-        {
-        }
-
-        public void HidePlaceHolderText()
-        {
-        }
     }
 }

@@ -7,12 +7,7 @@ namespace Adobe.SpectrumComponents.Controls
 	#endif
     [global::Windows.UI.Xaml.TemplatePart(Name = "Content", Type = typeof(global::Windows.UI.Xaml.Controls.TextBlock))]
     [global::Windows.UI.Xaml.TemplatePart(Name = "PlaceholderContent", Type = typeof(global::Windows.UI.Xaml.Controls.TextBlock))]
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumDropdownButton2 : global::Windows.UI.Xaml.Controls.Button, ISpectrumDropdownButtonClass
+	public sealed partial class SpectrumDropdownButton : global::Windows.UI.Xaml.Controls.Button, ISpectrumDropdownButtonClass
 	{
 		#region Private Properties
 		private const string PartContent = "Content";
@@ -140,26 +135,26 @@ namespace Adobe.SpectrumComponents.Controls
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty IsQuietProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"IsQuiet", typeof(bool),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(false, (d, e) =>
 				{
-					(d as SpectrumDropdownButton2).UpdateStyle();
+					(d as SpectrumDropdownButton).UpdateStyle();
 				}));
 
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty IsErrorStateProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"IsErrorState", typeof(bool),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(false, (d, e) =>
 				{
-					(d as SpectrumDropdownButton2).UpdateStyle();
+					(d as SpectrumDropdownButton).UpdateStyle();
 				}));
 
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty PlaceholderTextProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"PlaceholderText",
 				typeof(string),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(string.Empty));
 		#endregion
 

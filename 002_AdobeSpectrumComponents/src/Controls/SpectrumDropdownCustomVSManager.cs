@@ -6,7 +6,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Implements <see cref="VisualStateManager"/> for the Spectrum dropdown. 
     /// </summary>
-    public sealed class SpectrumDropdownCustomVSManager : VisualStateManager
+    public sealed partial class SpectrumDropdownCustomVSManager
     {
         /// <summary>
         /// Visual state manager type used for the Spectrum dropdown.

@@ -3,7 +3,7 @@ using Windows.UI.Xaml.Interop;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumDropdownLabelMarginConverter : IValueConverter
+    public sealed partial class SpectrumDropdownLabelMarginConverter
     {
         /// <summary>
         /// Converter used for the dropdown label margin.

@@ -14,6 +14,8 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
         private FrameworkElement backgroundBorder;
         private FrameworkElement parentControl;
         private Size parentSize;
+        private Point parentPosition;
+        private Point popupOffset;
         /// <summary>
         /// Quiet is the default, so SetTop and SetLeft omit the extra 1 pixel until SetQuiet(false)
         /// is called.
@@ -109,9 +111,9 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
         /// </summary>
         InternalPlacementMode UpdatePositionIfNeeded()
         {
-            // Reads the placement mode from popupBorder, while PositionPopup reads it from
-            // backgroundBorder; both need the attached property for dynamic placement to agree.
-            InternalPlacementMode prefferedMode = PopoverProperties.GetPlacementMode(popupBorder);
+            // Reads the placement mode from backgroundBorder, as PositionPopup does, so dynamic
+            // placement starts from the same preferred side.
+            InternalPlacementMode prefferedMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
 
             InternalPlacementMode modeToBeUsed = prefferedMode;
 
@@ -218,7 +220,7 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
 
         void SetLeft()
         {
-            double horizontalOffset = PopoverProperties.GetHorizontalOffset(backgroundBorder);
+            double horizontalOffset = SpectrumPopoverProperties.GetHorizontalOffset(backgroundBorder);
 
             double difference = 0.0;
 
@@ -258,22 +260,22 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
                 return;
             }
 
-            FrameworkElement parent = PopoverProperties.GetPlacementTarget(popupBorder);
+            FrameworkElement parent = SpectrumPopoverProperties.GetPlacementTarget(popupBorder);
             if (parent != null)
             {
                 GeneralTransform transformPosition = parent.TransformToVisual(Window.Current.Content);
                 parentPosition = transformPosition.TransformPoint(new Point(0, 0)); // trasansform to actual position
 
-                popupOffset.X = PopoverProperties.GetHorizontalOffset(backgroundBorder);
-                popupOffset.Y = PopoverProperties.GetVerticalOffset(backgroundBorder);
+                popupOffset.X = SpectrumPopoverProperties.GetHorizontalOffset(backgroundBorder);
+                popupOffset.Y = SpectrumPopoverProperties.GetVerticalOffset(backgroundBorder);
 
                 // Before the first layout pass ActualWidth and ActualHeight are 0, so the desired
                 // size is used instead.
                 parentSize.Width = SpectrumNumberUtilities.IsApproximately(parent.ActualWidth, 0, 0.001f) ? parent.DesiredSize.Width : parent.ActualWidth;
                 parentSize.Height = SpectrumNumberUtilities.IsApproximately(parent.ActualHeight, 0, 0.001f) ? parent.DesiredSize.Height : parent.ActualHeight;
 
-                InternalPlacementMode prefferedMode = PopoverProperties.GetPlacementMode(backgroundBorder);
-                bool isDynamicPlacement = PopoverProperties.GetIsDynamicPlacementEnabled(backgroundBorder);
+                InternalPlacementMode prefferedMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
+                bool isDynamicPlacement = SpectrumPopoverProperties.GetIsDynamicPlacementEnabled(backgroundBorder);
 
                 InternalPlacementMode modeToBeUsed = isDynamicPlacement ? UpdatePositionIfNeeded() : prefferedMode;
 
@@ -284,8 +286,8 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
                         break;
                     case InternalPlacementMode.Left:
                         // The vertical offset is used for horizontal spacing here as well, so both
-                        // sides use the same gap.
-                        double horizontalOffset = popupOffset.Y + backgroundBorder.ActualWidth;
+                        // sides use the same gap. The popup's own width moves it left of the field.
+                        double horizontalOffset = popupOffset.Y + popupBorder.ActualWidth;
                         Canvas.SetLeft(popupBorder, -horizontalOffset);
                         Canvas.SetTop(popupBorder, 0);
                         break;
