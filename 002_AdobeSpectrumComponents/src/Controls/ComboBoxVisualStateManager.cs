@@ -1,6 +1,7 @@
 using Adobe.SpectrumComponents.Interfaces;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
@@ -8,15 +9,15 @@ namespace Adobe.SpectrumComponents.Controls
     /// Visual state manager that forces the Focused state while the combo box is keyboard-focused,
     /// so pointer states do not override it.
     /// </summary>
-    sealed class ComboBoxVisualStateManager : VisualStateManager
+    public sealed partial class SpectrumComboBoxCustomVSManager : VisualStateManager
     {
         protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
         {
-            // This manager expects only SpectrumComboBox2 controls. Any other control fails here
+            // This manager expects only SpectrumComboBox controls. Any other control fails here
             // with a null reference.
-            if ((control as SpectrumComboBox2).IsKeyBoardFocussed)
+            if ((control as SpectrumComboBox).IsKeyBoardFocussed)
             {
-                return base.GoToStateCore(control, templateRoot, "Focused", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "Focused", group, SpectrumVisualStateUtil.GetState(group, "Focused", state), useTransitions);
             }
             else
             {

@@ -17,7 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// with what was typed. The choice is committed on Enter, Tab or focus loss and reverted on
     /// Escape.
     /// </summary>
-    sealed class SpectrumComboBox2 : ComboBox
+    public sealed partial class SpectrumComboBox : ComboBox, ISpectrumComboBoxClass
     {
         private const string PartRootPopup = "Popup";
         private const string PartPopupBorder = "PopupBorder";
@@ -33,45 +33,48 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly DependencyProperty TextValueProperty = DependencyProperty.Register(
             "TextValue",
             typeof(string),
-            typeof(SpectrumComboBox2),
+            typeof(SpectrumComboBox),
             new PropertyMetadata(null, (d, e) =>
             {
-                ((SpectrumComboBox2)d).OnTextValueChanged();
+                ((SpectrumComboBox)d).OnTextValueChanged();
             }));
 
         private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register(
             "Formatter",
             typeof(ISpectrumTextFieldFormatter),
-            typeof(SpectrumComboBox2),
-            new PropertyMetadata(null));
+            typeof(SpectrumComboBox),
+            new PropertyMetadata(null, (d, e) =>
+            {
+                ((SpectrumComboBox)d).UpdateFormatter();
+            }));
 
         internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
             "IsQuiet",
             typeof(bool),
-            typeof(SpectrumComboBox2),
+            typeof(SpectrumComboBox),
             new PropertyMetadata(false, (d, e) =>
             {
-                ((SpectrumComboBox2)d).UpdateStyle();
+                ((SpectrumComboBox)d).UpdateStyle();
             }));
 
         internal static readonly DependencyProperty StateProperty = DependencyProperty.Register(
             "State",
-            typeof(ErrorState),
-            typeof(SpectrumComboBox2),
-            new PropertyMetadata(ErrorState.Default, (d, e) =>
+            typeof(SpectrumComboBoxState),
+            typeof(SpectrumComboBox),
+            new PropertyMetadata(SpectrumComboBoxState.Default, (d, e) =>
             {
-                ((SpectrumComboBox2)d).UpdateState();
+                ((SpectrumComboBox)d).UpdateState();
             }));
 
         internal static readonly DependencyProperty LabelPositionProperty = DependencyProperty.Register(
             "LabelPosition",
-            typeof(InternalLabelPosition),
-            typeof(SpectrumComboBox2),
-            new PropertyMetadata(InternalLabelPosition.Top));
+            typeof(SpectrumLabelPosition),
+            typeof(SpectrumComboBox),
+            new PropertyMetadata(SpectrumLabelPosition.Top));
 
-        private static readonly DependencyProperty TooltipErrorMessageProperty = DependencyProperty.Register(nameof(TooltipErrorMessage), typeof(string), typeof(SpectrumComboBox2), new PropertyMetadata(string.Empty, (d, e) =>
+        private static readonly DependencyProperty TooltipErrorMessageProperty = DependencyProperty.Register(nameof(TooltipErrorMessage), typeof(string), typeof(SpectrumComboBox), new PropertyMetadata(string.Empty, (d, e) =>
         {
-            ((SpectrumComboBox2)d).UpdateErrorMessage();
+            ((SpectrumComboBox)d).UpdateErrorMessage();
         }));
 
         Popup rootPopup;
@@ -80,7 +83,7 @@ namespace Adobe.SpectrumComponents.Controls
         Border popupBorder;
         bool isPointerOver;
         SpectrumComboBoxPopoverController popoverController;
-        SpectrumTextField2 textField;
+        SpectrumTextField textField;
         bool isSelfUpdation = false;
         VirtualKey lastKeyPressed;
         bool wasLastKeyPressHandled;
@@ -98,9 +101,9 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(TextValueProperty, value); }
         }
 
-        public ErrorState State
+        public SpectrumComboBoxState State
         {
-            get { return (ErrorState)GetValue(StateProperty); }
+            get { return (SpectrumComboBoxState)GetValue(StateProperty); }
             set { SetValue(StateProperty, value); }
         }
 
@@ -110,9 +113,9 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(FormatterProperty, value); }
         }
 
-        public InternalLabelPosition LabelPosition
+        public SpectrumLabelPosition LabelPosition
         {
-            get { return (InternalLabelPosition)GetValue(LabelPositionProperty); }
+            get { return (SpectrumLabelPosition)GetValue(LabelPositionProperty); }
             set { SetValue(LabelPositionProperty, value); }
         }
 
@@ -336,9 +339,46 @@ namespace Adobe.SpectrumComponents.Controls
             if (textField != null)
             {
                 textField.TooltipErrorMessage = TooltipErrorMessage;
-                // Only ErrorState.Error is shown as an error; every other state maps to Default.
-                textField.State = (State == ErrorState.Error) ? ValidationStatus.Error : ValidationStatus.Default;
+                // Only SpectrumComboBoxState.Error is shown as an error; every other state maps to Default.
+                textField.State = (State == SpectrumComboBoxState.Error) ? SpectrumTextFieldState.Error : SpectrumTextFieldState.Default;
             }
+        }
+
+        void UpdateFormatter()
+        {
+            if (textField != null)
+            {
+                textField.Formatter = Formatter;
+            }
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            rootPopup = GetTemplateChild(PartRootPopup) as Popup;
+            popupBorder = GetTemplateChild(PartPopupBorder) as Border;
+            scrollViewer = GetTemplateChild(PartScrollViewer) as ScrollViewer;
+            background = GetTemplateChild(PartBackground) as Border;
+            textField = GetTemplateChild(PartTextField) as SpectrumTextField;
+            if (scrollViewer != null)
+                scrollViewer.SizeChanged += OnScrollViewerSizeChanged;
+            if (rootPopup != null && popupBorder != null && background != null)
+            {
+                popoverController = new SpectrumComboBoxPopoverController();
+                popoverController.SetPopupBorder(this, background, popupBorder);
+                popoverController.SetQuiet(IsQuiet);
+                SpectrumPopoverProperties.SetPlacementTarget(popupBorder, background);
+            }
+            if (textField != null)
+            {
+                textField.GotFocus += OnTextFieldGotFocus;
+                textField.TextChanged += OnTextFieldTextChanged;
+                textField.LostFocus += OnTextFieldLostFocus;
+                textField.KeyDown += OnTextFieldKeyDown;
+            }
+            UpdateFormatter();
+            UpdateState();
+            UpdateTextField(TextValue);
         }
 
         void UpdateErrorMessage()

@@ -5,7 +5,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Implements <see cref="VisualStateManager"/> for the Spectrum combo box. 
     /// </summary>
-    public sealed class SpectrumComboBoxCustomVSManager : VisualStateManager
+    public sealed partial class SpectrumComboBoxCustomVSManager
     {
         /// <summary>
         /// Visual state manager type used for the Spectrum combo box.
