@@ -8,32 +8,38 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Spectrum Tooltip Class 
     /// </summary>
-    internal sealed class SpectrumTooltipFlyout : Flyout, ISpectrumTooltipClass
+    public sealed partial class SpectrumTooltip : Flyout, ISpectrumTooltipClass
     {
+        public SpectrumTooltip()
+        {
+            this.spectrumToolTipPresenter = new SpectrumTooltipPresenter();
+            this.Opened += this.OnSpectrumToolTipOpened;
+        }
+
         /// <summary>
         /// Type property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register("Type", typeof(TooltipType), typeof(SpectrumTooltipFlyout), new PropertyMetadata(TooltipType.Neutral));
+        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register("Type", typeof(SpectrumToolTipType), typeof(SpectrumTooltip), new PropertyMetadata(SpectrumToolTipType.Neutral));
 
         /// <summary>
         /// Text property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(SpectrumTooltipFlyout), new PropertyMetadata(string.Empty));
+        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(SpectrumTooltip), new PropertyMetadata(string.Empty));
 
         /// <summary>
         /// Width property getter setter
         /// </summary>
-        internal static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(double), typeof(SpectrumTooltipFlyout), new PropertyMetadata(0.0));
+        internal static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(double), typeof(SpectrumTooltip), new PropertyMetadata(0.0));
 
         /// <summary>
         /// Height property getter setter
         /// </summary>
-        internal static readonly DependencyProperty HeightProperty = DependencyProperty.Register("Height", typeof(double), typeof(SpectrumTooltipFlyout), new PropertyMetadata(0.0));
+        internal static readonly DependencyProperty HeightProperty = DependencyProperty.Register("Height", typeof(double), typeof(SpectrumTooltip), new PropertyMetadata(0.0));
 
         /// <summary>
         /// IsIconShown property getter setter
         /// </summary>
-        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register("IsIconShown", typeof(bool), typeof(SpectrumTooltipFlyout), new PropertyMetadata(false));
+        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register("IsIconShown", typeof(bool), typeof(SpectrumTooltip), new PropertyMetadata(false));
 
         /// <summary>
         /// The spectrumToolTipPresenter
@@ -43,9 +49,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Gets or sets Type
         /// </summary>
-        public TooltipType Type
+        public SpectrumToolTipType Type
         {
-            get { return (TooltipType)GetValue(TypeProperty); }
+            get { return (SpectrumToolTipType)GetValue(TypeProperty); }
             set { SetValue(TypeProperty, value); }
         }
 
@@ -92,8 +98,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// <param name="e">The e.</param>
         private void OnSpectrumThemeManagerThemeChanged(object sender, RoutedEventArgs e)
         {
-            // A new presenter is created on every call; CreatePresenter returns this field, so
-            // until the handler runs the flyout gets a null presenter.
+            // Not attached: the flyout keeps the presenter that CreatePresenter first gave it, so a
+            // new one would never show. UpdateType reads the theme's colours on every opening.
             this.spectrumToolTipPresenter = new SpectrumTooltipPresenter();
         }
 
@@ -141,8 +147,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// <returns>Returns Control</returns>
         protected override Control CreatePresenter()
         {
-            // The presenter is never created here; this returns null unless
-            // OnSpectrumThemeManagerThemeChanged has already run.
+            // The presenter is created with the tooltip, so the flyout always gets the one that
+            // OnSpectrumToolTipOpened fills in.
             return this.spectrumToolTipPresenter;
         }
     }

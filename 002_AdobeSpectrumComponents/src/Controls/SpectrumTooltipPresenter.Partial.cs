@@ -21,9 +21,9 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty TypeProperty =
             DependencyProperty.Register(
                 nameof(Type),
-                typeof(TooltipType),
+                typeof(SpectrumToolTipType),
                 typeof(SpectrumTooltipPresenter),
-                new PropertyMetadata(TooltipType.Neutral));
+                new PropertyMetadata(SpectrumToolTipType.Neutral));
 
         /// <summary>
         /// Defines the underlying storage for the <see cref="SpectrumTooltipPresenter.Source" /> property.

@@ -15,7 +15,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// A <see cref="FlyoutPresenter"/> for Spectrum Tooltip.
     /// </summary>
     [TemplatePart(Name = PartRootPanel, Type = typeof(RelativePanel))]
-    internal sealed partial class SpectrumTooltipPresenter : FlyoutPresenter
+    public sealed partial class SpectrumTooltipPresenter : FlyoutPresenter, ISpectrumTooltipPresenterClass
     {
         // Holds the current instance of Tip.
         private Polygon triangle;
@@ -62,11 +62,11 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Gets or sets the type of TooltipPresenter.
         /// </summary>
-        public TooltipType Type
+        public SpectrumToolTipType Type
         {
             get
             {
-                return (TooltipType)GetValue(TypeProperty);
+                return (SpectrumToolTipType)GetValue(TypeProperty);
             }
 
             set
@@ -209,24 +209,24 @@ namespace Adobe.SpectrumComponents.Controls
             // Types not listed here leave Background and Source unchanged.
             switch (Type)
             {
-                case TooltipType.Neutral:
+                case SpectrumToolTipType.Neutral:
                     Background = ThemeResources.GetValue("SpectrumTooltipDefaultStatesDefaultBackgroundColor") as SolidColorBrush;
                     Source = null;
                     break;
 
-                case TooltipType.Positive:
+                case SpectrumToolTipType.Positive:
                     Background = ThemeResources.GetValue("SpectrumTooltipSuccessStatesDefaultBackgroundColor") as SolidColorBrush;
                     // The icon resource is expected to hold a URI string; a missing resource makes
                     // new Uri throw on null.
                     this.Source = IsIconShown ? new Uri(ThemeResources.GetValue("SpectrumSuccessSmall") as string) : null;
                     break;
 
-                case TooltipType.Info:
+                case SpectrumToolTipType.Info:
                     Background = ThemeResources.GetValue("SpectrumTooltipInfoStatesDefaultBackgroundColor") as SolidColorBrush;
                     this.Source = IsIconShown ? new Uri(ThemeResources.GetValue("SpectrumInfoSmall") as string) : null;
                     break;
 
-                case TooltipType.Negative:
+                case SpectrumToolTipType.Negative:
                     Background = ThemeResources.GetValue("SpectrumTooltipErrorStatesDefaultBackgroundColor") as SolidColorBrush;
                     this.Source = IsIconShown ? new Uri(ThemeResources.GetValue("SpectrumAlertSmall") as string) : null;
                     break;
