@@ -7,17 +7,11 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Implements <see cref="Flyout"/> to create a Spectrum-styled flyout component. 
     /// </summary>
-    public sealed class SpectrumFlyout : Flyout
+    public sealed partial class SpectrumFlyout
     {
         public SpectrumFlyout()
         {
-
+            Opened += OnSpectrumFlyoutOpened;
         }
-
-        /// <summary>
-        /// These are plain auto-properties that default to 0 and notify no one when changed.
-        /// </summary>
-        public double Height { get; set; }
-        public double Width { get; set; }
     }
 }

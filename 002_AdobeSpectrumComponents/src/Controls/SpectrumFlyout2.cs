@@ -10,20 +10,15 @@ namespace Adobe.SpectrumComponents.Controls
 	[global::Windows.Foundation.Metadata.WebHostHidden]
 	#endif
 
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumFlyout2 : Flyout, ISpectrumFlyoutClass
+	public sealed partial class SpectrumFlyout : Flyout, ISpectrumFlyoutClass
 	{
-		private readonly SpectrumFlyoutPresenter2 flyoutPresenter;
+		private readonly SpectrumFlyoutPresenter flyoutPresenter = new SpectrumFlyoutPresenter();
 
 		internal static readonly DependencyProperty WidthProperty =
-		DependencyProperty.Register("Width", typeof(double), typeof(SpectrumFlyout2), new PropertyMetadata(0.0));
+		DependencyProperty.Register("Width", typeof(double), typeof(SpectrumFlyout), new PropertyMetadata(0.0));
 
 		internal static readonly DependencyProperty HeightProperty =
-		DependencyProperty.Register("Height", typeof(double), typeof(SpectrumFlyout2), new PropertyMetadata(0.0));
+		DependencyProperty.Register("Height", typeof(double), typeof(SpectrumFlyout), new PropertyMetadata(0.0));
 
 		private void OnSpectrumFlyoutOpened(object sender, object e)
 		{

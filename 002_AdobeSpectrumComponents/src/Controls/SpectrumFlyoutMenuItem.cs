@@ -14,12 +14,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Menu item with an extra Source URI, which is null until set.
     /// </summary>
-    public sealed class SpectrumFlyoutMenuItem : MenuFlyoutItem
+    public sealed partial class SpectrumFlyoutMenuItem
     {
-        public SpectrumFlyoutMenuItem()
-        {
-        }
-
-        public Uri Source { get; set; }
     }
 }

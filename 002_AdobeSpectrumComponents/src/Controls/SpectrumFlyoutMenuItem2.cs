@@ -10,24 +10,19 @@ namespace Adobe.SpectrumComponents.Controls
 	[global::Windows.Foundation.Metadata.WebHostHidden]
 	#endif
 
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumFlyoutMenuItem2 : MenuFlyoutItem, ISpectrumFlyoutMenuItemClass
+	public sealed partial class SpectrumFlyoutMenuItem : MenuFlyoutItem, ISpectrumFlyoutMenuItemClass
 	{
 		/// <summary>
 		/// Source Dependency Property Definition
 		/// </summary>
-		private static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(Uri), typeof(SpectrumFlyoutMenuItem2), new PropertyMetadata(null));
+		private static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(Uri), typeof(SpectrumFlyoutMenuItem), new PropertyMetadata(null));
 
 		/// <summary>
-		/// Initializes a new instance of the <see cref="SpectrumFlyoutMenuItem2" /> class.
+		/// Initializes a new instance of the <see cref="SpectrumFlyoutMenuItem" /> class.
 		/// </summary>
-		public SpectrumFlyoutMenuItem2()
+		public SpectrumFlyoutMenuItem()
 		{
-			this.DefaultStyleKey = typeof(SpectrumFlyoutMenuItem2);
+			this.DefaultStyleKey = typeof(SpectrumFlyoutMenuItem);
 		}
 
 		#region ISpectrumFlyoutMenuItemClass implementation

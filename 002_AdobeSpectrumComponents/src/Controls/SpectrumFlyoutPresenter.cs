@@ -6,14 +6,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Implements <see cref="FlyoutPresenter"/> for Spectrum-styled flyouts.
     /// </summary>
-    public sealed class SpectrumFlyoutPresenter : FlyoutPresenter
+    public sealed partial class SpectrumFlyoutPresenter
     {
-        /// <summary>
-        /// Presenter type for Spectrum-styled flyouts.
-        /// </summary>
-        public SpectrumFlyoutPresenter()
-        {
-
-        }
     }
 }

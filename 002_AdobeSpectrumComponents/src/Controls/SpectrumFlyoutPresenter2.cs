@@ -10,16 +10,11 @@ namespace Adobe.SpectrumComponents.Controls
 	[global::Windows.Foundation.Metadata.WebHostHidden]
 	#endif
 
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumFlyoutPresenter2 : FlyoutPresenter, ISpectrumFlyoutPresenterClass
+	public sealed partial class SpectrumFlyoutPresenter : FlyoutPresenter, ISpectrumFlyoutPresenterClass
 	{
-		public SpectrumFlyoutPresenter2()
+		public SpectrumFlyoutPresenter()
 		{
-			this.DefaultStyleKey = typeof(SpectrumFlyoutPresenter2);
+			this.DefaultStyleKey = typeof(SpectrumFlyoutPresenter);
 			SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
 			SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
 		}

@@ -8,12 +8,7 @@ namespace Adobe.SpectrumComponents.Controls
 	[global::Windows.Foundation.Metadata.WebHostHidden]
 	#endif
 
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumMenuFlyout : MenuFlyout, ISpectrumFlyoutMenuClass
+	public sealed partial class SpectrumMenuFlyout : MenuFlyout, ISpectrumFlyoutMenuClass
 	{
 		private readonly SpectrumFlyoutMenuPresenter flyoutPresenter = new SpectrumFlyoutMenuPresenter();
 
