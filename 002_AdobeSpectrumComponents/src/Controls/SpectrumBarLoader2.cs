@@ -1,4 +1,3 @@
-using Adobe.SpectrumCommon;
 using Adobe.SpectrumComponents.Utils;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -14,36 +13,36 @@ using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumBarLoader2 : ProgressBar, INotifyPropertyChanged, ISpectrumBarLoaderClass
+    public sealed partial class SpectrumBarLoader : ProgressBar, INotifyPropertyChanged, ISpectrumBarLoaderClass
     {
         internal static readonly DependencyProperty ClipRectangleProperty = DependencyProperty.Register(
             "ClipRectangle",
             typeof(Rect),
-            typeof(SpectrumBarLoader2),
+            typeof(SpectrumBarLoader),
             new PropertyMetadata(null));
 
         internal static readonly DependencyProperty ClipWidthProperty = DependencyProperty.Register(
             "ClipWidth",
             typeof(double),
-            typeof(SpectrumBarLoader2),
-            new PropertyMetadata(0.0, (d, e) => ((SpectrumBarLoader2)d).ClipWidthChanged((double)e.NewValue)));
+            typeof(SpectrumBarLoader),
+            new PropertyMetadata(0.0, (d, e) => ((SpectrumBarLoader)d).ClipWidthChanged((double)e.NewValue)));
 
         internal static readonly DependencyProperty SizeProperty = DependencyProperty.Register(
             "Size",
-            typeof(SizeScale),
-            typeof(SpectrumBarLoader2),
-            new PropertyMetadata(SizeScale.Small, (d, e) => ((SpectrumBarLoader2)d).OnLoaderSizeChanged(e)));
+            typeof(SpectrumBarLoaderSize),
+            typeof(SpectrumBarLoader),
+            new PropertyMetadata(SpectrumBarLoaderSize.Small, (d, e) => ((SpectrumBarLoader)d).OnLoaderSizeChanged(e)));
 
         internal static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
             "Label",
             typeof(string),
-            typeof(SpectrumBarLoader2),
+            typeof(SpectrumBarLoader),
             new PropertyMetadata(string.Empty));
 
         internal static readonly DependencyProperty ValueLabelProperty = DependencyProperty.Register(
             "ValueLabel",
             typeof(string),
-            typeof(SpectrumBarLoader2),
+            typeof(SpectrumBarLoader),
             new PropertyMetadata(string.Empty));
 
         const string PartDeterminateRoot = "DeterminateRoot";
@@ -129,7 +128,7 @@ namespace Adobe.SpectrumComponents.Controls
             this.ClipWidth = CalculateClipWidth(this.Value);
             // Small without IsOverColor would select SpectrumBarLoaderStyle, so only the other
             // combinations restyle here.
-            if (this.Size != SizeScale.Small || this.IsOverColor)
+            if (this.Size != SpectrumBarLoaderSize.Small || this.IsOverColor)
             {
                 UpdateStyle();
             }
@@ -176,11 +175,11 @@ namespace Adobe.SpectrumComponents.Controls
             // Size leaves Style unchanged.
             switch (this.Size)
             {
-                case SizeScale.Small:
+                case SpectrumBarLoaderSize.Small:
                     Style = this.IsOverColor? ThemeResources.GetValue("SpectrumBarLoaderOverBackground") as Style : ThemeResources.GetValue("SpectrumBarLoaderStyle") as Style;
                     break;
 
-                case SizeScale.Large:
+                case SpectrumBarLoaderSize.Large:
                     Style = this.IsOverColor ? ThemeResources.GetValue("SpectrumBarLoaderLargeOverBackground") as Style : ThemeResources.GetValue("SpectrumBarLoaderLarge") as Style;
                     break;
             }
@@ -242,9 +241,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Gets or sets the Size.
         /// </summary>
-        public SizeScale Size
+        public SpectrumBarLoaderSize Size
         {
-            get { return (SizeScale)GetValue(SizeProperty); }
+            get { return (SpectrumBarLoaderSize)GetValue(SizeProperty); }
             set { SetValue(SizeProperty, value); }
         }
 

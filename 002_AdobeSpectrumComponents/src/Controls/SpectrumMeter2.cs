@@ -1,4 +1,3 @@
-using Adobe.SpectrumCommon;
 using Adobe.SpectrumComponents.Utils;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -15,42 +14,42 @@ using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumMeter2 : ProgressBar, INotifyPropertyChanged, ISpectrumMeterClass
+    public sealed partial class SpectrumMeter : ProgressBar, INotifyPropertyChanged, ISpectrumMeterClass
     {
         internal static readonly DependencyProperty ClipRectangleProperty = DependencyProperty.Register(
             "ClipRectangle",
             typeof(Rect),
-            typeof(SpectrumMeter2),
+            typeof(SpectrumMeter),
             new PropertyMetadata(null));
 
         internal static readonly DependencyProperty ClipWidthProperty = DependencyProperty.Register(
             "ClipWidth",
             typeof(double),
-            typeof(SpectrumMeter2),
-            new PropertyMetadata(0.0, (d, e) => ((SpectrumMeter2)d).ClipWidthChanged((double)e.NewValue)));
+            typeof(SpectrumMeter),
+            new PropertyMetadata(0.0, (d, e) => ((SpectrumMeter)d).ClipWidthChanged((double)e.NewValue)));
 
         internal static readonly DependencyProperty SizeProperty = DependencyProperty.Register(
             "Size",
-            typeof(LoaderSize),
-            typeof(SpectrumMeter2),
-            new PropertyMetadata(LoaderSize.Small, (d, e) => ((SpectrumMeter2)d).OnLoaderSizeChanged(e)));
+            typeof(SpectrumMeterSize),
+            typeof(SpectrumMeter),
+            new PropertyMetadata(SpectrumMeterSize.Small, (d, e) => ((SpectrumMeter)d).OnLoaderSizeChanged(e)));
 
         internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
             "Variant",
-            typeof(StatusLevel),
-            typeof(SpectrumMeter2),
-            new PropertyMetadata(StatusLevel.Default, (d, e) => ((SpectrumMeter2)d).OnLoaderVariantChanged(e)));
+            typeof(SpectrumMeterVariant),
+            typeof(SpectrumMeter),
+            new PropertyMetadata(SpectrumMeterVariant.Default, (d, e) => ((SpectrumMeter)d).OnLoaderVariantChanged(e)));
 
         internal static readonly DependencyProperty LabelProperty = DependencyProperty.Register(
             "Label",
             typeof(string),
-            typeof(SpectrumMeter2),
+            typeof(SpectrumMeter),
             new PropertyMetadata(string.Empty));
 
         internal static readonly DependencyProperty ValueLabelProperty = DependencyProperty.Register(
             "ValueLabel",
             typeof(string),
-            typeof(SpectrumMeter2),
+            typeof(SpectrumMeter),
             new PropertyMetadata(string.Empty));
 
         const string PartDeterminateRoot = "DeterminateRoot";
@@ -137,7 +136,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             // Small would select SpectrumMeterStyle, so it only needs the Variant fill. Other
             // sizes restyle, and UpdateStyle then applies colors too.
-            if (this.Size != LoaderSize.Small)
+            if (this.Size != SpectrumMeterSize.Small)
             {
                 UpdateStyle();
             }
@@ -157,22 +156,22 @@ namespace Adobe.SpectrumComponents.Controls
             }
 
             SolidColorBrush v;
-            // The Large resource keys serve every size. A StatusLevel without a case falls back to
+            // The Large resource keys serve every size. A Variant without a case falls back to
             // the plain track color.
             switch (this.Variant)
             {
-                case StatusLevel.Default:
+                case SpectrumMeterVariant.Default:
                     // These are direct casts, so they throw if a resource is not a
                     // SolidColorBrush.
                     v = (SolidColorBrush)ThemeResources.GetValue("SpectrumMeterLargeStatesDefaultTrackFillColor");
                     break;
-                case StatusLevel.Positive:
+                case SpectrumMeterVariant.Positive:
                     v = (SolidColorBrush)ThemeResources.GetValue("SpectrumMeterLargeStatesDefaultTrackColorPositive");
                     break;
-                case StatusLevel.Warning:
+                case SpectrumMeterVariant.Warning:
                     v = (SolidColorBrush)ThemeResources.GetValue("SpectrumMeterLargeStatesDefaultTrackColorWarning");
                     break;
-                case StatusLevel.Critical:
+                case SpectrumMeterVariant.Critical:
                     v = (SolidColorBrush)ThemeResources.GetValue("SpectrumMeterLargeStatesDefaultTrackColorCritical");
                     break;
                 default:
@@ -223,11 +222,11 @@ namespace Adobe.SpectrumComponents.Controls
             // applied.
             switch (this.Size)
             {
-                case LoaderSize.Small:
+                case SpectrumMeterSize.Small:
                     Style = ThemeResources.GetValue("SpectrumMeterStyle") as Style;
                     break;
 
-                case LoaderSize.Large:
+                case SpectrumMeterSize.Large:
                     Style = ThemeResources.GetValue("SpectrumMeterLarge") as Style;
                     break;
             }
@@ -273,11 +272,12 @@ namespace Adobe.SpectrumComponents.Controls
         public double ClipWidth
         {
             get { return this.clipWidth; }
-            // This setter writes the backing field, not ClipWidthProperty. That property's
-            // callback runs only when the dependency property itself is set, and both paths end in
-            // UpdateProgressDisplayClipping.
+            // This setter writes ClipWidthProperty too, so the read-only dependency property
+            // follows the fill. Its callback does not run for an unchanged value, so the clip of a
+            // new template is updated here as well; both paths end in UpdateProgressDisplayClipping.
             internal set
             {
+                SetValue(ClipWidthProperty, value);
                 UpdateProgressDisplayClipping(value);
                 OnPropertyChanged(nameof(ClipWidth));
                 OnPropertyChanged(nameof(ClipRectangle));
@@ -302,18 +302,18 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Gets or sets the Size.
         /// </summary>
-        public LoaderSize Size
+        public SpectrumMeterSize Size
         {
-            get { return (LoaderSize)GetValue(SizeProperty); }
+            get { return (SpectrumMeterSize)GetValue(SizeProperty); }
             set { SetValue(SizeProperty, value); }
         }
 
         /// <summary>
         /// Gets or sets the Variant.
         /// </summary>
-        public StatusLevel Variant
+        public SpectrumMeterVariant Variant
         {
-            get { return (StatusLevel)GetValue(VariantProperty); }
+            get { return (SpectrumMeterVariant)GetValue(VariantProperty); }
             set { SetValue(VariantProperty, value); }
         }
 

@@ -9,19 +9,10 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumComponents.Logging;
-using Adobe.SpectrumCommon.Helpers;
-using Adobe.SpectrumCommon.Constants;
-using Adobe.SpectrumComponents.Input;
 using Windows.UI.Xaml.Shapes;
-using WinRTXamlToolkit.AwaitableUI;
 using Windows.System;
 using Adobe.SpectrumComponents.Utils.Helpers;
-using Adobe.SpectrumComponents.Utils.Extensions;
-using Adobe.SpectrumCommon.Constants.Component;
 using Windows.Storage.Pickers;
-using Adobe.SpectrumComponents.Logging.Constants.SpectrumLogs;
 
 namespace Adobe.SpectrumComponents.Controls
 {
@@ -29,7 +20,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// Spectrum Search is an on object text field intended for search input. Users can enter words 
     /// and tap onto the rightmost icon to start the search. By default the icon is rendered alongside.
     /// </summary>
-    public partial class SpectrumSearch : TextBox
+    public partial class SpectrumSearch
     {
         #region Dependency Properties
 
@@ -57,30 +48,6 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         #endregion WillSelectAllWhenFocused
-
-        #region IsQuiet
-
-        /// <summary>
-        /// Dependency Property for IsQuiet
-        /// </summary>
-        private static readonly DependencyProperty IsQuietProperty
-            = DependencyProperty.Register("IsQuiet",
-                typeof(bool),
-                typeof(SpectrumSearch),
-                new PropertyMetadata(false));
-
-        /// <summary>
-        /// Gets or sets whether the Spectrum Search will have a transparent or quiet background
-        /// which resembles the view on desktop web view.
-        /// </summary>
-        public bool IsQuiet
-        {
-            // Defaults to false; no change callback is registered.
-            get { return (bool)GetValue(IsQuietProperty); }
-            set { SetValue(IsQuietProperty, value); }
-        }
-
-        #endregion IsQuiet
 
         #endregion Dependency Properties
 

@@ -14,8 +14,56 @@ using Windows.UI.Core;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class SpectrumSearchBox : TextBox, ISpectrumSearchClass
+    [TemplatePart(Name = PartDeleteButton, Type = typeof(Button))]
+    [TemplatePart(Name = PartQueryButton, Type = typeof(Button))]
+    [TemplatePart(Name = PartContentGrid, Type = typeof(Grid))]
+    [TemplatePart(Name = PartDummyTextBlock, Type = typeof(TextBlock))]
+    [TemplatePart(Name = PartContentElement, Type = typeof(ScrollViewer))]
+    public sealed partial class SpectrumSearch : TextBox, ISpectrumSearchClass
     {
+        private const string PartDeleteButton = "DeleteButton";
+        private const string PartQueryButton = "QueryButton";
+        private const string PartContentGrid = "ContentGrid";
+        private const string PartDummyTextBlock = "DummyTextBlock";
+        private const string PartContentElement = "ContentElement";
+
+        public SpectrumSearch()
+        {
+            DefaultStyleKey = typeof(SpectrumSearch);
+
+            TextChanged += OnTextChanged;
+            IsEnabledChanged += OnIsEnablePropertyChanged;
+            // Enter is taken also when the TextBox has already handled the key.
+            AddHandler(KeyDownEvent, new KeyEventHandler(OnEnterKeyPressed), true);
+            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            if (deleteButton != null)
+            {
+                deleteButton.Click -= OnDeleteButtonClick;
+            }
+
+            if (queryButton != null)
+            {
+                queryButton.Click -= OnQueryButtonClick;
+            }
+
+            deleteButton = GetTemplateChild(PartDeleteButton) as Button;
+            queryButton = GetTemplateChild(PartQueryButton) as Button;
+            contentGrid = GetTemplateChild(PartContentGrid) as Grid;
+            dummyTextBlock = GetTemplateChild(PartDummyTextBlock) as TextBlock;
+            contentElement = GetTemplateChild(PartContentElement) as ScrollViewer;
+            deleteButton.Click += OnDeleteButtonClick;
+            queryButton.Click += OnQueryButtonClick;
+
+            UpdateStyle();
+            OnTextChanged(this, null);
+        }
         #region Properties
 
         /// <summary>
@@ -35,7 +83,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// OnIsQuietPropertyChanged will be triggered when the property will be change.
         /// </remarks>
         private static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSearchBox), new PropertyMetadata(false, OnIsQuietPropertyChanged));
+            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSearch), new PropertyMetadata(false, OnIsQuietPropertyChanged));
 
         /// <summary>
         /// Method triggered when the dependency property IsQuiet value changed.
@@ -48,7 +96,7 @@ namespace Adobe.SpectrumComponents.Controls
             // can still trigger a restyle.
             if (e.OldValue != e.NewValue)
             {
-                (d as SpectrumSearchBox).UpdateStyle();
+                (d as SpectrumSearch).UpdateStyle();
             }
         }
 
@@ -59,10 +107,10 @@ namespace Adobe.SpectrumComponents.Controls
         /// <param name="e"> DependencyPropertyChangedEventArgs </param>
         private void OnIsEnablePropertyChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            // Same boxed comparison as above; the sender is expected to be a SpectrumSearchBox.
+            // Same boxed comparison as above; the sender is expected to be a SpectrumSearch.
             if (e.OldValue != e.NewValue)
             {
-                (sender as SpectrumSearchBox).UpdateEnableStyle();
+                (sender as SpectrumSearch).UpdateEnableStyle();
             }
         }
 
@@ -151,6 +199,11 @@ namespace Adobe.SpectrumComponents.Controls
         protected override void OnGotFocus(RoutedEventArgs e)
         {
             base.OnGotFocus(e);
+            // The editable scroll viewer comes back in place of dummyTextBlock, which OnLostFocus
+            // showed.
+            contentElement.Visibility = Visibility.Visible;
+            dummyTextBlock.Visibility = Visibility.Collapsed;
+
             // The keyboard-focus visuals and thicker border apply only to keyboard focus, not
             // pointer focus.
             if (this.FocusState == FocusState.Keyboard)
@@ -195,7 +248,7 @@ namespace Adobe.SpectrumComponents.Controls
             // empty.
             if(e.Key == VirtualKey.Enter)
             {
-                QuerySubmitted?.Invoke(this, new SpectrumSearchQueryArgs(Text));
+                QuerySubmitted?.Invoke(this, new SpectrumSearchQuerySubmittedEventArgs(Text));
             }
         }
 
@@ -208,14 +261,9 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void OnQueryButtonClick(object sender, RoutedEventArgs e)
         {
-            QuerySubmitted?.Invoke(this, new SpectrumSearchQueryArgs(Text));
+            QuerySubmitted?.Invoke(this, new SpectrumSearchQuerySubmittedEventArgs(Text));
         }
 
-        #endregion
-
-        #region Windows Native Adapters
-
-        public event EventHandler<SpectrumSearchQueryArgs> QuerySubmitted;
         #endregion
 
         #region Member Variables
