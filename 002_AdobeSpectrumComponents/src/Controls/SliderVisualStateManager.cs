@@ -1,5 +1,6 @@
 namespace Adobe.SpectrumComponents.Controls
 {
+    using System.Linq;
     using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
@@ -21,16 +22,22 @@ namespace Adobe.SpectrumComponents.Controls
         /// <returns>Returns base - gotostate.</returns>
         protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
         {
-            SpectrumSlider2 slider = control as SpectrumSlider2;
+            SpectrumSlider slider = control as SpectrumSlider;
 
             // When keyboard focus is held, "PointerOver" and "Normal" requests become
-            // "CustomFocused". While the pointer is over the slider, any requested state becomes
-            // "CustomFocused".
+            // "CustomFocused". While the pointer is over the slider, any requested state of a
+            // group that holds "CustomFocused" becomes it.
             if (slider != null && slider.IsKeyboardFocused)
             {
                 if (stateName == "PointerOver" || stateName == "Normal" || slider.IsPointerOver)
                 {
-                    return base.GoToStateCore(control, templateRoot, "CustomFocused", group, state, useTransitions);
+                    // The base moves to the state object it is given, so the substitute is looked
+                    // up by name in the same group.
+                    var customFocused = group.States.FirstOrDefault(s => s.Name == "CustomFocused");
+                    if (customFocused != null)
+                    {
+                        return base.GoToStateCore(control, templateRoot, "CustomFocused", group, customFocused, useTransitions);
+                    }
                 }
             }
 

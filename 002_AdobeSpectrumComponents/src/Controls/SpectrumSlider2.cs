@@ -15,8 +15,21 @@ using System.Linq;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class SpectrumSlider2 : Slider, ISpectrumTextFieldFormatter, ISpectrumSliderClass
+    [TemplatePart(Name = PartFillRect, Type = typeof(Rectangle))]
+    [TemplatePart(Name = PartRoot, Type = typeof(Grid))]
+    [TemplatePart(Name = PartTopValue, Type = typeof(ContentPresenter))]
+    [TemplatePart(Name = PartTextField, Type = typeof(SpectrumTextField))]
+    [TemplatePart(Name = PartSideValue, Type = typeof(ContentPresenter))]
+    [TemplatePart(Name = "HorizontalThumb", Type = typeof(Thumb))]
+    [TemplatePart(Name = "VerticalThumb", Type = typeof(Thumb))]
+    public sealed partial class SpectrumSlider : Slider, ISpectrumTextFieldFormatter, ISpectrumSliderClass
     {
+        private const string PartFillRect = "FillRect";
+        private const string PartRoot = "SliderContainer";
+        private const string PartTopValue = "TopValue";
+        private const string PartTextField = "ValueTextField";
+        private const string PartSideValue = "SideValue";
+
         // The SpectrumSlider component's accent colors
 
         private static SolidColorBrush defaultBackground = ThemeResources.GetValue("SpectrumBrushGray100") as SolidColorBrush;
@@ -25,48 +38,48 @@ namespace Adobe.SpectrumComponents.Controls
 
         // The text to be displayed when editing is turned on
         internal static readonly DependencyProperty TextValueProperty =
-            DependencyProperty.Register("TextValue", typeof(string), typeof(SpectrumSlider2), new PropertyMetadata(null, (d, e) => { (d as SpectrumSlider2).OnTextValueChanged(); }));
+            DependencyProperty.Register("TextValue", typeof(string), typeof(SpectrumSlider), new PropertyMetadata(null, (d, e) => { (d as SpectrumSlider).OnTextValueChanged(); }));
 
         // Dependency properties
         // Defines the SpectrumSlider's available variation or types
         internal static readonly DependencyProperty VariantProperty =
-            DependencyProperty.Register("Variant", typeof(FillStyle), typeof(SpectrumSlider2), new PropertyMetadata(FillStyle.Standard, OnVariantPropertyChanged));
+            DependencyProperty.Register("Variant", typeof(SpectrumSliderVariant), typeof(SpectrumSlider), new PropertyMetadata(SpectrumSliderVariant.Standard, OnVariantPropertyChanged));
 
         // Defines the type of filling for the slider (e.g. left to right, right to left, center to fill
         internal static readonly DependencyProperty FillTypeProperty =
-            DependencyProperty.Register("Variant", typeof(ContentAlignment), typeof(SpectrumSlider2), new PropertyMetadata(ContentAlignment.Left, OnFillTypePropertyChanged));
+            DependencyProperty.Register("FillOffset", typeof(SpectrumSliderFillOffset), typeof(SpectrumSlider), new PropertyMetadata(SpectrumSliderFillOffset.Left, OnFillTypePropertyChanged));
 
         // The visual position of the SpectrumSlider's label relative to the SpectrumSlider's track
         internal static readonly DependencyProperty LabelPositionProperty =
-            DependencyProperty.Register("LabelPosition", typeof(InternalLabelPosition), typeof(SpectrumSlider2), new PropertyMetadata(InternalLabelPosition.Top, OnLabelPositionPropertyChanged));
+            DependencyProperty.Register("LabelPosition", typeof(SpectrumLabelPosition), typeof(SpectrumSlider), new PropertyMetadata(SpectrumLabelPosition.Top, OnLabelPositionPropertyChanged));
 
         // Toggles if the SpectrumSlider label should be editable or not
         internal static readonly DependencyProperty IsEditableProperty =
-            DependencyProperty.Register("IsEditable", typeof(bool), typeof(SpectrumSlider2), new PropertyMetadata(false, OnIsEditablePropertyChanged));
+            DependencyProperty.Register("IsEditable", typeof(bool), typeof(SpectrumSlider), new PropertyMetadata(false, OnIsEditablePropertyChanged));
 
         // Toggles if the SpectrumSlider's quiet style should be used
         internal static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSlider2), new PropertyMetadata(false));
+            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSlider), new PropertyMetadata(false));
 
         // The background colors of the SpectrumSlider track
         internal static readonly DependencyProperty SliderBackgroundProperty =
-            DependencyProperty.Register("SliderBackground", typeof(SolidColorBrush), typeof(SpectrumSlider2), new PropertyMetadata(defaultBackground));
+            DependencyProperty.Register("SliderBackground", typeof(SolidColorBrush), typeof(SpectrumSlider), new PropertyMetadata(defaultBackground));
 
         // The background color of the SpectrumSlider's fill rect
         internal static readonly DependencyProperty FillColorProperty =
-            DependencyProperty.Register("SliderBackground", typeof(SolidColorBrush), typeof(SpectrumSlider2), new PropertyMetadata(defaultFillColor));
+            DependencyProperty.Register("FillColor", typeof(SolidColorBrush), typeof(SpectrumSlider), new PropertyMetadata(defaultFillColor));
 
         // The formatter to apply to the slider's text field
         internal static readonly DependencyProperty IFormatterProperty =
-            DependencyProperty.Register("IFormatter", typeof(ISpectrumSliderValueFormatter), typeof(SpectrumSlider2), new PropertyMetadata(null, OnIFormatterPropertyChanged));
+            DependencyProperty.Register("IFormatter", typeof(ISpectrumSliderValueFormatter), typeof(SpectrumSlider), new PropertyMetadata(null, OnIFormatterPropertyChanged));
 
         // The width of the valuetextblock to be displayed when in "Variant"
         internal static readonly DependencyProperty ValueTextBlockWidthProperty =
-            DependencyProperty.Register("ValueTextBlockWidth", typeof(double), typeof(SpectrumSlider2), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
+            DependencyProperty.Register("ValueTextBlockWidth", typeof(double), typeof(SpectrumSlider), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
 
         // The width of the editable textbox to be displayed when in edit mode
         internal static readonly DependencyProperty TextfieldWidthProperty =
-            DependencyProperty.Register("ValueTextBlockWidth", typeof(double), typeof(SpectrumSlider2), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsMinWidth")));
+            DependencyProperty.Register("TextfieldWidth", typeof(double), typeof(SpectrumSlider), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsMinWidth")));
 
         // The rect that represents the slider fill
         private Rectangle fillRect;
@@ -78,7 +91,7 @@ namespace Adobe.SpectrumComponents.Controls
         private ContentPresenter topValue;
 
         // The editable text block that is displayed when in "Standard" variant
-        private SpectrumTextField2 textField;
+        private SpectrumTextField textField;
 
         // The text block that is displayed when in "Standard" variant
         private ContentPresenter sideValue;
@@ -95,13 +108,38 @@ namespace Adobe.SpectrumComponents.Controls
         // Defines if the last key the user pressed was handled
         private bool wasLastKeyPressHandled;
 
+        // Read the template parts of the current Style
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            fillRect = GetTemplateChild(PartFillRect) as Rectangle;
+            root = GetTemplateChild(PartRoot) as Grid;
+            topValue = GetTemplateChild(PartTopValue) as ContentPresenter;
+            sideValue = GetTemplateChild(PartSideValue) as ContentPresenter;
+            thumb = GetTemplateChild(Orientation == Orientation.Vertical ? "VerticalThumb" : "HorizontalThumb") as Thumb;
+            textField = GetTemplateChild(PartTextField) as SpectrumTextField;
+            if (textField != null)
+            {
+                // The text field hands its typing and focus events to this slider, which passes
+                // them on to IFormatter; Tab, Escape and Enter are taken even when already handled.
+                textField.Formatter = this;
+                textField.AddHandler(KeyDownEvent, new KeyEventHandler(OnTextFieldKeyDown), true);
+            }
+
+            OnTextValueChanged();
+            UpdateStyle();
+            UpdateSliderVariant();
+            InitFillOffset();
+        }
+
         // Update the SpectrumSlider's variation
         private static void OnVariantPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             // The callback is left alone when the new value equals the old one.
             if (e.OldValue != e.NewValue)
             {
-                (d as SpectrumSlider2).UpdateSliderVariant();
+                (d as SpectrumSlider).UpdateSliderVariant();
             }
         }
 
@@ -119,25 +157,25 @@ namespace Adobe.SpectrumComponents.Controls
         // Update the SpectrumSlider's label style
         private static void OnIsEditablePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as SpectrumSlider2).UpdateStyle();
+            (d as SpectrumSlider).UpdateStyle();
         }
 
         // Update the SpectrumSlider's label position
         private static void OnLabelPositionPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as SpectrumSlider2).UpdateStyle();
+            (d as SpectrumSlider).UpdateStyle();
         }
 
         // Update the SpectrumSlider's fill type
         private static void OnFillTypePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as SpectrumSlider2).InitFillOffset();
+            (d as SpectrumSlider).InitFillOffset();
         }
 
         // Update the SpectrumSlider's label formatter type
         private static void OnIFormatterPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            (d as SpectrumSlider2).UpdateText();
+            (d as SpectrumSlider).UpdateText();
         }
 
         // Handle when the SpectrumSlider is enabled
@@ -179,11 +217,11 @@ namespace Adobe.SpectrumComponents.Controls
                 {
                     // Only the presenter matching LabelPosition gets the text; the other one is
                     // left with stale text.
-                    if (LabelPosition == InternalLabelPosition.Top && topValue != null)
+                    if (LabelPosition == SpectrumLabelPosition.Top && topValue != null)
                     {
                         IFormatter.SetFormattedText(Value, SpectrumEventType.ValueChanged, topValue);
                     }
-                    else if (LabelPosition == InternalLabelPosition.Side && sideValue != null)
+                    else if (LabelPosition == SpectrumLabelPosition.Side && sideValue != null)
                     {
                         IFormatter.SetFormattedText(Value, SpectrumEventType.ValueChanged, sideValue);
                     }
@@ -203,7 +241,7 @@ namespace Adobe.SpectrumComponents.Controls
             // key events go to it in any mode.
             if (IFormatter != null && IsEditable)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.TextChanged, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldTextChanged, textField);
             }
         }
         // Handle when the SpectrumSlider's text changes on text field got focus
@@ -211,7 +249,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.GotFocus, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldGotFocus, textField);
             }
         }
 
@@ -220,7 +258,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.LostFocus, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldLostFocus, textField);
             }
         }
 
@@ -229,7 +267,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.Loaded, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldLoaded, textField);
             }
         }
 
@@ -238,7 +276,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.TextChanging, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldTextChanging, textField);
             }
         }
 
@@ -247,7 +285,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.KeyDown, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldKeyDown, textField);
             }
         }
 
@@ -256,7 +294,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             if (IFormatter != null && textField != null)
             {
-                IFormatter.SetFormattedText(Value, SpectrumEventType.KeyUp, textField);
+                IFormatter.SetFormattedText(Value, SpectrumEventType.TextfieldKeyUp, textField);
             }
         }
 
@@ -268,7 +306,7 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 switch (LabelPosition)
                 {
-                    case InternalLabelPosition.Top:
+                    case SpectrumLabelPosition.Top:
                         // An editable top label needs the wider total minimum width to fit the
                         // text field beside the track.
                         if (IsEditable)
@@ -281,7 +319,7 @@ namespace Adobe.SpectrumComponents.Controls
                         }
                         UpdateFillRect();
                         break;
-                    case InternalLabelPosition.Side:
+                    case SpectrumLabelPosition.Side:
                         // A side label always shares the row with the track, so it always uses the
                         // wider total minimum width.
                         MinWidth = (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsTotalMinWidth");
@@ -305,7 +343,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             switch (Variant)
             {
-                case FillStyle.Standard:
+                case SpectrumSliderVariant.Standard:
                     if (fillRect != null)
                     {
                         fillRect.Visibility = Visibility.Collapsed;
@@ -314,13 +352,13 @@ namespace Adobe.SpectrumComponents.Controls
                     // well.
                     VisualStateManager.GoToState(this, "NoFill", false);
                     break;
-                case FillStyle.Filled:
+                case SpectrumSliderVariant.Filled:
 
                     if (fillRect != null)
                     {
                         // In Filled mode the fillRect is shown only for centre fill; left and
                         // right fills come from visual states set in UpdateFillRect.
-                        if (FillOffset == ContentAlignment.Center)
+                        if (FillOffset == SpectrumSliderFillOffset.Center)
                         {
                             fillRect.Visibility = Visibility.Visible;
                         }
@@ -429,7 +467,7 @@ namespace Adobe.SpectrumComponents.Controls
         private void UpdateFillRect()
         {
             // Check that the fill rect is applicable
-            if (fillRect == null || Variant == FillStyle.Standard)
+            if (fillRect == null || Variant == SpectrumSliderVariant.Standard)
             {
                 return;
             }
@@ -441,7 +479,7 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 switch (FillOffset)
                 {
-                    case ContentAlignment.Left:
+                    case SpectrumSliderFillOffset.Left:
                         // Left and right fills are drawn by template visual states, and disabled
                         // controls get their own muted states.
                         if (IsEnabled)
@@ -453,7 +491,7 @@ namespace Adobe.SpectrumComponents.Controls
                             VisualStateManager.GoToState(this, "DisabledFillLeft", false);
                         }
                         break;
-                    case ContentAlignment.Right:
+                    case SpectrumSliderFillOffset.Right:
                         if (IsEnabled)
                         {
                             VisualStateManager.GoToState(this, "FillRight", false);
@@ -463,7 +501,7 @@ namespace Adobe.SpectrumComponents.Controls
                             VisualStateManager.GoToState(this, "DisabledFillRight", false);
                         }
                         break;
-                    case ContentAlignment.Center:
+                    case SpectrumSliderFillOffset.Center:
                         // In centre mode the fillRect alone draws the fill, so the template's own
                         // left and right fill states are switched off.
                         VisualStateManager.GoToState(this, "NoFill", false);
@@ -490,7 +528,7 @@ namespace Adobe.SpectrumComponents.Controls
                             // Below the midpoint the fill begins after the thumb's far edge, so
                             // the thumb width is added; the result is capped at the root width.
                             // Example: thumb at x 40, 16 wide gives a left margin of 56.
-                            fillLength = Math.Min(root.ActualWidth, fillLength + thumb.Width);
+                            fillLength = Math.Min(root.ActualWidth, fillLength + thumb.ActualWidth);
                             // The right margin is fixed at half the root width, so the fill ends
                             // at the centre.
                             fillRect.Margin = new Thickness(fillLength, 0, root.ActualWidth / 2, 0);
@@ -502,7 +540,7 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 switch (FillOffset)
                 {
-                    case ContentAlignment.Left:
+                    case SpectrumSliderFillOffset.Left:
                         if (IsEnabled)
                         {
                             VisualStateManager.GoToState(this, "FillLeft", false);
@@ -512,7 +550,7 @@ namespace Adobe.SpectrumComponents.Controls
                             VisualStateManager.GoToState(this, "DisabledFillLeft", false);
                         }
                         break;
-                    case ContentAlignment.Right:
+                    case SpectrumSliderFillOffset.Right:
                         if (IsEnabled)
                         {
                             VisualStateManager.GoToState(this, "FillRight", false);
@@ -522,7 +560,7 @@ namespace Adobe.SpectrumComponents.Controls
                             VisualStateManager.GoToState(this, "DisabledFillRight", false);
                         }
                         break;
-                    case ContentAlignment.Center:
+                    case SpectrumSliderFillOffset.Center:
                         VisualStateManager.GoToState(this, "NoFill", false);
                         fillLength = GetThumbPosition();
 
@@ -532,7 +570,7 @@ namespace Adobe.SpectrumComponents.Controls
                         if (Value - Minimum > (Maximum - Minimum) / 2)
                         {
                             // On this fill type, the fill transitions from the thumb
-                            fillLength = Math.Min(root.ActualHeight, fillLength + thumb.Height);
+                            fillLength = Math.Min(root.ActualHeight, fillLength + thumb.ActualHeight);
                             // The top margin is the thumb's lower edge, capped at the root height,
                             // and the bottom margin is half the root height, so the fill stops at
                             // the centre.
@@ -689,16 +727,16 @@ namespace Adobe.SpectrumComponents.Controls
         private void InitFillOffset()
         {
             // Set initial fill state
-            if (FillOffset != ContentAlignment.Center && fillRect != null)
+            if (FillOffset != SpectrumSliderFillOffset.Center && fillRect != null)
             {
                 // Any non-centre offset hides the fillRect, because the template states draw those
                 // fills.
                 fillRect.Visibility = Visibility.Collapsed;
             }
 
-            if (FillOffset == ContentAlignment.Center && fillRect != null)
+            if (FillOffset == SpectrumSliderFillOffset.Center && fillRect != null)
             {
-                if (Variant == FillStyle.Filled)
+                if (Variant == SpectrumSliderVariant.Filled)
                 {
                     fillRect.Visibility = Visibility.Visible;
                 }
@@ -706,9 +744,9 @@ namespace Adobe.SpectrumComponents.Controls
                 if (Orientation == Orientation.Horizontal)
                 {
                     // Horizontal centre fill begins with zero length at the midpoint, measured
-                    // from the Width property, while the vertical case uses the root's measured
-                    // height.
-                    fillRect.Margin = new Thickness(Width / 2, 0, Width / 2, 0);
+                    // from the root's measured width, as the vertical case uses the root's
+                    // measured height.
+                    fillRect.Margin = new Thickness(root.ActualWidth / 2, 0, root.ActualWidth / 2, 0);
                 }
                 else
                 {
@@ -778,12 +816,16 @@ namespace Adobe.SpectrumComponents.Controls
         #region Dependency properties
 
         // The SpectrumSlider's available variants
-        public FillStyle Variant
+        public SpectrumSliderVariant Variant
         {
-            get => (FillStyle)GetValue(VariantProperty);
+            get => (SpectrumSliderVariant)GetValue(VariantProperty);
             set => SetValue(VariantProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets the Value shown by the Spectrum Slider ACTIVELY
+        /// when the SpectrumSlider IsEditable mode is turned on
+        /// </summary>
         // Text value for the label (display value)
         public string TextValue
         {
@@ -792,12 +834,15 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         // The corresponding fill type appearance
-        public ContentAlignment FillOffset
+        public SpectrumSliderFillOffset FillOffset
         {
-            get => (ContentAlignment)GetValue(FillTypeProperty);
+            get => (SpectrumSliderFillOffset)GetValue(FillTypeProperty);
             set => SetValue(FillTypeProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets the color of the Spectrum Slider background
+        /// </summary>
         // The background colors of the thumb slider track
         public SolidColorBrush SliderBackground
         {
@@ -805,6 +850,9 @@ namespace Adobe.SpectrumComponents.Controls
             set => SetValue(SliderBackgroundProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets the Fill Color for the Spectrum Slider to indicate progress
+        /// </summary>
         // The background color of the slider's fill rect
         public SolidColorBrush FillColor
         {
@@ -813,12 +861,15 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         // The SpectrumSlider's label position relative to the SpectrumSlider's track
-        public InternalLabelPosition LabelPosition
+        public SpectrumLabelPosition LabelPosition
         {
-            get => (InternalLabelPosition)GetValue(LabelPositionProperty);
+            get => (SpectrumLabelPosition)GetValue(LabelPositionProperty);
             set => SetValue(LabelPositionProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets whether the Spectrum Slider can be Edited to adjust the slider value.
+        /// </summary>
         // Whether the SpectrumSlider is editable or not
         public bool IsEditable
         {
@@ -826,6 +877,10 @@ namespace Adobe.SpectrumComponents.Controls
             set => SetValue(IsEditableProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets whether the Spectrum Slider will have a transparent or quiet background
+        /// which resembles the view on desktop web view.
+        /// </summary>
         // Whether the SpectrumSlider uses the quiet style
         public bool IsQuiet
         {
@@ -833,6 +888,9 @@ namespace Adobe.SpectrumComponents.Controls
             set => SetValue(IsQuietProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets the Formatter for the Spectrum Slider to format the How the Value in the label of the slider is shown
+        /// </summary>
         // The SpectrumSlider's label string formatter
         public ISpectrumSliderValueFormatter IFormatter
         {
@@ -840,6 +898,9 @@ namespace Adobe.SpectrumComponents.Controls
             set => SetValue(IFormatterProperty, value);
         }
 
+        /// <summary>
+        /// Gets or sets the width of the label which shows the Value of the Spectrum Slider instance.
+        /// </summary>
         // The width of the valuetextblock to be displayed when in "Variant"
         public double ValueTextBlockWidth
         {
@@ -849,6 +910,9 @@ namespace Adobe.SpectrumComponents.Controls
             set => SetValue(ValueTextBlockWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
         }
 
+        /// <summary>
+        /// Gets or sets width of the text field displayed when the spectrum slider is editable.
+        /// </summary>
         // The width of the editable textbox to be displayed when in edit mode
         public double TextfieldWidth
         {
@@ -859,5 +923,30 @@ namespace Adobe.SpectrumComponents.Controls
         }
         #endregion
 
+    }
+
+    /// <summary>
+    /// Members reserved to SpectrumSlider.
+    /// </summary>
+    [global::Windows.Foundation.Metadata.Version(33554432u)]
+    [global::Windows.Foundation.Metadata.ExclusiveTo(typeof(global::Adobe.SpectrumComponents.Controls.SpectrumSlider))]
+    [global::Windows.Foundation.Metadata.Guid(3958431021, 9514, 21673, 66, 1, 190, 77, 120, 23, 201, 5)]
+    interface ISpectrumSliderClass
+    {
+        bool IsKeyboardFocused { get; }
+        bool IsPointerOver { get; }
+        global::Adobe.SpectrumComponents.Controls.SpectrumSliderVariant Variant { get; set; }
+        string TextValue { get; set; }
+        global::Adobe.SpectrumComponents.Controls.SpectrumSliderFillOffset FillOffset { get; set; }
+        global::Windows.UI.Xaml.Media.SolidColorBrush SliderBackground { get; set; }
+        global::Windows.UI.Xaml.Media.SolidColorBrush FillColor { get; set; }
+        global::Adobe.SpectrumComponents.Utils.Enums.SpectrumLabelPosition LabelPosition { get; set; }
+        bool IsEditable { get; set; }
+        bool IsQuiet { get; set; }
+        global::Adobe.SpectrumComponents.Interfaces.ISpectrumSliderValueFormatter IFormatter { get; set; }
+        double ValueTextBlockWidth { get; set; }
+        double TextfieldWidth { get; set; }
+        void StartAnimation();
+        void StopAnimation();
     }
 }

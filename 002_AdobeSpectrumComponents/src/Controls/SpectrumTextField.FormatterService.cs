@@ -1,45 +1,41 @@
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Adobe.SpectrumComponents.Interfaces;
+using Adobe.SpectrumComponents.Utils;
 using Windows.UI.Xaml.Input;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public partial class SpectrumTextField : ISpectrumFormattable<ISpectrumTextFieldFormatter>
+    public partial class SpectrumTextField
     {
         /// <summary>
-        /// Gets or sets a <see cref="ISpectrumTextFieldFormatter"/> object that ensures that text input is proper.
+        /// Attaches the handlers that forward typing, focus and load events to the Formatter and
+        /// that follow the pointer and the theme. OnApplyTemplate runs again for every new Style,
+        /// so each handler is taken off before it is added.
         /// </summary>
-        public ISpectrumTextFieldFormatter Formatter { get; set; }
-
-        /// <summary>
-        /// Runs after each text change; a rejected edit rolls back to the formatter's saved text
-        /// and selection.
-        /// </summary>
-        private void TextFieldBase_TextChanged(object sender, TextChangedEventArgs e)
+        private void InitializeHandlers()
         {
-            var textBox = sender as TextBox;
-            if (textBox == null)
-            {
-                return;
-            }
+            Loaded -= OnSpectrumTextFieldLoaded;
+            Loaded -= OnTextFieldLoaded;
+            TextChanged -= OnSpectrumTextFieldTextChanged;
+            TextChanging -= OnSpectrumTextFieldTextChanging;
+            GotFocus -= OnSpectrumTextFieldGotFocus;
+            LostFocus -= OnSpectrumTextFieldLostFocus;
+            PointerEntered -= OnPointerEnteredEventHandler;
+            PointerExited -= OnPointerExitedEventHandler;
+            SpectrumThemeManager.ThemeChanged -= OnSpectrumThemeChanged;
+            SpectrumThemeManager.ScaleChanged -= OnSpectrumThemeChanged;
 
-            if (Formatter != null)
-            {
-                if (!Formatter.Format(textBox))
-                {
-                    // Setting Text here triggers TextChanged again, so Format runs once more on
-                    // the restored text.
-                    textBox.Text = Formatter.OldText;
-                    textBox.Select(Formatter.OldSelectionStart, Formatter.OldSelectionLenth);
-                    // Rolls back before Invalid so the handler sees the restored text.
-                    Formatter.Invalid(this);
-                }
-                else
-                {
-                    Formatter.Valid(this);
-                }
-            }
+            Loaded += OnSpectrumTextFieldLoaded;
+            Loaded += OnTextFieldLoaded;
+            TextChanged += OnSpectrumTextFieldTextChanged;
+            TextChanging += OnSpectrumTextFieldTextChanging;
+            GotFocus += OnSpectrumTextFieldGotFocus;
+            LostFocus += OnSpectrumTextFieldLostFocus;
+            PointerEntered += OnPointerEnteredEventHandler;
+            PointerExited += OnPointerExitedEventHandler;
+            SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
         }
     }
 }

@@ -2,10 +2,10 @@ using System;
 using Windows.UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Input;
 using Adobe.SpectrumComponents.Interfaces;
 using Adobe.SpectrumComponents.Utils.Enums;
 using Windows.UI.Xaml.Media;
-using static CommonSpectrumColors.SpectrumForegroundColors;
 using Windows.Foundation;
 using Windows.Foundation.Metadata;
 using Windows.UI.Xaml.Media.Imaging;
@@ -13,53 +13,18 @@ using Windows.Graphics.Display;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumTextField : TextFieldBase, ISpectrumTextField
+    public sealed partial class SpectrumTextField
     {
-        /// <summary>
-        /// Gets or sets the <see cref="Uri"/> to the HeaderIcon source property.
-        /// </summary>
-        public Uri HeaderIcon { get; set; }
-        
-        /// <summary>
-        /// Gets or sets whether or not the SpectrumTextField has a quiet style.
-        /// </summary>
-        public bool IsQuiet { get; set; }
-        
-        /// <summary>
-        /// Gets or sets the appropriate label positon on the SpectrumTextField.
-        /// </summary>
-        public SpectrumLabelPosition LabelPosition { get; set; }
-
-        /// <summary>
-        /// Gets or sets the state of a <see cref="SpectrumTextField"/>.
-        /// </summary>
-        public SpectrumTextFieldState State { get; set; }
-       
-        /// <summary>
-        /// Gets or sets the error tooltip message.
-        /// </summary>
-        public string TooltipErrorMessage { get; set; }
-
-        /// <summary>
-        /// Gets or sets the value indicating whether the
-        /// SpectrumTextField will select all text when the field gets focus.
-        /// </summary>
-        public bool WillSelectAllWhenFocused { get; set; }
-
         public SpectrumTextField()
         {
-            // Uses this type's template instead of TextFieldBase's.
+            // Uses this type's template instead of TextBox's.
             this.DefaultStyleKey = typeof(SpectrumTextField);
-        }
-
-        /// <summary>
-        /// Sets the default focus of the SpectrumTextField instance.
-        /// </summary>
-        public bool SetDefaultFocus()
-        {
-            // Keyboard focus state so the focus visual appears; returns false when focus cannot
-            // move.
-            return Focus(FocusState.Keyboard);
+            // Word prediction is turned off for every instance, before any template or formatter
+            // is involved.
+            IsTextPredictionEnabled = false;
+            // The TextBox handles pointer presses itself, so the handler also takes handled ones;
+            // it is added once here, the other handlers in InitializeHandlers.
+            AddHandler(PointerPressedEvent, new PointerEventHandler(OnPointerPressedEventHandler), true);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplatePart(Name = "ErrorIcon", Type = typeof(BitmapIcon))]
     [TemplatePart(Name = "ControlGrid", Type = typeof(Grid))]
     [TemplatePart(Name = "ValidationIcon", Type = typeof(BitmapIcon))]
-    internal sealed partial class SpectrumTextField2 : TextBox, ISpectrumTextFieldClass
+    public sealed partial class SpectrumTextField : TextBox, ISpectrumTextFieldClass
     {
         /// <summary>
         /// Textfield default template parts.
@@ -40,39 +40,39 @@ namespace Adobe.SpectrumComponents.Controls
         private Grid errorIconGrid;
         private Grid controlPanel;
         private BitmapIcon validIcon;
-        private SpectrumTooltipFlyout tooltip;
+        private SpectrumTooltip tooltip;
 
         /// <summary>
         /// Is the quiet view style effective.
         /// </summary>
-        private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumTextField2),
+        private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumTextField),
             new PropertyMetadata(false, (d, e) =>
             {
-                ((SpectrumTextField2)d).UpdateStyleNeeded();
+                ((SpectrumTextField)d).UpdateStyleNeeded();
             }));
 
         /// <summary>
         /// Where the component's label is placed.
         /// </summary>
         internal static readonly DependencyProperty LabelPositionProperty = DependencyProperty.Register("LabelPosition",
-            typeof(InternalLabelPosition), typeof(SpectrumTextField2), new PropertyMetadata(InternalLabelPosition.Top, (d, e) =>
+            typeof(SpectrumLabelPosition), typeof(SpectrumTextField), new PropertyMetadata(SpectrumLabelPosition.Top, (d, e) =>
             {
-                ((SpectrumTextField2)d).UpdateStyleNeeded();
+                ((SpectrumTextField)d).UpdateStyleNeeded();
             }));
 
         /// <summary>
         /// Indicates if the content is selected when focused.
         /// </summary>
         private static readonly DependencyProperty WillSelectAllWhenFocusedProperty = DependencyProperty.Register("WillSelectAllWhenFocused",
-            typeof(bool), typeof(SpectrumTextField2), new PropertyMetadata(true));
+            typeof(bool), typeof(SpectrumTextField), new PropertyMetadata(true));
 
         /// <summary>
         /// Determines the current state of thecontrol and whether to show an error indicator.
         /// </summary>
         private static readonly DependencyProperty StateProperty = DependencyProperty.Register("State",
-            typeof(ValidationStatus), typeof(SpectrumTextField2), new PropertyMetadata(ValidationStatus.Default, (d, e) =>
+            typeof(SpectrumTextFieldState), typeof(SpectrumTextField), new PropertyMetadata(SpectrumTextFieldState.Default, (d, e) =>
             {
-                ((SpectrumTextField2)d).OnStatePropertyChanged(e);
+                ((SpectrumTextField)d).OnStatePropertyChanged(e);
             }));
 
         /// <summary>
@@ -80,17 +80,20 @@ namespace Adobe.SpectrumComponents.Controls
         /// forwarding off.
         /// </summary>
         private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register("Formatter",
-            typeof(ISpectrumTextFieldFormatter), typeof(SpectrumTextField2), new PropertyMetadata(null));
+            typeof(ISpectrumTextFieldFormatter), typeof(SpectrumTextField), new PropertyMetadata(null));
 
         // Summary:
         //      Identifies the HeaderIcon dependency property.
         private static readonly DependencyProperty HeaderIconProperty = DependencyProperty.Register("HeaderIcon",
-            typeof(Uri), typeof(SpectrumTextField2), new PropertyMetadata(null));
+            typeof(Uri), typeof(SpectrumTextField), new PropertyMetadata(null));
 
         // Summary:
         //      Identifies the TooltipErrorMessage dependency property.
         private static readonly DependencyProperty TooltipErrorMessageProperty = DependencyProperty.Register("TooltipErrorMessage",
-            typeof(string), typeof(SpectrumTextField2), new PropertyMetadata(string.Empty));
+            typeof(string), typeof(SpectrumTextField), new PropertyMetadata(string.Empty, (d, e) =>
+            {
+                ((SpectrumTextField)d).UpdateState();
+            }));
 
         /// <summary>
         /// Whether or not the textfield is the quiet style.
@@ -104,18 +107,18 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Get or sets the component's label position.
         /// </summary>
-        public  InternalLabelPosition LabelPosition
+        public  SpectrumLabelPosition LabelPosition
         {
-            get { return (InternalLabelPosition)GetValue(LabelPositionProperty); }
+            get { return (SpectrumLabelPosition)GetValue(LabelPositionProperty); }
             set { SetValue(LabelPositionProperty, value); }
         }
 
         /// <summary>
         /// Gets or sets the current state of the public input component.
         /// </summary>
-        public ValidationStatus State
+        public SpectrumTextFieldState State
         {
-            get { return (ValidationStatus)GetValue(StateProperty); }
+            get { return (SpectrumTextFieldState)GetValue(StateProperty); }
             set { SetValue(StateProperty, value); }
         }
 
@@ -213,9 +216,9 @@ namespace Adobe.SpectrumComponents.Controls
 
             if (tooltip == null)
             {
-                tooltip = new SpectrumTooltipFlyout();
+                tooltip = new SpectrumTooltip();
             }
-            tooltip.Type = TooltipType.Negative;
+            tooltip.Type = SpectrumToolTipType.Negative;
             tooltip.Text = TooltipErrorMessage;
         }
 
@@ -395,15 +398,15 @@ namespace Adobe.SpectrumComponents.Controls
 
             switch (State)
             {
-                case ValidationStatus.Default:
+                case SpectrumTextFieldState.Default:
                     // Only the Default, non-quiet case keeps right padding; Valid and Error set it
                     // to 0, presumably leaving room for the icon on the right.
                     content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, padding, leftMarginPadding);
                     break;
-                case ValidationStatus.Valid:
+                case SpectrumTextFieldState.Valid:
                     content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, leftMarginPadding);
                     break;
-                case ValidationStatus.Error:
+                case SpectrumTextFieldState.Error:
                     content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, leftMarginPadding);
                     break;
             }
@@ -430,25 +433,25 @@ namespace Adobe.SpectrumComponents.Controls
                 if (IsQuiet == false) 
                 { 
                     controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderColor") as SolidColorBrush;
-                    SpectrumAttachedProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldDefaultStatesHoverBorderColor") as SolidColorBrush);
+                    SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldDefaultStatesHoverBorderColor") as SolidColorBrush);
                 }
                 else  
                 { 
                     controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldQuietStatesDefaultBorderColor") as SolidColorBrush;
-                    SpectrumAttachedProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldQuietStatesHoverBorderColor") as SolidColorBrush);
+                    SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldQuietStatesHoverBorderColor") as SolidColorBrush);
                 }
             }
 
             switch (State)
             {               
-                case ValidationStatus.Valid:
+                case SpectrumTextFieldState.Valid:
                     if (validIcon != null)
                     {
                         validIcon.Visibility = Visibility.Visible;
                     }
 
                     break;
-                case ValidationStatus.Error:
+                case SpectrumTextFieldState.Error:
                     if (errorIconGrid != null)
                     {
                         errorIconGrid.Visibility = Visibility.Visible;
@@ -459,10 +462,10 @@ namespace Adobe.SpectrumComponents.Controls
                     if (controlPanel != null)
                     {
                         controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldDefaultStatesErrorBorderColor") as SolidColorBrush;
-                        SpectrumAttachedProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldDefaultStatesErrorHoverBorderColor") as SolidColorBrush);
+                        SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldDefaultStatesErrorHoverBorderColor") as SolidColorBrush);
                     }
                     break;
-                case ValidationStatus.Default:
+                case SpectrumTextFieldState.Default:
                     break;
             }
             SetMargins();
@@ -480,7 +483,7 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
             }
 
-            if (LabelPosition == InternalLabelPosition.Top)
+            if (LabelPosition == SpectrumLabelPosition.Top)
             {
                 Style = IsQuiet == true ? ThemeResources.GetValue("SpectrumTextFieldQuietStyle") as Style : ThemeResources.GetValue("SpectrumTextFieldBaseStyle") as Style;
             }
@@ -493,5 +496,23 @@ namespace Adobe.SpectrumComponents.Controls
             // points into the new template before UpdateState runs.
             ApplyTemplate();
         }
+    }
+
+    /// <summary>
+    /// Members reserved to SpectrumTextField.
+    /// </summary>
+    [global::Windows.Foundation.Metadata.Version(33554432u)]
+    [global::Windows.Foundation.Metadata.ExclusiveTo(typeof(global::Adobe.SpectrumComponents.Controls.SpectrumTextField))]
+    [global::Windows.Foundation.Metadata.Guid(1837320911, 47720, 23403, 92, 183, 17, 208, 139, 64, 201, 222)]
+    interface ISpectrumTextFieldClass
+    {
+        global::Adobe.SpectrumComponents.Interfaces.ISpectrumTextFieldFormatter Formatter { get; set; }
+        global::System.Uri HeaderIcon { get; set; }
+        bool IsQuiet { get; set; }
+        global::Adobe.SpectrumComponents.Utils.Enums.SpectrumLabelPosition LabelPosition { get; set; }
+        global::Adobe.SpectrumComponents.Controls.SpectrumTextFieldState State { get; set; }
+        string TooltipErrorMessage { get; set; }
+        bool WillSelectAllWhenFocused { get; set; }
+        bool SetDefaultFocus();
     }
 }

@@ -104,7 +104,7 @@ namespace Adobe.SpectrumComponents.Controls
 
                 // This runs only when the state is not Valid, so here a start label gives
                 // "0,35,0,35". A top label falls through to zero.
-                if (label.LabelPosition == SpectrumLabelPosition.Start)
+                if (label.LabelPosition == SpectrumLabelPosition.Side)
                 {
                     var margin = $"0{_marginSeparator}{_iconFlowTopBottomMargin}{_marginSeparator}0{_marginSeparator}{_iconFlowTopBottomMargin}";
                     return margin;

@@ -10,7 +10,7 @@ namespace Adobe.SpectrumComponents.Controls
         public object Convert(object value, System.Type targetType, object parameter, string language)
         {
             // The label gap uses the X token for a side label and the Y token for a top label.
-            var hasSideAlignVariant = (InternalLabelPosition) value == InternalLabelPosition.Side;
+            var hasSideAlignVariant = (SpectrumLabelPosition) value == SpectrumLabelPosition.Side;
             // Only the exact string "Quiet" counts; a null parameter gives the default variant.
             var showLabelVariant = string.Equals((string) parameter, "Quiet");
             var thickness = (Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize");

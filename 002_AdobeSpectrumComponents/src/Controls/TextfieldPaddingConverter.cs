@@ -8,15 +8,15 @@ namespace Adobe.SpectrumComponents.Controls
     {
         public object Convert(object value, System.Type targetType, object parameter, string language)
         {
-            // The value must be a ValidationStatus; any other type makes this cast throw.
-            var validationStatus = (ValidationStatus) value;
+            // The value must be a SpectrumTextFieldState; any other type makes this cast throw.
+            var validationStatus = (SpectrumTextFieldState) value;
             // The border width is subtracted so text lines up whether or not a border is drawn.
             var paddingLeft = ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsPaddingX")).Left -
                               ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize")).Left;
             var paddingRight = 0d;
             // Right padding is applied only when there is no validation status; any other status
             // leaves it at 0.
-            if (validationStatus == ValidationStatus.None)
+            if (validationStatus == SpectrumTextFieldState.Default)
             {
                 paddingRight = ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsPaddingX")).Right -
                                ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize")).Right;

@@ -8,8 +8,8 @@ using Windows.UI.Xaml.Input;
 namespace Adobe.SpectrumComponents.Interfaces
 {
     /// <summary>
-    /// Every member must be implemented, even though SpectrumTextField never forwards
-    /// OnTextFieldLoaded.
+    /// Every member must be implemented; SpectrumTextField forwards each of these events to its
+    /// Formatter.
     /// </summary>
     [Guid(437300437u, 5827, 22456, 118, 133, 175, 36, 212, 197, 126, 129)]
     public interface ISpectrumTextFieldFormatter
