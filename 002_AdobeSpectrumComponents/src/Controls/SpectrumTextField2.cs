@@ -319,9 +319,9 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)
         {
-            // A theme change sets the base style whatever the values of IsQuiet and LabelPosition
-            // are.
-            Style = ThemeResources.GetValue("SpectrumTextFieldBaseStyle") as Style;
+            // A theme or scale change takes the Style for IsQuiet and LabelPosition again from the
+            // new theme, and the state visuals with it.
+            UpdateStyleNeeded();
         }
 
         private void OnPointerPressedEventHandler(object sender, PointerRoutedEventArgs e)
