@@ -64,6 +64,7 @@ namespace Adobe.SpectrumComponents.Controls
             UpdateStyle();
             OnTextChanged(this, null);
         }
+
         #region Properties
 
         /// <summary>

@@ -19,6 +19,7 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplatePart(Name = "ErrorIcon", Type = typeof(BitmapIcon))]
     [TemplatePart(Name = "ControlGrid", Type = typeof(Grid))]
     [TemplatePart(Name = "ValidationIcon", Type = typeof(BitmapIcon))]
+    [TemplatePart(Name = "ErrorIconGrid", Type = typeof(Grid))]
     public sealed partial class SpectrumTextField : TextBox, ISpectrumTextFieldClass
     {
         /// <summary>
