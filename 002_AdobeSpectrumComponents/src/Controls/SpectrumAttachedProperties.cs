@@ -5,286 +5,18 @@ namespace Adobe.SpectrumComponents.Controls
     /// without the control types declaring them. The name passed to each registration must match
     /// the Get/Set accessor names, or XAML cannot resolve the attached property.
     /// </summary>
-    internal sealed class SpectrumAttachedProperties : global::Windows.UI.Xaml.DependencyObject
+    public sealed partial class SpectrumProperties : global::Windows.UI.Xaml.DependencyObject
     {
-        /// <summary>
-        /// No default metadata, so reading this from an element that never set it gives null.
-        /// Consumers must tolerate a missing brush.
-        /// </summary>
-        internal static readonly global::Windows.UI.Xaml.DependencyProperty IconForegroundProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "IconForeground",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
 		/// <summary>
-		/// The cast is to SolidColorBrush, not Brush, so only a solid colour brush can be stored
-		/// and read back through these accessors.
-		/// </summary>
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetIconForeground(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(IconForegroundProperty);
-
-		/// <summary>
-		/// Setting a local value here overrides styled or inherited values for this element only.
-		/// Passing null clears the brush to no colour rather than restoring a default.
-		/// </summary>
-		public static void SetIconForeground(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(IconForegroundProperty, value);
-
-		/// <summary>
-		/// Same pattern as IconForeground: registered with no default, so it reads null until a
-		/// style or element sets it.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderHoverProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BorderHover",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBorderHover(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BorderHoverProperty);
-
-		public static void SetBorderHover(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BorderHoverProperty, value);
-
-		/// <summary>
-		/// Every brush property below follows the same registration pattern: the name string, the
-		/// property type and the owner must stay in step with the accessors.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderFocusProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BorderFocus",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBorderFocus(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BorderFocusProperty);
-
-		public static void SetBorderFocus(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BorderFocusProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty IconFocusProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "IconFocus",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetIconFocus(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(IconFocusProperty);
-
-		public static void SetIconFocus(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(IconFocusProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderPressedProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BorderPressed",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBorderPressed(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BorderPressedProperty);
-
-		public static void SetBorderPressed(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BorderPressedProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundHoverProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BackgroundHover",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBackgroundHover(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BackgroundHoverProperty);
-
-		public static void SetBackgroundHover(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BackgroundHoverProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundPressedProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BackgroundPressed",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBackgroundPressed(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BackgroundPressedProperty);
-
-		public static void SetBackgroundPressed(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BackgroundPressedProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty IconHoverProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "IconHover",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetIconHover(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(IconHoverProperty);
-
-		public static void SetIconHover(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(IconHoverProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundHoverProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "ForegroundHover",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetForegroundHover(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(ForegroundHoverProperty);
-
-		public static void SetForegroundHover(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(ForegroundHoverProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundFocusProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "ForegroundFocus",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetForegroundFocus(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(ForegroundFocusProperty);
-
-		public static void SetForegroundFocus(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(ForegroundFocusProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundPressedProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "ForegroundPressed",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetForegroundPressed(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(ForegroundPressedProperty);
-
-		public static void SetForegroundPressed(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(ForegroundPressedProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty IconPressedProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "IconPressed",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetIconPressed(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(IconPressedProperty);
-
-		public static void SetIconPressed(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(IconPressedProperty, value);
-
-		/// <summary>
-		/// The disabled-state brushes have no default either. A control that switches to them must
-		/// set them, or it will show a null brush.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderDisabledProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BorderDisabled",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBorderDisabled(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BorderDisabledProperty);
-
-		public static void SetBorderDisabled(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BorderDisabledProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty BackgroundDisabledProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "BackgroundDisabled",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetBackgroundDisabled(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(BackgroundDisabledProperty);
-
-		public static void SetBackgroundDisabled(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(BackgroundDisabledProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty ForegroundDisabledProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "ForegroundDisabled",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetForegroundDisabled(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(ForegroundDisabledProperty);
-
-		public static void SetForegroundDisabled(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(ForegroundDisabledProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty IconDisabledProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "IconDisabled",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetIconDisabled(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(IconDisabledProperty);
-
-		public static void SetIconDisabled(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(IconDisabledProperty, value);
-
-		/// <summary>
-		/// The selected-state brushes are separate from the hover, focus and pressed brushes. A
-		/// selected control therefore needs its own values for each state it shows.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBorderProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "SelectedBorder",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetSelectedBorder(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(SelectedBorderProperty);
-
-		public static void SetSelectedBorder(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(SelectedBorderProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBorderHoverProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "SelectedBorderHover",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetSelectedBorderHover(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(SelectedBorderHoverProperty);
-
-		public static void SetSelectedBorderHover(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(SelectedBorderHoverProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty SelectedBorderPressedProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "SelectedBorderPressed",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetSelectedBorderPressed(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(SelectedBorderPressedProperty);
-
-		public static void SetSelectedBorderPressed(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(SelectedBorderPressedProperty, value);
-
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty SelectedForegroundProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "SelectedForeground",
-			propertyType: typeof(global::Windows.UI.Xaml.Media.SolidColorBrush),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		public static global::Windows.UI.Xaml.Media.SolidColorBrush GetSelectedForeground(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Media.SolidColorBrush)obj.GetValue(SelectedForegroundProperty);
-
-		public static void SetSelectedForeground(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Media.SolidColorBrush value)
-			=> obj.SetValue(SelectedForegroundProperty, value);
-
-		/// <summary>
-		/// Thickness is a value type, yet this has no default metadata, unlike
-		/// KeyBoardFocusedBorderThickness. The unboxing cast in the getter relies on a value being
-		/// set before it is read.
+		/// Thickness is a value type, so this defaults to a zero Thickness, like
+		/// KeyBoardFocusedBorderThickness. The unboxing cast in the getter then works before a
+		/// value is set.
 		/// </summary>
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderPaddingProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
 			name: "BorderPadding",
 			propertyType: typeof(global::Windows.UI.Xaml.Thickness),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
+			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumProperties),
+			defaultMetadata: new global::Windows.UI.Xaml.PropertyMetadata(default(global::Windows.UI.Xaml.Thickness)));
 
 		/// <summary>
 		/// Unboxes directly to Thickness. The stored object must be exactly a Thickness, and this
@@ -303,8 +35,8 @@ namespace Adobe.SpectrumComponents.Controls
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty BorderThicknessProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
 			name: "BorderThickness",
 			propertyType: typeof(global::Windows.UI.Xaml.Thickness),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
+			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumProperties),
+			defaultMetadata: new global::Windows.UI.Xaml.PropertyMetadata(default(global::Windows.UI.Xaml.Thickness)));
 
 		public static global::Windows.UI.Xaml.Thickness GetBorderThickness(global::Windows.UI.Xaml.DependencyObject obj)
 			=> (global::Windows.UI.Xaml.Thickness)obj.GetValue(BorderThicknessProperty);
@@ -313,14 +45,13 @@ namespace Adobe.SpectrumComponents.Controls
 			=> obj.SetValue(BorderThicknessProperty, value);
 
 		/// <summary>
-		/// This is the only property here with an explicit default, a uniform Thickness of 0.
-		/// Reading it from an element that never set it gives no border instead of depending on an
-		/// unset value.
+		/// The default is a uniform Thickness of 0. Reading it from an element that never set it
+		/// gives no border instead of depending on an unset value.
 		/// </summary>
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty KeyBoardFocusedBorderThicknessProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
 			name: "KeyBoardFocusedBorderThickness",
 			propertyType: typeof(global::Windows.UI.Xaml.Thickness),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
+			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumProperties),
 			defaultMetadata: new global::Windows.UI.Xaml.PropertyMetadata(new global::Windows.UI.Xaml.Thickness(0d)));
 
 		/// <summary>
@@ -334,14 +65,14 @@ namespace Adobe.SpectrumComponents.Controls
 			=> obj.SetValue(KeyBoardFocusedBorderThicknessProperty, value);
 
 		/// <summary>
-		/// CornerRadius is a value type registered with no default metadata. The getter's unboxing
-		/// cast depends on the value having been set, as with BorderPadding.
+		/// CornerRadius is a value type registered with a zero default, so the getter's unboxing
+		/// cast works before the value is set, as with BorderPadding.
 		/// </summary>
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty CornerRadiusProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
 			name: "CornerRadius",
 			propertyType: typeof(global::Windows.UI.Xaml.CornerRadius),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
+			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumProperties),
+			defaultMetadata: new global::Windows.UI.Xaml.PropertyMetadata(default(global::Windows.UI.Xaml.CornerRadius)));
 
 		/// <summary>
 		/// The name matches the framework's own CornerRadius, but this is an independent attached
@@ -352,44 +83,5 @@ namespace Adobe.SpectrumComponents.Controls
 
 		public static void SetCornerRadius(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.CornerRadius value)
 			=> obj.SetValue(CornerRadiusProperty, value);
-
-		/// <summary>
-		/// This holds a whole Style object, not a colour. Applying it is left to whatever reads
-		/// this property, and it reads null until set.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty QuietStyleProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "QuietStyle",
-			propertyType: typeof(global::Windows.UI.Xaml.Style),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		/// <summary>
-		/// Returns the Style as stored. The same Style instance can be shared by every element that
-		/// has it set.
-		/// </summary>
-		public static global::Windows.UI.Xaml.Style GetQuietStyle(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Style)obj.GetValue(QuietStyleProperty);
-
-		public static void SetQuietStyle(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Style value)
-			=> obj.SetValue(QuietStyleProperty, value);
-
-		/// <summary>
-		/// Like QuietStyle, this has no default, so callers must handle null before applying it.
-		/// </summary>
-		internal static readonly global::Windows.UI.Xaml.DependencyProperty ErrorStyleProperty = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
-			name: "ErrorStyle",
-			propertyType: typeof(global::Windows.UI.Xaml.Style),
-			ownerType: typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAttachedProperties),
-			defaultMetadata: null);
-
-		/// <summary>
-		/// The value comes back exactly as stored, and nothing in this accessor applies it to the
-		/// element.
-		/// </summary>
-		public static global::Windows.UI.Xaml.Style GetErrorStyle(global::Windows.UI.Xaml.DependencyObject obj)
-			=> (global::Windows.UI.Xaml.Style)obj.GetValue(ErrorStyleProperty);
-
-		public static void SetErrorStyle(global::Windows.UI.Xaml.DependencyObject obj, global::Windows.UI.Xaml.Style value)
-			=> obj.SetValue(ErrorStyleProperty, value);
     }
 }

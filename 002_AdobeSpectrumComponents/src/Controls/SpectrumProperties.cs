@@ -1,10 +1,6 @@
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumComponents.Input;
 using Windows.UI.Composition;
-using Adobe.SpectrumComponents.Logging;
 using Windows.UI.Xaml.Media;
 using Windows.Foundation.Metadata;
-using Adobe.SpectrumCommon.Helpers;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml;
 
@@ -13,7 +9,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// SpectrumProperties is a class which holds all the attached color and style properties of Spectrum controls.
     /// </summary>
-    public partial class SpectrumProperties : DependencyObject
+    public sealed partial class SpectrumProperties : DependencyObject
     {
         #region BackgroundDisabled
 
@@ -21,7 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// Attached brushes let shared styles read per-state colours from any element; every one
         /// defaults to null.
         /// </summary>
-        private static readonly DependencyProperty BackgroundDisabledProperty
+        internal static readonly DependencyProperty BackgroundDisabledProperty
             = DependencyProperty.RegisterAttached("BackgroundDisabled",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -51,7 +47,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BackgroundHoverProperty
+        internal static readonly DependencyProperty BackgroundHoverProperty
             = DependencyProperty.RegisterAttached("BackgroundHover",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -74,7 +70,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BackgroundPressedProperty
+        internal static readonly DependencyProperty BackgroundPressedProperty
             = DependencyProperty.RegisterAttached("BackgroundPressed",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -97,7 +93,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BorderDisabledProperty
+        internal static readonly DependencyProperty BorderDisabledProperty
             = DependencyProperty.RegisterAttached("BorderDisabled",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -120,7 +116,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BorderFocusProperty
+        internal static readonly DependencyProperty BorderFocusProperty
             = DependencyProperty.RegisterAttached("BorderFocus",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -143,7 +139,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BorderHoverProperty
+        internal static readonly DependencyProperty BorderHoverProperty
             = DependencyProperty.RegisterAttached("BorderHover",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -166,7 +162,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty BorderPressedProperty
+        internal static readonly DependencyProperty BorderPressedProperty
             = DependencyProperty.RegisterAttached("BorderPressed",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -190,7 +186,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// Holds a Style object; no callback is registered, so setting it does not change the
         /// element's own Style.
         /// </summary>
-        private static readonly DependencyProperty ErrorStyleProperty
+        internal static readonly DependencyProperty ErrorStyleProperty
             = DependencyProperty.RegisterAttached("ErrorStyle",
                 typeof(Style),
                 typeof(SpectrumProperties),
@@ -213,7 +209,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty ForegroundDisabledProperty
+        internal static readonly DependencyProperty ForegroundDisabledProperty
             = DependencyProperty.RegisterAttached("ForegroundDisabled",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -236,7 +232,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty ForegroundFocusProperty
+        internal static readonly DependencyProperty ForegroundFocusProperty
             = DependencyProperty.RegisterAttached("ForegroundFocus",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -259,7 +255,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty ForegroundHoverProperty
+        internal static readonly DependencyProperty ForegroundHoverProperty
             = DependencyProperty.RegisterAttached("ForegroundHover",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -282,7 +278,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty ForegroundPressedProperty
+        internal static readonly DependencyProperty ForegroundPressedProperty
             = DependencyProperty.RegisterAttached("ForegroundPressed",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -306,7 +302,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// Icon brushes are kept separate from the foreground brushes so icons can be coloured on
         /// their own.
         /// </summary>
-        private static readonly DependencyProperty IconDisabledProperty
+        internal static readonly DependencyProperty IconDisabledProperty
             = DependencyProperty.RegisterAttached("IconDisabled",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -329,7 +325,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty IconFocusProperty
+        internal static readonly DependencyProperty IconFocusProperty
             = DependencyProperty.RegisterAttached("IconFocus",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -352,7 +348,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty IconForegroundProperty
+        internal static readonly DependencyProperty IconForegroundProperty
             = DependencyProperty.RegisterAttached("IconForeground",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -375,7 +371,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty IconHoverProperty
+        internal static readonly DependencyProperty IconHoverProperty
             = DependencyProperty.RegisterAttached("IconHover",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -398,7 +394,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty IconPressedProperty
+        internal static readonly DependencyProperty IconPressedProperty
             = DependencyProperty.RegisterAttached("IconPressed",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -421,7 +417,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Holds a Style object; no callback is registered, so setting it does not apply the style.
         /// </summary>
-        private static readonly DependencyProperty QuietStyleProperty
+        internal static readonly DependencyProperty QuietStyleProperty
             = DependencyProperty.RegisterAttached("QuietStyle",
                 typeof(Style),
                 typeof(SpectrumProperties),
@@ -444,7 +440,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty SelectedBorderHoverProperty
+        internal static readonly DependencyProperty SelectedBorderHoverProperty
             = DependencyProperty.RegisterAttached("SelectedBorderHover",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -467,7 +463,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty SelectedBorderPressedProperty
+        internal static readonly DependencyProperty SelectedBorderPressedProperty
             = DependencyProperty.RegisterAttached("SelectedBorderPressed",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -490,7 +486,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty SelectedBorderProperty
+        internal static readonly DependencyProperty SelectedBorderProperty
             = DependencyProperty.RegisterAttached("SelectedBorder",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
@@ -513,7 +509,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
         /// </summary>
-        private static readonly DependencyProperty SelectedForegroundProperty
+        internal static readonly DependencyProperty SelectedForegroundProperty
             = DependencyProperty.RegisterAttached("SelectedForeground",
                 typeof(SolidColorBrush),
                 typeof(SpectrumProperties),
