@@ -10,7 +10,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed class SpectrumActionButtonIconMarginConverter : DependencyObject, IValueConverter
     {
-        public object Convert(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object Convert(object value, System.Type targetType, object parameter, string language)
         {
             // Throws if value is null or not this enum, so bind only to Variant.
             SpectrumActionButtonVariant buttonVariant = (SpectrumActionButtonVariant)value;
@@ -24,7 +24,7 @@ namespace Adobe.SpectrumComponents.Controls
             return new Thickness(2, 0, 6, 0);
         }
 
-        public object ConvertBack(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object ConvertBack(object value, System.Type targetType, object parameter, string language)
         {
             // One-way only; a two-way binding fails here.
             throw new NotSupportedException();

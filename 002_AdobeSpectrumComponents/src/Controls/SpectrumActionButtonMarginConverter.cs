@@ -9,13 +9,13 @@ namespace Adobe.SpectrumComponents.Controls
     public sealed class SpectrumActionButtonMarginConverter : DependencyObject, IValueConverter
     {
 
-        public object Convert(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object Convert(object value, System.Type targetType, object parameter, string language)
         {
             // A null or non-bool value throws on the cast.
             return ((bool)value) ? new Thickness(2, 0, 0, 0) : new Thickness(0);
         }
 
-        public object ConvertBack(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object ConvertBack(object value, System.Type targetType, object parameter, string language)
         {
             throw new System.NotSupportedException();
         }

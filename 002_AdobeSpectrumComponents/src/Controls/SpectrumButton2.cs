@@ -18,7 +18,7 @@ namespace Adobe.SpectrumComponents.Controls
     [Activatable(33554432u)]
     [MarshalingBehavior(MarshalingType.Agile)]
     [Threading(ThreadingModel.Both)]
-    internal sealed class SpectrumButton2 : Button, ISpectrumButtonClass
+    public sealed partial class SpectrumButton : Button, ISpectrumButtonClass
     {
         /// <summary>
         /// Read once when the type is first used, so later theme changes do not update this default
@@ -31,20 +31,20 @@ namespace Adobe.SpectrumComponents.Controls
         /// styles.
         /// </summary>
         internal static readonly DependencyProperty IsQuietProperty =
-                                                        DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumButton2),
+                                                        DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumButton),
                                                             new PropertyMetadata(false, (d, e) =>
                                                             {
-                                                                (d as SpectrumButton2).UpdateColorsForCurrentState();
+                                                                (d as SpectrumButton).UpdateColorsForCurrentState();
                                                             }));
 
         /// <summary>
         /// The default is Secondary, so an unset button uses the secondary style pair.
         /// </summary>
         internal static readonly DependencyProperty VariantProperty =
-                                                        DependencyProperty.Register("Variant", typeof(ButtonEmphasis), typeof(SpectrumButton2),
-                                                            new PropertyMetadata(ButtonEmphasis.Secondary, (d, e) =>
+                                                        DependencyProperty.Register("Variant", typeof(SpectrumButtonVariant), typeof(SpectrumButton),
+                                                            new PropertyMetadata(SpectrumButtonVariant.Secondary, (d, e) =>
                                                             {
-                                                                (d as SpectrumButton2).OnVariantPropertyChanged(e);
+                                                                (d as SpectrumButton).OnVariantPropertyChanged(e);
                                                             }));
 
         /// <summary>
@@ -52,10 +52,10 @@ namespace Adobe.SpectrumComponents.Controls
         /// foreground.
         /// </summary>
         internal static readonly DependencyProperty OverColorBackgroundProperty =
-                                                        DependencyProperty.Register("OverColorBackground", typeof(SolidColorBrush), typeof(SpectrumButton2),
+                                                        DependencyProperty.Register("OverColorBackground", typeof(SolidColorBrush), typeof(SpectrumButton),
                                                             new PropertyMetadata(defaultBackground, (d, e) =>
                                                             {
-                                                                (d as SpectrumButton2).UpdateColorsForCurrentState();
+                                                                (d as SpectrumButton).UpdateColorsForCurrentState();
                                                             }));
 
         private const string PointerOverState = "PointerOver";
@@ -77,9 +77,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private bool IsMouseFocused { get; set; }
 
-        public SpectrumButton2()
+        public SpectrumButton()
         {
-            DefaultStyleKey = typeof(SpectrumButton2);
+            DefaultStyleKey = typeof(SpectrumButton);
             IsKeyBoardFocused = false;
             IsMouseFocused = false;
 
@@ -247,31 +247,31 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The attached foregrounds are cleared first, so only the non-quiet OverColor branch
             // leaves them set.
-            ClearValue(SpectrumAttachedProperties.ForegroundPressedProperty);
-            ClearValue(SpectrumAttachedProperties.ForegroundHoverProperty);
+            ClearValue(SpectrumProperties.ForegroundPressedProperty);
+            ClearValue(SpectrumProperties.ForegroundHoverProperty);
 
             switch (Variant)
             {
-                case ButtonEmphasis.CallToAction:
+                case SpectrumButtonVariant.CallToAction:
                     // CallToAction has a single style, so IsQuiet is ignored for it.
                     Style = ThemeResources.GetValue("SpectrumButtonCTAStyle") as Style;
                     break;
-                case ButtonEmphasis.Primary:
+                case SpectrumButtonVariant.Primary:
                     Style = IsQuiet ? ThemeResources.GetValue("SpectrumButtonQuietPrimaryStyle") as Style : ThemeResources.GetValue("SpectrumButtonPrimaryStyle") as Style;
                     break;
-                case ButtonEmphasis.Secondary:
+                case SpectrumButtonVariant.Secondary:
                     Style = IsQuiet ? ThemeResources.GetValue("SpectrumButtonQuietSecondaryStyle") as Style : ThemeResources.GetValue("SpectrumButtonSecondaryStyle") as Style;
                     break;
-                case ButtonEmphasis.Warning:
+                case SpectrumButtonVariant.Warning:
                     Style = IsQuiet ? ThemeResources.GetValue("SpectrumButtonQuietWarningStyle") as Style : ThemeResources.GetValue("SpectrumButtonWarningStyle") as Style;
                     break;
-                case ButtonEmphasis.OverColor:
+                case SpectrumButtonVariant.OverColor:
                     if (!IsQuiet)
                     {
                         // The pressed and hover foregrounds take the OverColorBackground brush so
                         // the label matches the surface under the button.
-                        SpectrumAttachedProperties.SetForegroundPressed(this, OverColorBackground);
-                        SpectrumAttachedProperties.SetForegroundHover(this, OverColorBackground);
+                        SpectrumProperties.SetForegroundPressed(this, OverColorBackground);
+                        SpectrumProperties.SetForegroundHover(this, OverColorBackground);
                         Style = ThemeResources.GetValue("SpectrumButtonOverColorStyle") as Style;
                     }
                     else
@@ -293,35 +293,42 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get
             {
-                return (bool)GetValue(SpectrumButton2.IsQuietProperty);
+                return (bool)GetValue(SpectrumButton.IsQuietProperty);
             }
             set
             {
-                SetValue(SpectrumButton2.IsQuietProperty, value);
+                SetValue(SpectrumButton.IsQuietProperty, value);
             }
         }
 
-        public ButtonEmphasis Variant
+        /// <summary>
+        /// Gets or sets the SpectrumButton variant that determines different background colors based on the button's intent.
+        /// </summary>
+        public SpectrumButtonVariant Variant
         {
             get
             {
-                return (ButtonEmphasis)GetValue(SpectrumButton2.VariantProperty);
+                return (SpectrumButtonVariant)GetValue(SpectrumButton.VariantProperty);
             }
             set
             {
-                SetValue(SpectrumButton2.VariantProperty, value);
+                SetValue(SpectrumButton.VariantProperty, value);
             }
         }
 
+        /// <summary>
+        /// Gets or sets the brush used to override and display an optional background behind a 
+        /// warning or overcolor button instance
+        /// </summary>
         public SolidColorBrush OverColorBackground
         {
             get
             {
-                return (SolidColorBrush)GetValue(SpectrumButton2.OverColorBackgroundProperty);
+                return (SolidColorBrush)GetValue(SpectrumButton.OverColorBackgroundProperty);
             }
             set
             {
-                SetValue(SpectrumButton2.OverColorBackgroundProperty, value);
+                SetValue(SpectrumButton.OverColorBackgroundProperty, value);
             }
         }
     }

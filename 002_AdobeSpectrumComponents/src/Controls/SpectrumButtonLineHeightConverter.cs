@@ -9,7 +9,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed class SpectrumButtonLineHeightConverter : IValueConverter
     {
-        public object Convert(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object Convert(object value, System.Type targetType, object parameter, string language)
         {
             SpectrumButtonVariant buttonVariant = (SpectrumButtonVariant)value;
             if (buttonVariant == SpectrumButtonVariant.CallToAction)
@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
             return new Thickness(3, 3, 3, 5);
         }
 
-        public object ConvertBack(object value, Windows.UI.Xaml.Interop.TypeName targetType, object parameter, string language)
+        public object ConvertBack(object value, System.Type targetType, object parameter, string language)
         {
             // One-way converter only.
             throw new System.NotSupportedException();
