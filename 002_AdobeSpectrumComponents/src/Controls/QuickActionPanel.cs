@@ -1,4 +1,5 @@
 using Adobe.SpectrumComponents.Utils;
+using System;
 using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media;
@@ -27,30 +28,26 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 // The first child alone sets the gap for every item, so a mixed panel uses the
                 // icon gap or the text gap throughout. When the first child is not a
-                // SpectrumActionButton2, the panel skips layout and arranges nothing.
-                if (this.Children[0] is SpectrumActionButton2 quickActionButton)
+                // SpectrumActionButton, the panel lays out as a plain StackPanel.
+                if (this.Children[0] is SpectrumActionButton quickActionButton)
                 {
                     itemGap = quickActionButton.Source != null ? (Thickness)ThemeResources.GetValue("SpectrumQuickActionsDefaultDimensionsIconButtonGap") : (Thickness)ThemeResources.GetValue("SpectrumQuickActionsDefaultDimensionsTextButtonGap");
                 }
                 else
                 {
-                    // Children are never arranged on this path, so any that are not action buttons
-                    // stay unplaced.
-                    return finalSize;
+                    return base.ArrangeOverride(finalSize);
                 }
             }
             else
             {
-                return finalSize;
+                return base.ArrangeOverride(finalSize);
             }
 
             Point offset;
             switch (this.Orientation)
             {
                 case Windows.UI.Xaml.Controls.Orientation.Vertical:
-                    // The start offset takes its X from Padding.Right rather than Padding.Left, so
-                    // the two need to match for the content to sit centred.
-                    offset = new Point(this.Padding.Right, this.Padding.Top);
+                    offset = new Point(this.Padding.Left, this.Padding.Top);
                     foreach (var item in this.Children)
                     {
                         Point p = new Point(offset.X, offset.Y);
@@ -63,7 +60,7 @@ namespace Adobe.SpectrumComponents.Controls
                     break;
 
                 case Windows.UI.Xaml.Controls.Orientation.Horizontal:
-                    offset = new Point(this.Padding.Right, this.Padding.Top);
+                    offset = new Point(this.Padding.Left, this.Padding.Top);
                     foreach (var item in this.Children)
                     {
                         Point p = new Point(offset.X, offset.Y);
@@ -84,20 +81,19 @@ namespace Adobe.SpectrumComponents.Controls
             Thickness itemGap;
             if (this.Children.Count > 0)
             {
-                if (this.Children[0] is SpectrumActionButton2 quickActionButton)
+                if (this.Children[0] is SpectrumActionButton quickActionButton)
                 {
                     itemGap = quickActionButton.Source != null ? (Thickness)ThemeResources.GetValue("SpectrumQuickActionsDefaultDimensionsIconButtonGap") : (Thickness)ThemeResources.GetValue("SpectrumQuickActionsDefaultDimensionsTextButtonGap");
                 }
                 else
                 {
-                    // With no usable first child, the panel asks for the whole available size,
-                    // which can be infinite inside a scroller.
-                    return availableSize;
+                    // With no usable first child, the panel measures as a plain StackPanel.
+                    return base.MeasureOverride(availableSize);
                 }
             }
             else
             {
-                return availableSize;
+                return base.MeasureOverride(availableSize);
             }
 
             switch (this.Orientation)
@@ -108,9 +104,8 @@ namespace Adobe.SpectrumComponents.Controls
                     {
                         item.Measure(availableSize);
                         returnMeasuredSize.Height += item.DesiredSize.Height;
-                        // Width comes from the last child alone, not the widest one, so a wider
-                        // earlier child can overflow. Both sides use Padding.Right.
-                        returnMeasuredSize.Width = item.DesiredSize.Width + this.Padding.Right + this.Padding.Right;
+                        // Width comes from the widest child, plus the horizontal padding.
+                        returnMeasuredSize.Width = Math.Max(returnMeasuredSize.Width, item.DesiredSize.Width + this.Padding.Left + this.Padding.Right);
 
                     }
                     // Gaps come to n-1. For example, 3 children 32 high with an 8 gap and 4
@@ -124,8 +119,8 @@ namespace Adobe.SpectrumComponents.Controls
                     {
                         item.Measure(availableSize);
                         returnMeasuredSize.Width += item.DesiredSize.Width;
-                        // Height comes from the last child only, plus vertical padding.
-                        returnMeasuredSize.Height = item.DesiredSize.Height + this.Padding.Top + this.Padding.Bottom;
+                        // Height comes from the tallest child, plus vertical padding.
+                        returnMeasuredSize.Height = Math.Max(returnMeasuredSize.Height, item.DesiredSize.Height + this.Padding.Top + this.Padding.Bottom);
                     }
                     returnMeasuredSize.Width += ((this.Children.Count - 1) * itemGap.Left + this.Padding.Right + this.Padding.Left);
 

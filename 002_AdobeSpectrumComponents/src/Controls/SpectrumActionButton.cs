@@ -6,12 +6,12 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using CommonSpectrumColors;
 using Adobe.SpectrumComponents.Controls;
 using Windows.Foundation;
 using Adobe.SpectrumComponents.Utils.Helpers;
 using Windows.Foundation.Metadata;
-using static CommonSpectrumColors.SpectrumForegroundColors;
+using Windows.UI.Input;
+using Adobe.SpectrumComponents.Utils;
 using Windows.UI;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -20,41 +20,31 @@ namespace Adobe.SpectrumComponents.Controls
     /// Toggle button with separate click and long-press events; Variant picks between a plain and a
     /// toggle look.
     /// </summary>
-    public sealed class SpectrumActionButton : ToggleButton, ISpectrumActionButton
+    public sealed partial class SpectrumActionButton
     {
-
-        #region Properties
-
-        public event EventHandler<RoutedEventArgs> ActionClick;
-
-        public event EventHandler<SpectrumLongPressEventArgs> LongClick;
-
-        /// <summary>
-        /// Gets or sets whether the button has a quiet style.
-        /// </summary>
-        public bool IsQuiet { get; set; }
-
-        /// <summary>
-        /// Gets or sets whether the hold icon graphic is visible.
-        /// </summary>
-        public bool IsHoldIconVisible { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Uri to the icon source.
-        /// </summary>
-        public Uri Source { get; set; }
-
-        /// <summary>
-        /// Gets or sets the button variant.
-        /// </summary>
-        public SpectrumActionButtonVariant Variant { get; set; }
-
-        #endregion
-
         public SpectrumActionButton()
         {
             // Makes the control resolve its own default style rather than ToggleButton's.
             DefaultStyleKey = typeof(SpectrumActionButton);
+
+            // The recognizer reports holds of the mouse, which the routed Holding event does not.
+            gestureRecognizer = new GestureRecognizer { GestureSettings = GestureSettings.Hold | GestureSettings.HoldWithMouse };
+            gestureRecognizer.Holding += OnMouseHolding;
+            Click += OnClick;
+            Holding += OnHolding;
+            Checked += OnSpectrumActionButtonToggled;
+            Unchecked += OnSpectrumActionButtonToggled;
+            GotFocus += OnGotFocus;
+            LostFocus += OnLostFocus;
+            // ButtonBase marks these as handled, so the handlers ask for handled events too.
+            AddHandler(KeyDownEvent, new KeyEventHandler(OnKeyDown), true);
+            AddHandler(KeyUpEvent, new KeyEventHandler(OnKeyUp), true);
+            AddHandler(PointerMovedEvent, new PointerEventHandler(OnPointerMoved), true);
+            AddHandler(PointerCanceledEvent, new PointerEventHandler(OnPointerCanceled), true);
+            AddHandler(PointerEnteredEvent, new PointerEventHandler(OnPointerEntered), true);
+            AddHandler(PointerExitedEvent, new PointerEventHandler(OnPointerExited), true);
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
     }
 }

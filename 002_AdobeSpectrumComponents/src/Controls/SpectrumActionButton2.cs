@@ -17,14 +17,14 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Spectrum Action Button.
     /// </summary>
-    internal sealed class SpectrumActionButton2 : ToggleButton
+    public sealed partial class SpectrumActionButton : ToggleButton, ISpectrumActionButtonClass
     {
 
         #region event handlers
         /// <summary>
         /// Occurs when the long press action is performed.
         /// </summary>
-        public event EventHandler<SpectrumLongPressEventArgs2> LongClick;
+        public event EventHandler<SpectrumLongPressEventArgs> LongClick;
 
         /// <summary>
         /// Occurs when the action button is clicked.
@@ -73,7 +73,7 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty SourceProperty = DependencyProperty.Register(
             nameof(Source),
             typeof(Uri),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(null)
         );
 
@@ -88,11 +88,11 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
             "IsQuiet",
             typeof(bool),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(false,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }
             ))
         );
@@ -100,20 +100,20 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Returns the SpectrumActionButton variant.
         /// </summary>
-        public ActionKind Variant
+        public SpectrumActionButtonVariant Variant
         {
-            get { return (ActionKind)GetValue(VariantProperty); }
+            get { return (SpectrumActionButtonVariant)GetValue(VariantProperty); }
             set { SetValue(VariantProperty, value); }
         }
 
         internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
             "Variant",
-            typeof(ActionKind),
-            typeof(SpectrumActionButton2),
-            new PropertyMetadata(ActionKind.Default,
+            typeof(SpectrumActionButtonVariant),
+            typeof(SpectrumActionButton),
+            new PropertyMetadata(SpectrumActionButtonVariant.Default,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }
             ))
         );
@@ -129,11 +129,11 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsHoldIconVisibleProperty = DependencyProperty.Register(
             "IsHoldIconVisible",
             typeof(bool),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(false,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }))
         );
 
@@ -143,7 +143,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void OnSpectrumActionButtonToggled(object sender, RoutedEventArgs e)
         {
-            if (Variant==ActionKind.Toggle)
+            if (Variant==SpectrumActionButtonVariant.Toggle)
                 this.selectionChangeFired = true;
         }
 
@@ -158,7 +158,7 @@ namespace Adobe.SpectrumComponents.Controls
             if(!this.IsHoldIconVisible) return;
             if(!longPressedInvoked && args.HoldingState== HoldingState.Started)
             {
-                LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(args.HoldingState,args.PointerDeviceType));
+                LongClick?.Invoke(this, new SpectrumLongPressEventArgs(args.HoldingState,args.PointerDeviceType));
                 longPressedInvoked = true;
             }
         }
@@ -312,7 +312,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             if (e.HoldingState == HoldingState.Started)
             {
-                LongClick?.Invoke(this, new SpectrumLongPressEventArgs2(e.HoldingState, e.PointerDeviceType));
+                LongClick?.Invoke(this, new SpectrumLongPressEventArgs(e.HoldingState, e.PointerDeviceType));
             }
         }
 
@@ -375,7 +375,7 @@ namespace Adobe.SpectrumComponents.Controls
         #region private methods
 
         /// <summary>
-        /// Picks one of four theme styles from Variant and IsQuiet; other ActionKind values keep
+        /// Picks one of four theme styles from Variant and IsQuiet; other SpectrumActionButtonVariant values keep
         /// the current style. ApplyTemplate rebuilds the template so the new style takes effect at
         /// once.
         /// </summary>
@@ -383,10 +383,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             switch (Variant)
             {
-                case ActionKind.Default:
+                case SpectrumActionButtonVariant.Default:
                     Style = IsQuiet ? (Style)ThemeResources.GetValue("SpectrumActionButtonQuiet") : (Style)ThemeResources.GetValue("SpectrumActionButtonStandard");
                     break;
-                case ActionKind.Toggle:
+                case SpectrumActionButtonVariant.Toggle:
                     Style = IsQuiet ? (Style)ThemeResources.GetValue("SpectrumActionButtonToggleQuiet") : (Style)ThemeResources.GetValue("SpectrumActionButtonToggle");
                     break;
             }
