@@ -5,14 +5,11 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
-using Microsoft.Graphics.Canvas;
-using Microsoft.Graphics.Canvas.Effects;
-using Microsoft.Graphics.Canvas.UI.Xaml;
 using Adobe.SpectrumComponents.Utils;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumClearButton2 : Button
+    public sealed partial class SpectrumClearButton : Button, ISpectrumClearButtonClass
     {
         #region Private members
         private const string PointerOverState = "PointerOver";
@@ -40,7 +37,7 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         internal static readonly DependencyProperty OverColorBackgroundProperty =
-            DependencyProperty.Register(nameof(OverColorBackground), typeof(SolidColorBrush), typeof(SpectrumClearButton2),
+            DependencyProperty.Register(nameof(OverColorBackground), typeof(SolidColorBrush), typeof(SpectrumClearButton),
             new PropertyMetadata(defaultBackground));
         #endregion
 
@@ -48,9 +45,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Initializes a new instance of the clear button class.
         /// </summary>
-        public SpectrumClearButton2()
+        public SpectrumClearButton()
         {
-            DefaultStyleKey = typeof(SpectrumClearButton2);
+            DefaultStyleKey = typeof(SpectrumClearButton);
             IsKeyBoardFocused = false;
             IsMouseFocused = false;
             
