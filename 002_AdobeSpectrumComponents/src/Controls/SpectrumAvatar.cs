@@ -8,7 +8,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumAvatar2 : Button
+    public sealed partial class SpectrumAvatar : Button, ISpectrumAvatarClass
     {
 
         #region Source
@@ -24,12 +24,12 @@ namespace Adobe.SpectrumComponents.Controls
                 SetValue(SourceProperty, value);
             }
         }
-        private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar2), new PropertyMetadata(null));
+        private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar), new PropertyMetadata(null));
         #endregion
 
-        public SpectrumAvatar2()
+        public SpectrumAvatar()
         {
-            DefaultStyleKey = typeof(SpectrumAvatar2);
+            DefaultStyleKey = typeof(SpectrumAvatar);
 
             // Static events keep a reference to this control and are never unsubscribed here, so
             // the control stays reachable for as long as SpectrumThemeManager is.
