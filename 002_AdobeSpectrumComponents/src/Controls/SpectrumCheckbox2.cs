@@ -12,7 +12,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// Checkbox whose style follows IsError and IsQuiet, with error taking precedence, and which
     /// shows keyboard-focus visual states while focus came from the keyboard.
     /// </summary>
-    internal sealed class SpectrumCheckbox2 : CheckBox, ISpectrumCheckboxClass
+    public sealed partial class SpectrumCheckbox : CheckBox, ISpectrumCheckboxClass
     {
         /// <summary>
         /// Registered under the name IsError, so bindings and the metadata callback both go through
@@ -21,35 +21,35 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsInErrorStateProperty =
             DependencyProperty.Register(
                 nameof(IsError),
-                typeof(Boolean), typeof(SpectrumCheckbox2),
+                typeof(Boolean), typeof(SpectrumCheckbox),
                 new PropertyMetadata(false, (d,e) =>
                 {
-                    ((d as SpectrumCheckbox2))?.UpdateColors();
+                    ((d as SpectrumCheckbox))?.UpdateColors();
                 }));
 
         internal static readonly DependencyProperty IsQuietProperty =
             DependencyProperty.Register(
                 nameof(IsQuiet),
-                typeof(Boolean), typeof(SpectrumCheckbox2),
+                typeof(Boolean), typeof(SpectrumCheckbox),
                 new PropertyMetadata(false, (d,e) =>
                 {
-                    ((d as SpectrumCheckbox2))?.UpdateColors();
+                    ((d as SpectrumCheckbox))?.UpdateColors();
                 }));
 
         internal static readonly DependencyProperty SelectedBorderHoverProperty =
             DependencyProperty.Register(
                 nameof(SelectedBorderHover),
-                typeof(SolidColorBrush), typeof(SpectrumCheckbox2),
+                typeof(SolidColorBrush), typeof(SpectrumCheckbox),
                 null);
         internal static readonly DependencyProperty SelectedBorderPressedProperty =
             DependencyProperty.Register(
                 nameof(SelectedBorderPressed),
-                typeof(SolidColorBrush), typeof(SpectrumCheckbox2),
+                typeof(SolidColorBrush), typeof(SpectrumCheckbox),
                 null);
         internal static readonly DependencyProperty SelectedBorderProperty =
             DependencyProperty.Register(
                 nameof(SelectedBorder),
-                typeof(SolidColorBrush), typeof(SpectrumCheckbox2),
+                typeof(SolidColorBrush), typeof(SpectrumCheckbox),
                 null);
         
         
@@ -73,8 +73,17 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private Boolean hasKeyBoardFocus;
 
+        /// <summary>
+        /// Gets the border brush used when control is selected and hover. 
+        /// </summary>
         public SolidColorBrush SelectedBorderHover { get { return (SolidColorBrush)GetValue(SelectedBorderHoverProperty); } internal set { SetValue(SelectedBorderHoverProperty, value); } }
+        /// <summary>
+        /// Gets the border brush used when control is selected and pressed. 
+        /// </summary>
         public SolidColorBrush SelectedBorderPressed { get { return (SolidColorBrush)GetValue(SelectedBorderPressedProperty); } internal set { SetValue(SelectedBorderPressedProperty, value); } }
+        /// <summary>
+        /// Gets the border brush used when control is selected. 
+        /// </summary>
         public SolidColorBrush SelectedBorder { get { return (SolidColorBrush)GetValue(SelectedBorderProperty); } internal set { SetValue(SelectedBorderProperty, value); } }
 
         public bool IsError
