@@ -20,4 +20,12 @@ public class ButtonControlsTests
         Assert.Equal(new Thickness(2, 2, 2, 2), converter.Convert(SpectrumButtonVariant.CallToAction, typeof(Thickness), null, ""));
         Assert.Equal(new Thickness(3, 3, 3, 5), converter.Convert(SpectrumButtonVariant.Warning, typeof(Thickness), null, ""));
     }
+
+    [Theory]
+    [InlineData("10", 7.0)]
+    [InlineData("16", 4.0)]
+    public void RadioDotIsCentredInTheTwentyFourPixelBox(string size, double expected)
+    {
+        Assert.Equal(expected, new SpectrumRadioButtonDotConverter().Convert(null, typeof(double), size, ""));
+    }
 }

@@ -7,7 +7,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// VSM for spectrum radio.
     /// </summary>
-    internal sealed class RadioVisualStateManager : VisualStateManager
+    public sealed partial class SpectrumRadioCustomVSManager : VisualStateManager
     {
         /// <summary>
         /// Go to state protected core.
@@ -21,29 +21,46 @@ namespace Adobe.SpectrumComponents.Controls
         /// <returns>Returns base - gotostate.</returns>
         protected override bool GoToStateCore(Control control, FrameworkElement templateRoot, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
         {
-            // The substitutions below apply only to SpectrumRadioButton2 controls. Any other
+            // The substitutions below apply only to SpectrumRadioButton controls. Any other
             // control gets the requested state unchanged.
-            SpectrumRadioButton2 radio = control as SpectrumRadioButton2;
+            SpectrumRadioButton radio = control as SpectrumRadioButton;
 
             // While keyboard focus is held, a pointer hover shows "CustomFocused" instead of
             // "PointerOver", so the focus indicator stays visible.
             if (radio != null && radio.IsKeyBoardFocused && stateName == "PointerOver")
             {
-                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, FindState(group, "CustomFocused", state), useTransitions);
             }
             else if (radio != null && radio.IsPointerPressed && stateName == "Focused")
             {
                 // A focus gained through a pointer press shows "Unfocused", so clicking does not
                 // draw the keyboard focus visual.
-                return base.GoToStateCore(control, templateRoot, "Unfocused", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "Unfocused", group, FindState(group, "Unfocused", state), useTransitions);
             }
             else if (radio != null && radio.IsKeyBoardFocused && stateName == "Normal")
             {
                 // Returning to "Normal" also keeps "CustomFocused" while keyboard focus remains.
-                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, state, useTransitions);
+                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, FindState(group, "CustomFocused", state), useTransitions);
             }
 
             return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
+        }
+
+        /// <summary>
+        /// The base class moves to the state object it is given, so a substituted name needs its
+        /// own state from the same group; without one the requested state stays.
+        /// </summary>
+        private static VisualState FindState(VisualStateGroup group, string stateName, VisualState requested)
+        {
+            foreach (VisualState candidate in group.States)
+            {
+                if (candidate.Name == stateName)
+                {
+                    return candidate;
+                }
+            }
+
+            return requested;
         }
     }
 }

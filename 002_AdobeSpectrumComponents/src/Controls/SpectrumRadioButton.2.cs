@@ -11,29 +11,13 @@ namespace Adobe.SpectrumComponents.Controls
     [ComVisible(true)]
     public sealed partial class SpectrumRadioButton : RadioButton
     {
-        public SpectrumRadioButton()
-        {
-            this.DefaultStyleKey = typeof(SpectrumRadioButton);
-            // The press is recorded before focus arrives, so OnGotFocus can tell pointer focus
-            // from keyboard focus.
-            this.PointerPressed += OnPointerPressed;
-            this.GotFocus += OnGotFocus;
-        }
         #region Options
-        private static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register(nameof(IsQuiet), typeof(bool), typeof(SpectrumRadioButton), new PropertyMetadata(false));
-
         /// <summary>
-        /// Only the handlers below set these two flags, and neither flag raises a change
-        /// notification.
+        /// Only the pointer and focus overrides set these two flags, and neither flag raises a
+        /// change notification.
         /// </summary>
         public bool IsKeyBoardFocused { get; private set; }
         public bool IsPointerPressed { get; private set; }
-        public bool IsQuiet
-        {
-            get { return (bool)GetValue(IsQuietProperty); }
-            set { SetValue(IsQuietProperty, value); }
-        }
         #endregion
 
         #region Methods
@@ -42,21 +26,15 @@ namespace Adobe.SpectrumComponents.Controls
             return new SpectrumRadiobuttonAutomationPeer(this);
         }
         #endregion
+    }
 
-        #region EventHandlers
-        private void OnPointerPressed(object sender, PointerRoutedEventArgs e)
+    /// <summary>
+    /// Automation peer of SpectrumRadioButton; it reports what the RadioButton peer reports.
+    /// </summary>
+    internal sealed class SpectrumRadiobuttonAutomationPeer : RadioButtonAutomationPeer
+    {
+        public SpectrumRadiobuttonAutomationPeer(SpectrumRadioButton owner) : base(owner)
         {
-            IsPointerPressed = true;
         }
-
-        private void OnGotFocus(object sender, RoutedEventArgs e)
-        {
-            // Focus with no recorded press counts as keyboard focus.
-            if (IsPointerPressed == false)
-            {
-                IsKeyBoardFocused = true;
-            }
-        }
-        #endregion
     }
 }

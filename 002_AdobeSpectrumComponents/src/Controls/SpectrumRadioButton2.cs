@@ -9,7 +9,7 @@ using Windows.System;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    sealed partial class SpectrumRadioButton2 : RadioButton
+    public sealed partial class SpectrumRadioButton : RadioButton, ISpectrumRadioButtonClass
     {
         public bool IsQuiet
         {
@@ -19,17 +19,17 @@ namespace Adobe.SpectrumComponents.Controls
 
         // Using a DependencyProperty as the backing store for IsQuiet.  This enables animation, styling, binding, etc...
         private static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumRadioButton2), new PropertyMetadata(false, (d, e) =>
+            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumRadioButton), new PropertyMetadata(false, (d, e) =>
             {
-                (d as SpectrumRadioButton2).UpdateColorsForCurrentState();
+                (d as SpectrumRadioButton).UpdateColorsForCurrentState();
             }));
         /// <summary>
         /// Theme and scale events hold this instance through a static subscription, and it is never
         /// removed.
         /// </summary>
-        public SpectrumRadioButton2()
+        public SpectrumRadioButton()
         {
-            this.DefaultStyleKey = typeof(SpectrumRadioButton2);          
+            this.DefaultStyleKey = typeof(SpectrumRadioButton);          
 
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
@@ -37,9 +37,9 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)
         {
-            // Reapplying the style on a theme change always uses the non-quiet style, whatever
-            // IsQuiet is set to.
-            Style = ThemeResources.GetValue("SpectrumRadioButtonStyle") as Style;
+            // Reapplying the style on a theme change keeps the quiet or non-quiet style that
+            // IsQuiet asks for.
+            UpdateColorsForCurrentState();
         }
 
         protected override void OnKeyUp(KeyRoutedEventArgs e)

@@ -14,7 +14,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// This centres a dot of the size given in parameter inside a 24-wide box. It returns the
         /// gap on each side: 10 gives (24 - 10) / 2 = 7. parameter must parse as a number.
         /// </summary>
-        public object Convert(object value, TypeName targetType, object parameter, string language)
+        public object Convert(object value, Type targetType, object parameter, string language)
         {
             var widthX64Size = 24.0;
             double currentParamX64 = double.Parse(parameter.ToString());
@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
             return outputX64;
         }
 
-        public object ConvertBack(object value, TypeName targetType, object parameter, string language)
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
             return null;
         }
