@@ -22,5 +22,31 @@ namespace Adobe.SpectrumComponents.Controls
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
+
+        /// <summary>
+        /// Backing field for IsError. It is false until set, so a new checkbox starts outside the
+        /// error state.
+        /// </summary>
+        private bool _hasIsError;
+
+        public bool IsError
+        {
+            get
+            {
+                return _hasIsError;
+            }
+            set
+            {
+                // The equality guard means that assigning the current value again does not re-run
+                // the visual state update.
+                if (value != _hasIsError)
+                {
+                    _hasIsError = value;
+                    // The template follows the flag only through this call, so writing the field
+                    // directly would leave the old visual state on screen.
+                    UpdateColors();
+                }
+            }
+        }
     }
 }

@@ -14,19 +14,6 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed partial class SpectrumCheckbox : CheckBox, ISpectrumCheckboxClass
     {
-        /// <summary>
-        /// Registered under the name IsError, so bindings and the metadata callback both go through
-        /// the IsError property, not a name matching this field.
-        /// </summary>
-        internal static readonly DependencyProperty IsInErrorStateProperty =
-            DependencyProperty.Register(
-                nameof(IsError),
-                typeof(Boolean), typeof(SpectrumCheckbox),
-                new PropertyMetadata(false, (d,e) =>
-                {
-                    ((d as SpectrumCheckbox))?.UpdateColors();
-                }));
-
         internal static readonly DependencyProperty IsQuietProperty =
             DependencyProperty.Register(
                 nameof(IsQuiet),
@@ -85,12 +72,6 @@ namespace Adobe.SpectrumComponents.Controls
         /// Gets the border brush used when control is selected. 
         /// </summary>
         public SolidColorBrush SelectedBorder { get { return (SolidColorBrush)GetValue(SelectedBorderProperty); } internal set { SetValue(SelectedBorderProperty, value); } }
-
-        public bool IsError
-        {
-            get { return (bool)GetValue(IsInErrorStateProperty); }
-            set { SetValue(IsInErrorStateProperty, value); }
-        }
 
         public bool IsQuiet
         {
