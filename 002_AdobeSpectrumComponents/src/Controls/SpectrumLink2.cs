@@ -13,26 +13,26 @@
     [global::Windows.Foundation.Metadata.WebHostHidden]
     #endif
     #if !VIEWOBJECTS_EXPORTS
-	internal
+	public
 	#else
     public
     #endif
-    sealed class SpectrumLink2 : ContentControl, ISpectrumLinkClass
+    sealed partial class SpectrumLink : ContentControl, ISpectrumLinkClass
     {
         private const string OpenToken = "[";
         private const string CloseToken = "]";
 
         private RichTextBlock textBlock = null;
-        private List<SpectrumLinkButton2> spectrumLinkButtons;
+        private List<SpectrumLinkButton> spectrumLinkButtons;
 
-        public SpectrumLink2()
+        public SpectrumLink()
         {
-            this.DefaultStyleKey = typeof(SpectrumLink2);
+            this.DefaultStyleKey = typeof(SpectrumLink);
 
-            this.spectrumLinkButtons = new List<SpectrumLinkButton2>();
+            this.spectrumLinkButtons = new List<SpectrumLinkButton>();
         }
 
-        public SpectrumLinkButton2 GetSpectrumLinkButton(int index)
+        public SpectrumLinkButton GetSpectrumLinkButton(int index)
         {
             if (index > -1 && index < spectrumLinkButtons.Count)
             {
@@ -56,10 +56,22 @@
             
         }
 
+        protected override void OnContentChanged(object oldContent, object newContent)
+        {
+            base.OnContentChanged(oldContent, newContent);
+
+            // A new text is parsed again once the template has its text block.
+            if (this.textBlock != null && newContent != null)
+            {
+                ParseLinkText();
+            }
+        }
+
         private void ParseLinkText()
         {
             Paragraph paragraph = new Paragraph();
             paragraph.Inlines.Clear();
+            this.spectrumLinkButtons.Clear();
 
             String text = this.Content.ToString();
 
@@ -101,7 +113,7 @@
                         string displayToken = barIndex != -1 ? tokenWithBars.Substring(0, barIndex) : tokenWithBars;
 
                         // Create a Button to do Special DisplayToken ie the text between Open and Close Tokens as a Button
-                        SpectrumLinkButton2 linkButton = new SpectrumLinkButton2() { Content = displayToken };
+                        SpectrumLinkButton linkButton = new SpectrumLinkButton() { Content = displayToken };
                         linkButton.FontSize = this.textBlock.FontSize;
 
                         linkButton.Variant = Variant;
@@ -133,13 +145,13 @@
         internal static readonly DependencyProperty VariantProperty =
             DependencyProperty.Register(
                 "Variant",
-                typeof(BackgroundStyle),
-                typeof(SpectrumLinkButton2),
-                new PropertyMetadata(BackgroundStyle.Default));
+                typeof(SpectrumLinkVariant),
+                typeof(SpectrumLink),
+                new PropertyMetadata(SpectrumLinkVariant.Default));
         #endregion
 
         #region ISpectrumLinkClass implementation
-        public BackgroundStyle Variant { get => (BackgroundStyle)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
+        public SpectrumLinkVariant Variant { get => (SpectrumLinkVariant)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
         #endregion
     }
 }

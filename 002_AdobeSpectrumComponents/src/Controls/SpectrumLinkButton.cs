@@ -1,5 +1,6 @@
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Adobe.SpectrumComponents.Utils;
 
 namespace Adobe.SpectrumComponents.Controls
 {
@@ -16,6 +17,8 @@ namespace Adobe.SpectrumComponents.Controls
             // The control loads the default style keyed on this type instead of the
             // HyperlinkButton style.
             this.DefaultStyleKey = typeof(SpectrumLinkButton);
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
         #region DP
         private static readonly DependencyProperty VariantProperty =
@@ -30,10 +33,12 @@ namespace Adobe.SpectrumComponents.Controls
         private static void OnVariantChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
             var c = sender as SpectrumLinkButton;
-            c.OnPropertyChanged(e.Property.Name);
+            // The Style follows the variant first, then the variant's visual state is entered.
+            c.OnVariantPropertyChanged(e);
+            c.OnPropertyChanged(e.Property == VariantProperty ? nameof(Variant) : string.Empty);
         }
 
-        protected void OnPropertyChanged(string name)
+        private void OnPropertyChanged(string name)
         {
             switch (name)
             {

@@ -11,20 +11,17 @@ namespace Adobe.SpectrumComponents.Controls
 	#endif
 
 	#if !VIEWOBJECTS_EXPORTS
-	internal
+	public
 	#else
 	public
 	#endif
-	sealed class SpectrumLinkButton2 : HyperlinkButton, ISpectrumLinkButtonClass
+	sealed partial class SpectrumLinkButton : HyperlinkButton, ISpectrumLinkButtonClass
 	{
-		public SpectrumLinkButton2()
-		{
-			this.DefaultStyleKey = typeof(SpectrumLinkButton2);
-		}
-
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
+			// A new template starts in its first states, so the variant state is entered again.
+			VisualStateManager.GoToState(this, Variant.ToString(), false);
 		}
 
 		private void OnVariantPropertyChanged(DependencyPropertyChangedEventArgs e)
@@ -34,12 +31,22 @@ namespace Adobe.SpectrumComponents.Controls
 				return;
 			}
 
+			UpdateStyle();
+		}
+
+		private void OnThemeChanged(object sender, RoutedEventArgs e)
+		{
+			UpdateStyle();
+		}
+
+		private void UpdateStyle()
+		{
 			switch (this.Variant)
 			{
-				case BackgroundStyle.OverBackground:
+				case SpectrumLinkVariant.OverBackground:
 					Style = ThemeResources.GetValue("SpectrumLinkOverBackgroundStyle") as Style;
 					break;
-				case BackgroundStyle.Quiet:
+				case SpectrumLinkVariant.Quiet:
 					Style = ThemeResources.GetValue("SpectrumLinkQuietStyle") as Style;
 					break;
 				default:
@@ -48,17 +55,5 @@ namespace Adobe.SpectrumComponents.Controls
 			}
 		}
 
-		#region DependencyProperties
-		internal static readonly DependencyProperty VariantProperty =
-			DependencyProperty.Register(
-				"Variant",
-				typeof(BackgroundStyle),
-				typeof(SpectrumLinkButton2),
-				new PropertyMetadata(BackgroundStyle.Default, (d, e) => { (d as SpectrumLinkButton2).OnVariantPropertyChanged(e); }));
-		#endregion
-
-		#region ISpectrumLinkButtonClass implementation
-		public BackgroundStyle Variant { get => (BackgroundStyle)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
-		#endregion
 	}
 }
