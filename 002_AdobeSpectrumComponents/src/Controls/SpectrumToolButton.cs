@@ -16,7 +16,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     [TemplatePart(Name = PartImagePresenter, Type = typeof(BitmapIcon))]
     [TemplatePart(Name = PartSelectedImagePresenter, Type = typeof(BitmapIcon))]
-    internal sealed partial class SpectrumToolButton : RadioButton, ISpectrumToolClass
+    public sealed partial class SpectrumTool : RadioButton, ISpectrumToolClass
     {
         private const string PartImagePresenter = "ImagePresenter";
         private const string PartSelectedImagePresenter = "SelectedImagePresenter";
@@ -48,22 +48,23 @@ namespace Adobe.SpectrumComponents.Controls
         private bool longPressedInvoked;
         private bool thresholdClickInvoked;
         private bool initialContactSaved;
+        private Point initialContact = new Point(-1, -1);
         private bool isPointerPressed;
 
         #region Events
         /// <summary>
-        /// Fires whrn <see cref="SpectrumToolButton"/> is being pressed.
+        /// Fires whrn <see cref="SpectrumTool"/> is being pressed.
         /// </summary>
         public event EventHandler<SpectrumLongPressEventArgs> LongClick;
 
         /// <summary>
-        /// Fires after the user has pressed the <see cref="SpectrumToolButton"/> for <see 
+        /// Fires after the user has pressed the <see cref="SpectrumTool"/> for <see 
         /// cref="LongClickTimeThreshold"/> milliseconds.
         /// </summary>
         public event EventHandler<RoutedEventArgs> ThresholdClick;
 
         /// <summary>
-        /// Fires when <see cref="SpectrumToolButton"/> is being clicked.
+        /// Fires when <see cref="SpectrumTool"/> is being clicked.
         /// </summary>
         public event EventHandler<RoutedEventArgs> ToolClick;
 
@@ -113,6 +114,8 @@ namespace Adobe.SpectrumComponents.Controls
             selectedToolIcon = GetTemplateChild(PartSelectedImagePresenter) as BitmapIcon;
             holdIcon = GetTemplateChild(PartHoldIcon) as BitmapIcon;
             selectedHoldIcon = GetTemplateChild(PartSelectedHoldIcon) as BitmapIcon;
+            // The icons of a new template start out as the current check state shows them.
+            ToggleTool();
         }
 
         /// <summary>
@@ -395,53 +398,53 @@ namespace Adobe.SpectrumComponents.Controls
         #endregion
         #region Dependency Properties
         /// <summary>
-        /// Defines the underlying storage for the <see cref="SpectrumToolButton.Source" /> property.
+        /// Defines the underlying storage for the <see cref="SpectrumTool.Source" /> property.
         /// </summary>
         internal static readonly DependencyProperty SourceProperty =
             DependencyProperty.Register(
                 nameof(Source),
                 typeof(Uri),
-                typeof(SpectrumToolButton),
+                typeof(SpectrumTool),
                 new PropertyMetadata(null));
 
         /// <summary>
-        /// Defines the underlying storage for the <see cref="SpectrumToolButton.UseSystemToggle" /> property.
+        /// Defines the underlying storage for the <see cref="SpectrumTool.UseSystemToggle" /> property.
         /// </summary>
         internal static readonly DependencyProperty UseSystemToggleProperty =
             DependencyProperty.Register(
                 nameof(UseSystemToggle),
                 typeof(bool),
-                typeof(SpectrumToolButton),
+                typeof(SpectrumTool),
                 new PropertyMetadata(true));
 
         /// <summary>
-        /// Defines the underlying storage for the <see cref="SpectrumToolButton.IsHoldIconVisible" /> property.
+        /// Defines the underlying storage for the <see cref="SpectrumTool.IsHoldIconVisible" /> property.
         /// </summary>
         internal static readonly DependencyProperty IsHoldIconVisibleProperty =
             DependencyProperty.Register(
                 nameof(IsHoldIconVisible),
                 typeof(bool),
-                typeof(SpectrumToolButton),
+                typeof(SpectrumTool),
                 new PropertyMetadata(false));
 
         /// <summary>
-        /// Defines the underlying storage for the <see cref="SpectrumToolButton.LongClickTimeThreshold" /> property.
+        /// Defines the underlying storage for the <see cref="SpectrumTool.LongClickTimeThreshold" /> property.
         /// </summary>
         internal static readonly DependencyProperty LongClickTimeThresholdProperty =
             DependencyProperty.Register(
                 nameof(LongClickTimeThreshold),
                 typeof(double),
-                typeof(SpectrumToolButton),
+                typeof(SpectrumTool),
                 new PropertyMetadata(10000d));
 
         /// <summary>
-        /// Defines the underlying storage for the <see cref="SpectrumToolButton.LongClickDragThreshold" /> property.
+        /// Defines the underlying storage for the <see cref="SpectrumTool.LongClickDragThreshold" /> property.
         /// </summary>
         internal static readonly DependencyProperty LongClickDragThresholdProperty =
             DependencyProperty.Register(
                 nameof(LongClickDragThreshold),
                 typeof(Point),
-                typeof(SpectrumToolButton),
+                typeof(SpectrumTool),
                 new PropertyMetadata(new Point(10000d, 10000d)));
 
         #endregion Dependency Properties
@@ -473,15 +476,6 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get => (bool)GetValue(IsHoldIconVisibleProperty);
             set => SetValue(IsHoldIconVisibleProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets a value indicating the time in milliseconds that defines whether a Long Click has occurred.
-        /// </summary>
-        public double LongClickTimeThreshold
-        {
-            get => (double)GetValue(LongClickTimeThresholdProperty);
-            set => SetValue(LongClickTimeThresholdProperty, value);
         }
 
         /// <summary>
