@@ -15,7 +15,6 @@ using Windows.UI.Xaml.Media.Imaging;
 using Windows.Foundation.Metadata;
 using Windows.UI;
 using Windows.Storage;
-using Microsoft.Graphics.Canvas;
 using Windows.System;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -23,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Class for Spectrum ToggleSwitch
     /// </summary>
-    internal sealed partial class SpectrumToggleSwitch2 : UserControl, ISpectrumToggleSwitchClass
+    public sealed partial class SpectrumToggleSwitch : UserControl, ISpectrumToggleSwitchClass
     {
         /// <summary>
         /// The pressed state
@@ -42,15 +41,15 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Is On Property Getter/Setter
         /// </summary>
-        private static readonly DependencyProperty IsOnProperty = DependencyProperty.Register("IsOn", typeof(bool), typeof(SpectrumToggleSwitch2), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch2)d).UpdateIsOn()));
+        private static readonly DependencyProperty IsOnProperty = DependencyProperty.Register("IsOn", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateIsOn()));
         /// <summary>
         /// Off Content Property Getter/Setter
         /// </summary>
-        private static readonly DependencyProperty OffContentProperty = DependencyProperty.Register("OffContent", typeof(string), typeof(SpectrumToggleSwitch2), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch2)d).UpdateContent()));
+        private static readonly DependencyProperty OffContentProperty = DependencyProperty.Register("OffContent", typeof(string), typeof(SpectrumToggleSwitch), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch)d).UpdateContent()));
         /// <summary>
         /// On Content Property Getter/Setter
         /// </summary>
-        private static readonly DependencyProperty OnContentProperty = DependencyProperty.Register("OnContent", typeof(string), typeof(SpectrumToggleSwitch2), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch2)d).UpdateContent()));
+        private static readonly DependencyProperty OnContentProperty = DependencyProperty.Register("OnContent", typeof(string), typeof(SpectrumToggleSwitch), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch)d).UpdateContent()));
         /// <summary>
         /// The isKeyBoardFocused
         /// </summary>
@@ -63,7 +62,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// is quiet property getter setter
         /// </summary>
-        private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumToggleSwitch2), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch2)d).UpdateColorsForCurrentState()));
+        private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateColorsForCurrentState()));
 
         /// <summary>
         /// Gets or sets IsOn
@@ -107,9 +106,9 @@ namespace Adobe.SpectrumComponents.Controls
         public event EventHandler<RoutedEventArgs> Toggled;
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="SpectrumToggleSwitch2"/> class.
+        /// Initializes a new instance of the <see cref="SpectrumToggleSwitch"/> class.
         /// </summary>
-        public SpectrumToggleSwitch2()
+        public SpectrumToggleSwitch()
         {
             InitializeComponent();
             // Height comes from a theme resource under this key; the explicit cast throws at
@@ -118,6 +117,20 @@ namespace Adobe.SpectrumComponents.Controls
             // Subscribing here relays every change of the inner switch, whether by pointer,
             // keyboard or UpdateIsOn, into IsOn and the public Toggled event.
             CustomToggleSwitch.Toggled += OnSwitchToggled;
+            // The inner switch handles the press, so the handler asks for handled events too.
+            AddHandler(PointerPressedEvent, new PointerEventHandler((sender, e) => isPointerPressed = true), true);
+            UpdateColorsForCurrentState();
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+        }
+
+        /// <summary>
+        /// A new theme or scale reads the height again and reapplies the switch style.
+        /// </summary>
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            Height = (double)ThemeResources.GetValue("SpectrumSwitchDefaultDimensionsHeight");
+            UpdateColorsForCurrentState();
         }
         /// <summary>
         /// Called when [key down].
@@ -261,9 +274,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void UpdateContent()
         {
-            // Refreshes every x:Bind in the markup at once, including the OnContent and OffContent
-            // bindings of the inner switch.
-            Bindings.Update();
+            // Hands both texts to the inner switch, which shows the one that matches its state.
+            CustomToggleSwitch.OffContent = OffContent;
+            CustomToggleSwitch.OnContent = OnContent;
         }
 
         /// <summary>
