@@ -5,14 +5,11 @@ using Windows.UI.Xaml.Automation;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media;
-using Adobe.SpectrumComponents.Input;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumCommon.Helpers;
 using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public partial class SpectrumStatusLight : ToggleButton
+    public sealed partial class SpectrumStatusLight
     {
         #region Dependency Properties
 
@@ -26,14 +23,14 @@ namespace Adobe.SpectrumComponents.Controls
                 (nameof(StatusLightColor),
                 typeof(StatusLightVariant),
                 typeof(SpectrumStatusLight),
-                 new PropertyMetadata(new StatusLightVariant().GrayOutVariant(), OnStatusLightVariantChange));
+                 new PropertyMetadata(StatusLightVariant.Neutral, OnStatusLightVariantChange));
 
         /// <summary>
         /// Gets the Color Variation of Status Light.
         /// </summary>
         public StatusLightVariant StatusLightColor
         {
-            // The default is a gray-out variant created once when the property is registered.
+            // The default is Neutral, the grey variant.
             get { return (StatusLightVariant)GetValue(StatusLightColorProperty); }
             set { SetValue(StatusLightColorProperty, value); }
         }
@@ -45,14 +42,13 @@ namespace Adobe.SpectrumComponents.Controls
         /// <param name="e">Event args sent along with the Status Light Color Change event.</param>
         private static void OnStatusLightVariantChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            // The change callback for StatusLightColor; it replaces the whole Style, so any style
-            // set directly on the control is overwritten.
+            // The change callback for StatusLightColor; it recolours the dot and the label.
             if (d is SpectrumStatusLight statuslightinstance)
             {
-                // A null new value is ignored, and the current Style stays.
-                if (e.NewValue is StatusLightVariant StatusLightValue)
+                // A value of another type is ignored, and the current colours stay.
+                if (e.NewValue is StatusLightVariant)
                 {
-                    statuslightinstance.Style = statuslightinstance.SetStatusLightStyle(StatusLightValue.StatusLightTheme);
+                    statuslightinstance.UpdateColors();
                 }
             }
         }

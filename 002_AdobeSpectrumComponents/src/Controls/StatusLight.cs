@@ -16,30 +16,22 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// StatusLight control.
     /// </summary>
-    internal sealed class StatusLight : ContentControl
+    public sealed partial class SpectrumStatusLight : ContentControl, ISpectrumStatusLightClass
     {
-        /// <summary>
-        /// Dependency Property for the StatusLight Color.
-        /// </summary>
-        internal static readonly DependencyProperty StatusLightColorProperty = DependencyProperty.Register(
-            "StatusLightColor",
-            typeof(SpectrumColorName),
-            typeof(StatusLight),
-            new PropertyMetadata(SpectrumColorName.Neutral, (d, e) =>
-            {
-                ((StatusLight)d).UpdateColors();
-            }));
-
         private TextBlock textBlock;
         private Ellipse dot;
 
-        /// <summary>
-        /// Gets or sets the status light color property.
-        /// </summary>
-        public SpectrumColorName StatusLightColor
+        public SpectrumStatusLight()
         {
-            get { return (SpectrumColorName)this.GetValue(StatusLightColorProperty); }
-            set { this.SetValue(StatusLightColorProperty, value); }
+            this.DefaultStyleKey = typeof(SpectrumStatusLight);
+            this.IsEnabledChanged += this.OnIsEnabledChanged;
+            Utils.SpectrumThemeManager.ThemeChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ScaleChanged += this.OnThemeChanged;
+        }
+
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            this.UpdateColors();
         }
 
         /// <summary>
@@ -68,33 +60,33 @@ namespace Adobe.SpectrumComponents.Controls
 
                 switch (this.StatusLightColor)
                 {
-                    case SpectrumColorName.Negative:
+                    case StatusLightVariant.Negative:
                         brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumRed400");
                         break;
-                    case SpectrumColorName.Notice:
+                    case StatusLightVariant.Notice:
                         brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumOrange400");
                         break;
-                    case SpectrumColorName.Positive:
+                    case StatusLightVariant.Positive:
                         brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumGreen400");
                         break;
-                    case SpectrumColorName.Informative:
+                    case StatusLightVariant.Informative:
                         brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumBlue400");
                         break;
-                    case SpectrumColorName.Neutral:
+                    case StatusLightVariant.Neutral:
                         brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumGray400");
                         // Neutral is the only colour that also restyles the label, using grey 700
                         // italic text.
                         this.textBlock.Foreground = new SolidColorBrush((Color)Utils.ThemeResources.GetValue("SpectrumGray700"));
                         this.textBlock.FontStyle = FontStyle.Italic;
                         break;
-                    case SpectrumColorName.Indigo:
-                    case SpectrumColorName.Celery:
-                    case SpectrumColorName.Magenta:
-                    case SpectrumColorName.Yellow:
-                    case SpectrumColorName.Fuchsia:
-                    case SpectrumColorName.Seafoam:
-                    case SpectrumColorName.Chartreuse:
-                    case SpectrumColorName.Purple:
+                    case StatusLightVariant.Indigo:
+                    case StatusLightVariant.Celery:
+                    case StatusLightVariant.Magenta:
+                    case StatusLightVariant.Yellow:
+                    case StatusLightVariant.Fuchsia:
+                    case StatusLightVariant.Seafoam:
+                    case StatusLightVariant.Chartreuse:
+                    case StatusLightVariant.Purple:
                         // The resource key is built from the enum name, for example Purple becomes
                         // "SpectrumPurple400". Renaming an enum member therefore needs a matching
                         // theme resource.
@@ -134,8 +126,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <param name="e">Event arguments.</param>
         private void OnIsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            // No IsEnabledChanged subscription appears in the shown code, so this handler has no
-            // effect unless something else attaches it.
+            // Attached in the constructor, so enabling or disabling recolours the light.
             this.UpdateColors();
         }
     }
