@@ -18,29 +18,45 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplateVisualState(GroupName = "CommonStates", Name = "Disabled")]
     [TemplateVisualState(GroupName = "FocusedStates", Name = "Focused")]
     [TemplateVisualState(GroupName = "FocusedStates", Name = "Unfocused")]
-    public sealed partial class SpectrumTag : Button
+    public sealed partial class SpectrumTags : Button, ISpectrumTagsClass
     {
         internal static readonly DependencyProperty SourceProperty =
-            DependencyProperty.Register("Source", typeof(ImageSource), typeof(SpectrumTag),
+            DependencyProperty.Register("Source", typeof(ImageSource), typeof(SpectrumTags),
             new PropertyMetadata(null));
 
         internal static readonly DependencyProperty IsErrorProperty =
-            DependencyProperty.Register("IsError", typeof(bool), typeof(SpectrumTag),
-                new PropertyMetadata(false, (d, e) => ((SpectrumTag)d).UpdateErrorStyle()));
+            DependencyProperty.Register("IsError", typeof(bool), typeof(SpectrumTags),
+                new PropertyMetadata(false, (d, e) => ((SpectrumTags)d).UpdateErrorStyle()));
 
         internal static readonly DependencyProperty IsDeletableProperty =
-            DependencyProperty.Register("IsDeletable", typeof(bool), typeof(SpectrumTag),
-                  new PropertyMetadata(false, (d, e) => ((SpectrumTag)d).UpdateStyle()));
+            DependencyProperty.Register("IsDeletable", typeof(bool), typeof(SpectrumTags),
+                  new PropertyMetadata(false, (d, e) => ((SpectrumTags)d).UpdateStyle()));
 
         /// <summary>
         /// Captured once on Loaded and used as the baseline that the focus resize adds to and that
         /// unfocus restores.
         /// </summary>
         private Size userDimensions;
+        private Thickness borderSize;
+        private Thickness focusBorderSize;
         private bool IsKeyBoardFocused { get; set; }
         private bool IsMouseFocused { get; set; }
 
         public event EventHandler<RoutedEventArgs> TagDeleted;
+
+        public SpectrumTags()
+        {
+            DefaultStyleKey = typeof(SpectrumTags);
+            // The size captured here is the baseline of the focus resize.
+            Loaded += OnSpectrumTagsLoaded;
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+        }
+
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            UpdateStyle();
+        }
 
         private void OnSpectrumTagsLoaded(object sender, RoutedEventArgs e)
         {
@@ -203,11 +219,11 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get
             {
-                return (ImageSource)GetValue(SpectrumTag.SourceProperty);
+                return (ImageSource)GetValue(SpectrumTags.SourceProperty);
             }
             set
             {
-                SetValue(SpectrumTag.SourceProperty, value);
+                SetValue(SpectrumTags.SourceProperty, value);
             }
         }
 
@@ -218,11 +234,11 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get
             {
-                return (bool)GetValue(SpectrumTag.IsErrorProperty);
+                return (bool)GetValue(SpectrumTags.IsErrorProperty);
             }
             set
             {
-                SetValue(SpectrumTag.IsErrorProperty, value);
+                SetValue(SpectrumTags.IsErrorProperty, value);
             }
         }
 
@@ -243,11 +259,11 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get
             {
-                return (bool)GetValue(SpectrumTag.IsDeletableProperty);
+                return (bool)GetValue(SpectrumTags.IsDeletableProperty);
             }
             set
             {
-                SetValue(SpectrumTag.IsDeletableProperty, value);
+                SetValue(SpectrumTags.IsDeletableProperty, value);
             }
         }
 
