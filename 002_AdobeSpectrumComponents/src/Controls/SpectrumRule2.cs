@@ -9,28 +9,35 @@ namespace Adobe.SpectrumComponents.Controls
     /// A horizontal rule whose thickness, colour and corner radius come from the theme according to
     /// Variant. Only the medium-scale resources are read.
     /// </summary>
-    sealed class SpectrumRule2 : Grid
+    public sealed partial class SpectrumRule : Grid, ISpectrumRuleClass
     {
-        internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register("Variant", typeof(TextSize), typeof(SpectrumRule2), new PropertyMetadata(TextSize.Large, (d, e) =>
+        internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register("Variant", typeof(SpectrumRuleVariant), typeof(SpectrumRule), new PropertyMetadata(SpectrumRuleVariant.Large, (d, e) =>
         {
-            SpectrumRule2 rule = d as SpectrumRule2;
+            SpectrumRule rule = d as SpectrumRule;
 
             // This is a static callback, so the cast assumes the property is only ever set on a
-            // SpectrumRule2.
+            // SpectrumRule.
             rule.OnVariantPropertyChanged(e);
         }));
-        public SpectrumRule2()
+        public SpectrumRule()
         {
-            // Large is also the metadata default, so this set raises no change and Update does not
-            // run. The theme values then stay unapplied until Variant actually changes.
-            this.Variant = TextSize.Large;
+            // Large is also the metadata default, so setting it raises no change; the theme values
+            // of the default variant are applied here instead.
+            Update();
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+        }
+
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            Update();
         }
 
         private void Update()
         {
             switch (this.Variant)
             {
-                case TextSize.Large:
+                case SpectrumRuleVariant.Large:
 
                     this.Background = ThemeResources.GetValue("SpectrumRuleLargeScaleMediumBackgroundColor") as Brush;
                     this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleLargeScaleMediumBorderRadius");
@@ -38,7 +45,7 @@ namespace Adobe.SpectrumComponents.Controls
 
                     break;
 
-                case TextSize.Medium:
+                case SpectrumRuleVariant.Medium:
 
                     this.Background = ThemeResources.GetValue("SpectrumRuleMediumScaleMediumBackgroundColor") as Brush;
                     this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleMediumScaleMediumBorderRadius");
@@ -46,7 +53,7 @@ namespace Adobe.SpectrumComponents.Controls
 
                     break;
 
-                case TextSize.Small:
+                case SpectrumRuleVariant.Small:
 
                     this.Background = ThemeResources.GetValue("SpectrumRuleSmallScaleMediumBackgroundColor") as Brush;
                     this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleSmallScaleMediumBorderRadius");
@@ -66,9 +73,9 @@ namespace Adobe.SpectrumComponents.Controls
                 Update();
         }
 
-        public TextSize Variant
+        public SpectrumRuleVariant Variant
         {
-            get => (TextSize)GetValue(VariantProperty);
+            get => (SpectrumRuleVariant)GetValue(VariantProperty);
             set => SetValue(VariantProperty, value);
         }
     }
