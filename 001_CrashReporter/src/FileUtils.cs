@@ -32,7 +32,7 @@ namespace CrashReporter
                 // ReplaceExisting starts a fresh trace each time the type is first used, so only
                 // the latest process's trace is kept.
                 logFile = folder.CreateFileAsync("FileUtils.txt", Windows.Storage.CreationCollisionOption.ReplaceExisting).AsTask().Result;
-                FileIO.AppendTextAsync(logFile, "Inside in FileUtils \n").AsTask().Wait();
+                logFile.AppendTextAsync("Inside in FileUtils \n").AsTask().Wait();
             }
         }
 
@@ -44,7 +44,7 @@ namespace CrashReporter
                 str.Add("Inside CreateCrashLogFile");
                 str.Add("CRSessionId:- " + UserSetting.GetCurrentCRSessionId());
                 str.Add("MachineId:- " + UserSetting.GetMachineGuid());
-                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                logFile.AppendLinesAsync(str).AsTask().Wait();
             }
 
             XDocument xmlDoc = XmlRepository.CreateCrashXmlDocument(applicationLocale, hbSessionId);
@@ -58,7 +58,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Saving crash log file:- " + finalFileName);
-                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                logFile.AppendLinesAsync(str).AsTask().Wait();
             }
 
             // Errors while saving are traced but not rethrown, so this method returns normally
@@ -68,7 +68,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Saved crash log file:- " + finalFileName);
-                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                logFile.AppendLinesAsync(str).AsTask().Wait();
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("AppendUserDataAndProcessCrashLogs::finalFolderPath:- " + finalFolderPath);
-                    FileIO.AppendLinesAsync(FileUtils.logFile, str).AsTask().Wait();
+                    FileUtils.logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
                 // Throws if the log file is missing; the caller sees the exception.
                 StorageFile file = await StorageFile.GetFileFromPathAsync(Path.Combine(parentPath, finalFolderPath));
@@ -229,7 +229,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Before AppendUserDataAndProcessCrashLogs::MoveToLocalCacheFolder");
-                    FileIO.AppendLinesAsync(FileUtils.logFile, str).AsTask().Wait();
+                    FileUtils.logFile.AppendLinesAsync(str).AsTask().Wait();
 
                 }
                 await FileUtils.MoveToLocalCacheFolder(lastCrashCRSessionId, logFileName).ConfigureAwait(false);
@@ -396,7 +396,7 @@ namespace CrashReporter
                     str.Add("Inside SaveCrashLogFile");
                     str.Add("LogFileName:- " + logFileName);
                     str.Add("CRSessionId:-" + crSessionId);
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
                 // The crash log folder must already exist; if it does not, the save is skipped
                 // without error.
@@ -412,7 +412,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("File Opened");
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
                 var streamTask = newJsonFile.OpenStreamForWriteAsync();
                 streamTask.Wait();
@@ -425,7 +425,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Exit SaveCrashLogFile");
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
             catch (Exception e)
@@ -434,7 +434,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Exception:- " + e.Message);
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
         }
@@ -459,7 +459,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Inside GetFolderFromPath with folderPath:- " + folderPath + "\n");
-                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                logFile.AppendLinesAsync(str).AsTask().Wait();
             }
             try
             {
@@ -471,7 +471,7 @@ namespace CrashReporter
                     {
                         List<string> str = new List<string>();
                         str.Add("Path not exist.");
-                        FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                        logFile.AppendLinesAsync(str).AsTask().Wait();
                     }
                     return null;
                 }
@@ -485,7 +485,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("FileNotFoundException");
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
             catch (UnauthorizedAccessException)
@@ -494,7 +494,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("UnauthorizedAccessException");
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
             catch (ArgumentException)
@@ -503,7 +503,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("ArgumentException");
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
             catch (Exception exception)
@@ -515,7 +515,7 @@ namespace CrashReporter
                     str.Add("Message" + exception.Message);
                     str.Add("Source" + exception.Source);
                     str.Add("String" + exception.ToString());
-                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                    logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
             }
             return null;
@@ -542,7 +542,7 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                FileIO.AppendTextAsync(logFile, "Inside GetCustomFile\n").AsTask().Wait();
+                logFile.AppendTextAsync("Inside GetCustomFile\n").AsTask().Wait();
             }
             StorageFile sampleFile = null;
             var sampleFileTask = localCacheFolder.TryGetItemAsync(fileName).AsTask();
@@ -550,7 +550,7 @@ namespace CrashReporter
             IStorageItem file = sampleFileTask.Result;
             if (logFile != null)
             {
-                FileIO.AppendTextAsync(logFile, "After TryGetItemAsync for CustomFile\n").AsTask().Wait();
+                logFile.AppendTextAsync("After TryGetItemAsync for CustomFile\n").AsTask().Wait();
             }
             if (file == null)
             {
@@ -566,7 +566,7 @@ namespace CrashReporter
             }
             if (logFile != null)
             {
-                FileIO.AppendTextAsync(logFile, "Exits GetCustomFile\n").AsTask().Wait();
+                logFile.AppendTextAsync("Exits GetCustomFile\n").AsTask().Wait();
             }
             return sampleFile;
         }
@@ -579,7 +579,7 @@ namespace CrashReporter
             string customData = null;
             if (logFile != null)
             {
-                FileIO.AppendTextAsync(logFile, "GetCustomFileData::Inside GetCustomFileData and File Name:- " + fileName + "\n").AsTask().Wait();
+                logFile.AppendTextAsync("GetCustomFileData::Inside GetCustomFileData and File Name:- " + fileName + "\n").AsTask().Wait();
             }
             try
             {
@@ -615,13 +615,13 @@ namespace CrashReporter
             {
                 if (logFile != null)
                 {
-                    FileIO.AppendTextAsync(logFile, "GetCustomFileData::Expection:- " + e.ToString() + "\n").AsTask().Wait();
+                    logFile.AppendTextAsync("GetCustomFileData::Expection:- " + e.ToString() + "\n").AsTask().Wait();
                 }
                 return null;
             }
             if (logFile != null)
             {
-                FileIO.AppendTextAsync(logFile, "GetCustomFileData::Exit function\n").AsTask().Wait();
+                logFile.AppendTextAsync("GetCustomFileData::Exit function\n").AsTask().Wait();
             }
             return customData;
         }
@@ -703,7 +703,7 @@ namespace CrashReporter
                 str.Add("CheckCrashFileExist:: Inside CheckCrashFileExist");
                 str.Add("CheckCrashFileExist:: LastCRSessionId Folder Path:- " + parentFolder);
                 str.Add("CheckCrashFileExist:: Last Crash Log File Name:- " + finalFileName);
-                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
+                logFile.AppendLinesAsync(str).AsTask().Wait();
             }
             StorageFolder folder = GetFolderFromPath(parentFolder);
             if (folder == null)
