@@ -64,7 +64,7 @@ namespace Adobe.SpectrumComponents.Utils
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.StaticAttribute(typeof(global::Adobe.SpectrumComponents.Utils.ISpectrumResourceProviderStatic), 0x2000000)]
-    public sealed class SpectrumResourceProvider : global::Adobe.SpectrumComponents.Utils.ISpectrumResourceProviderClass, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumResourceProvider : global::Adobe.SpectrumComponents.Utils.ISpectrumResourceProviderClass, global::Windows.Foundation.IStringable
     {
         // Static properties.
         
@@ -72,11 +72,7 @@ namespace Adobe.SpectrumComponents.Utils
         
         // Static methods.
         
-        public static object GetValue(string resourceName)
-        {
-            // A unit-test app reads the dictionaries of its own chosen theme instead of the application's.
-            return IsUnitTestApp ? SpectrumUnitTestResourceProvider.GetValue(resourceName) : ThemeResources.GetValue(resourceName);
-        }
+        public static partial object GetValue(string resourceName);
         /// <summary>
         /// IStringable lets the Windows Runtime ask any instance for a string form, and every class
         /// in this namespace implements it the same way.
@@ -121,7 +117,7 @@ namespace Adobe.SpectrumComponents.Utils
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.StaticAttribute(typeof(global::Adobe.SpectrumComponents.Utils.ISpectrumThemeManagerStatic), 0x2000000)]
-    public sealed class SpectrumThemeManager : global::Adobe.SpectrumComponents.Utils.ISpectrumThemeManagerClass, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumThemeManager : global::Adobe.SpectrumComponents.Utils.ISpectrumThemeManagerClass, global::Windows.Foundation.IStringable
     {
         // Static events.
         
@@ -140,55 +136,36 @@ namespace Adobe.SpectrumComponents.Utils
         
         // Static methods.
         
-        public static global::Adobe.SpectrumComponents.Utils.SpectrumScale GetSpectrumScale() { return currentScale; }
+        public static partial global::Adobe.SpectrumComponents.Utils.SpectrumScale GetSpectrumScale();
         
         /// <summary>
         /// GetSpectrumTheme and GetSpectrumScale read back the state that InitializeSpectrum and
         /// the Set methods write.
         /// </summary>
-        public static global::Adobe.SpectrumComponents.Utils.SpectrumTheme GetSpectrumTheme() { return currentTheme; }
+        public static partial global::Adobe.SpectrumComponents.Utils.SpectrumTheme GetSpectrumTheme();
         
         /// <summary>
         /// InitializeSpectrum takes scale and theme together, so both are set in one call rather
         /// than through two separate Set calls.
         /// </summary>
-        public static void InitializeSpectrum(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale, global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
-        {
-            currentScale = scale;
-            currentTheme = theme;
-            ThemeResources.CurrentTheme = ResolveTheme(theme);
-            ThemeResources.Reload();
-        }
+        public static partial void InitializeSpectrum(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale, global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
+
         /// <summary>
         /// The font is set apart from InitializeSpectrum, so it is not one of the values that call
         /// takes.
         /// </summary>
-        public static void SetSpectrumFont(global::Adobe.SpectrumComponents.Utils.SpectrumFonts font)
-        {
-            // The default control templates take their font from this application resource.
-            global::Windows.UI.Xaml.Application.Current.Resources["ContentControlThemeFontFamily"] = new global::Windows.UI.Xaml.Media.FontFamily(font.ToString());
-        }
-        public static void SetSpectrumScale(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale)
-        {
-            currentScale = scale;
-            ThemeResources.Reload();
-            ScaleChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
-        }
-        public static void SetSpectrumTheme(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
-        {
-            currentTheme = theme;
-            UpdateSpectrumColors(theme);
-        }
+        public static partial void SetSpectrumFont(global::Adobe.SpectrumComponents.Utils.SpectrumFonts font);
+
+        public static partial void SetSpectrumScale(global::Adobe.SpectrumComponents.Utils.SpectrumScale scale);
+
+        public static partial void SetSpectrumTheme(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
+
         /// <summary>
         /// UpdateSpectrumColors takes a theme separately from SetSpectrumTheme, so it can be called
         /// with a theme other than the one GetSpectrumTheme returns.
         /// </summary>
-        public static void UpdateSpectrumColors(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme)
-        {
-            ThemeResources.CurrentTheme = ResolveTheme(theme);
-            ThemeResources.Reload();
-            ThemeChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
-        }
+        public static partial void UpdateSpectrumColors(global::Adobe.SpectrumComponents.Utils.SpectrumTheme theme);
+
 
         /// <summary>
         /// SystemDefault follows the theme that the system gives the application.
@@ -211,24 +188,12 @@ namespace Adobe.SpectrumComponents.Utils
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.StaticAttribute(typeof(global::Adobe.SpectrumComponents.Utils.ISpectrumUIHelperStatic), 0x2000000)]
-    public sealed class SpectrumUIHelper : global::Adobe.SpectrumComponents.Utils.ISpectrumUIHelperClass, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumUIHelper : global::Adobe.SpectrumComponents.Utils.ISpectrumUIHelperClass, global::Windows.Foundation.IStringable
     {
         // Static methods.
         
-        public static void DrawShadow(global::Windows.UI.Xaml.UIElement shadowHost, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumShadowParams shadowParams)
-        {
-            // A composition drop shadow, sized by the caller, hangs under the host element as its child visual.
-            var compositor = global::Windows.UI.Xaml.Hosting.ElementCompositionPreview.GetElementVisual(shadowHost).Compositor;
-            var shadow = compositor.CreateDropShadow();
-            shadow.Color = shadowParams.Color;
-            shadow.Opacity = shadowParams.Opacity;
-            shadow.BlurRadius = shadowParams.BlurRadius;
-            shadow.Offset = shadowParams.Offset;
-            var shadowVisual = compositor.CreateSpriteVisual();
-            shadowVisual.Size = shadowParams.Size;
-            shadowVisual.Shadow = shadow;
-            global::Windows.UI.Xaml.Hosting.ElementCompositionPreview.SetElementChildVisual(shadowHost, shadowVisual);
-        }
+        public static partial void DrawShadow(global::Windows.UI.Xaml.UIElement shadowHost, global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumShadowParams shadowParams);
+
         /// <summary>
         /// DrawShadow is the only member besides ToString, and it takes the element that hosts the
         /// shadow along with its parameters.
@@ -240,31 +205,19 @@ namespace Adobe.SpectrumComponents.Utils
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.StaticAttribute(typeof(global::Adobe.SpectrumComponents.Utils.ISpectrumUnitTestResourceProviderStatic), 0x2000000)]
-    public sealed class SpectrumUnitTestResourceProvider : global::Adobe.SpectrumComponents.Utils.ISpectrumUnitTestResourceProviderClass, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumUnitTestResourceProvider : global::Adobe.SpectrumComponents.Utils.ISpectrumUnitTestResourceProviderClass, global::Windows.Foundation.IStringable
     {
         // Static properties.
         
-        public static global::Adobe.SpectrumComponents.Utils.SpectrumTheme CurrentTheme
-        {
-            get { return currentTheme; }
-            set { currentTheme = value; resources = null; }
-        }
+        public static partial global::Adobe.SpectrumComponents.Utils.SpectrumTheme CurrentTheme { get; set; }
+
 
         private static global::Adobe.SpectrumComponents.Utils.SpectrumTheme currentTheme;
         private static global::Windows.UI.Xaml.ResourceDictionary resources;
         
         // Static methods.
         
-        public static object GetValue(string resourceName)
-        {
-            // The theme's dictionaries are loaded apart from the application resources, once for each theme.
-            if (resources == null)
-            {
-                resources = ThemeResources.LoadThemeDictionaries(SpectrumThemeManager.ResolveTheme(currentTheme));
-            }
-            object value;
-            return resources.TryGetValue(resourceName, out value) ? value : null;
-        }
+        public static partial object GetValue(string resourceName);
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
 }
@@ -278,13 +231,13 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumBoolToVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumBoolToVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         /// <summary>
         /// The public constructor is what XAML resource creation calls, so it must stay
         /// parameterless.
         /// </summary>
-        public SpectrumBoolToVisibilityConverter() { }
+        public partial SpectrumBoolToVisibilityConverter();
         /// <summary>
         /// Convert receives the target type as a TypeName, not a System.Type, because this is the
         /// Windows Runtime IValueConverter signature.
@@ -300,9 +253,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumBoolToVisibilityInverseConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumBoolToVisibilityInverseConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumBoolToVisibilityInverseConverter() { }
+        public partial SpectrumBoolToVisibilityInverseConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumBoolToVisibilityInverseConverter2();
         /// <summary>
         /// This Convert goes through the same IValueConverter signature as
@@ -316,9 +269,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumColorToColorConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumColorToColorConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumColorToColorConverter() { }
+        public partial SpectrumColorToColorConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumColorToColorConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -328,9 +281,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumDoubleMultiplierConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumDoubleMultiplierConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumDoubleMultiplierConverter() { }
+        public partial SpectrumDoubleMultiplierConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleMultiplierConverter2();
         /// <summary>
         /// The parameter argument comes from the binding's ConverterParameter and reaches Convert
@@ -344,9 +297,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumDoubleToThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumDoubleToThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumDoubleToThicknessConverter() { }
+        public partial SpectrumDoubleToThicknessConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleToThicknessConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -356,9 +309,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumFieldlabelVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumFieldlabelVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumFieldlabelVisibilityConverter() { }
+        public partial SpectrumFieldlabelVisibilityConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFieldlabelVisibilityConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -368,9 +321,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumFocusThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumFocusThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumFocusThicknessConverter() { }
+        public partial SpectrumFocusThicknessConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFocusThicknessConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -380,9 +333,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumIntegerDecrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumIntegerDecrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumIntegerDecrementConverter() { }
+        public partial SpectrumIntegerDecrementConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumIntegerDecrementConverter2();
         /// <summary>
         /// The increment and decrement converters share the IValueConverter shape, so one can stand
@@ -396,9 +349,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumIntegerIncrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumIntegerIncrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumIntegerIncrementConverter() { }
+        public partial SpectrumIntegerIncrementConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new AddConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -408,9 +361,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumInvertConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumInvertConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumInvertConverter() { }
+        public partial SpectrumInvertConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumInvertConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -420,9 +373,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumLineHeightConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumLineHeightConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumLineHeightConverter() { }
+        public partial SpectrumLineHeightConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new global::Adobe.SpectrumComponents.Controls.SpectrumButtonLineHeightConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -432,9 +385,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumStringVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumStringVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumStringVisibilityConverter() { }
+        public partial SpectrumStringVisibilityConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new NullToVisibilityConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -444,9 +397,9 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class SpectrumTabHeaderConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
+    public sealed partial class SpectrumTabHeaderConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
-        public SpectrumTabHeaderConverter() { }
+        public partial SpectrumTabHeaderConverter();
         private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumTabHeaderConverter2();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
@@ -561,21 +514,18 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
     [global::Windows.Foundation.Metadata.ThreadingAttribute(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.VersionAttribute(0x2000000)]
     [global::Windows.Foundation.Metadata.ActivatableAttribute(0x2000000)]
-    public sealed class BindableValueHolder : global::Windows.UI.Xaml.DependencyObject, global::Adobe.SpectrumComponents.Utils.Helpers.IBindableValueHolderClass, global::Windows.Foundation.IStringable
+    public sealed partial class BindableValueHolder : global::Windows.UI.Xaml.DependencyObject, global::Adobe.SpectrumComponents.Utils.Helpers.IBindableValueHolderClass, global::Windows.Foundation.IStringable
     {
         // Constructors
-        public BindableValueHolder() { }
+        public partial BindableValueHolder();
 
         public static readonly global::Windows.UI.Xaml.DependencyProperty ValueProperty = global::Windows.UI.Xaml.DependencyProperty.Register(
             nameof(Value), typeof(object), typeof(BindableValueHolder), new global::Windows.UI.Xaml.PropertyMetadata(null));
         // Properties.
         
         [System.Runtime.CompilerServices.SpecialNameAttribute]
-        public object Value
-        {
-            get { return GetValue(ValueProperty); }
-            set { SetValue(ValueProperty, value); }
-        }
+        public partial object Value { get; set; }
+
         
         // Methods.
         
