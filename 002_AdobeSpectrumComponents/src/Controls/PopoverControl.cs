@@ -24,10 +24,12 @@ namespace Adobe.SpectrumComponents.Controls
         private Point popupOffset;
         private Popup rootPopup;
         private Grid shadowHost;
+        #region Construction
         public SpectrumPopover()
         {
-            DefaultStyleKey = typeof(SpectrumPopover);
+            this.DefaultStyleKey = typeof(SpectrumPopover);
         }
+        #endregion
         void ISpectrumPopover.OnPopoverPropertiesChanged(string property)
         {
             if (rootPopup == null)
@@ -84,8 +86,19 @@ namespace Adobe.SpectrumComponents.Controls
             };
             SpectrumUIHelper.DrawShadow(shadowHost, shadowProperties);
         }
-        public event EventHandler<RoutedEventArgs> Closed;
+        #region Events
+
+        #region OpenedEventHandler
         public event EventHandler<RoutedEventArgs> Opened;
+        #endregion
+
+        #region ClosedEventHandler
+        public event EventHandler<RoutedEventArgs> Closed;
+        #endregion
+        #endregion Events
+
+        #region Methods
+
         /// <summary>
         /// Tries the preferred vertical side first, then the opposite one, and returns Default when
         /// neither fits.
@@ -225,7 +238,11 @@ namespace Adobe.SpectrumComponents.Controls
 
             return false;
         }
+
+        #region public void PositionPopup()
+
         /// <summary>
+        /// custom position popup function for mutliple placements and its occlusion checks
         /// Opens or closes the popup from IsOpen, then places it: at the raw offsets when there is
         /// no target, or beside the target when there is one.
         /// </summary>
@@ -307,5 +324,8 @@ namespace Adobe.SpectrumComponents.Controls
                 }
             }
         }
+        #endregion public void PositionPopup()
+
+        #endregion Methods
     }
 }

@@ -12,10 +12,34 @@ namespace Adobe.SpectrumComponents.Controls {
     public sealed partial class SpectrumPopoverProperties : DependencyObject, ISpectrumPopoverPropertiesClass
     {
         /// <summary>
+        /// Set while an Internal setter writes, so that write does not notify the popover.
+        /// </summary>
+        private static bool isInternalSet;
+
+        /// <summary>
+        /// Public setters notify an ISpectrumPopover target by property-field name after the value
+        /// is stored, so the popover reads the new value. XAML and bindings notify it too: the
+        /// change callback runs only when the value actually changes.
+        /// </summary>
+        private static PropertyChangedCallback Notify(string property)
+        {
+            return (d, e) =>
+            {
+                if (!isInternalSet && d is ISpectrumPopover popover) popover.OnPopoverPropertiesChanged(property);
+            };
+        }
+
+        #region VerticalOffset
+
+        /// <summary>
         /// The Internal setters write the value without notifying the popover. Use them from inside
         /// the popover to avoid re-entrant change callbacks.
         /// </summary>
-        internal static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.RegisterAttached("VerticalOffset", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0, Notify(nameof(VerticalOffsetProperty))));
+        internal static readonly DependencyProperty VerticalOffsetProperty
+            = DependencyProperty.RegisterAttached("VerticalOffset",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(0.0, Notify(nameof(VerticalOffsetProperty))));
 
         public static double GetVerticalOffset(DependencyObject obj)
         {
@@ -29,30 +53,20 @@ namespace Adobe.SpectrumComponents.Controls {
             isInternalSet = false;
         }
 
-        /// <summary>
-        /// Set while an Internal setter writes, so that write does not notify the popover.
-        /// </summary>
-        private static bool isInternalSet;
-
-        /// <summary>
-        /// Public setters, XAML and bindings notify an ISpectrumPopover target by property-field
-        /// name after the value is stored, so the popover reads the new value. The change callback
-        /// runs only when the value actually changes.
-        /// </summary>
-        private static PropertyChangedCallback Notify(string property)
-        {
-            return (d, e) =>
-            {
-                if (!isInternalSet && d is ISpectrumPopover popover) popover.OnPopoverPropertiesChanged(property);
-            };
-        }
-
         public static void SetVerticalOffset(DependencyObject obj, double value)
         {
             obj.SetValue(VerticalOffsetProperty, value);
         }
 
-        internal static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.RegisterAttached("HorizontalOffset", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0, Notify(nameof(HorizontalOffsetProperty))));
+        #endregion VerticalOffset
+
+        #region HorizontalOffset
+
+        internal static readonly DependencyProperty HorizontalOffsetProperty
+            = DependencyProperty.RegisterAttached("HorizontalOffset",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(0.0, Notify(nameof(HorizontalOffsetProperty))));
 
         public static double GetHorizontalOffset(DependencyObject obj)
         {
@@ -71,10 +85,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(HorizontalOffsetProperty, value);
         }
 
+        #endregion HorizontalOffset
+
+        #region IsLightDismissEnabled
+
         /// <summary>
         /// Light dismiss is on unless turned off.
         /// </summary>
-        internal static readonly DependencyProperty IsLightDismissEnabledProperty = DependencyProperty.RegisterAttached("IsLightDismissEnabled", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(true, Notify(nameof(IsLightDismissEnabledProperty))));
+        internal static readonly DependencyProperty IsLightDismissEnabledProperty
+            = DependencyProperty.RegisterAttached("IsLightDismissEnabled",
+                typeof(bool),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(true, Notify(nameof(IsLightDismissEnabledProperty))));
 
         public static bool GetIsLightDismissEnabled(DependencyObject obj)
         {
@@ -86,10 +108,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(IsLightDismissEnabledProperty, value);
         }
 
+        #endregion IsLightDismissEnabled
+
+        #region PlacementTarget
+
         /// <summary>
         /// This is the element the popover is placed against, and it is null until set.
         /// </summary>
-        internal static readonly DependencyProperty PlacementTargetProperty = DependencyProperty.RegisterAttached("PlacementTarget", typeof(FrameworkElement), typeof(SpectrumPopoverProperties), new PropertyMetadata(null, Notify(nameof(PlacementTargetProperty))));
+        internal static readonly DependencyProperty PlacementTargetProperty
+            = DependencyProperty.RegisterAttached("PlacementTarget",
+                typeof(FrameworkElement),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(null, Notify(nameof(PlacementTargetProperty))));
 
         public static FrameworkElement GetPlacementTarget(DependencyObject obj)
         {
@@ -101,10 +131,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(PlacementTargetProperty, value);
         }
 
+        #endregion PlacementTarget
+
+        #region IsOpen
+
         /// <summary>
         /// The popover starts closed.
         /// </summary>
-        internal static readonly DependencyProperty IsOpenProperty = DependencyProperty.RegisterAttached("IsOpen", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(false, Notify(nameof(IsOpenProperty))));
+        internal static readonly DependencyProperty IsOpenProperty
+            = DependencyProperty.RegisterAttached("IsOpen",
+                typeof(bool),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(false, Notify(nameof(IsOpenProperty))));
 
         public static bool GetIsOpen(DependencyObject obj)
         {
@@ -118,7 +156,15 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(IsOpenProperty, value);
         }
 
-        internal static readonly DependencyProperty PlacementModeProperty = DependencyProperty.RegisterAttached("PlacementMode", typeof(SpectrumPlacementMode), typeof(SpectrumPopoverProperties), new PropertyMetadata(SpectrumPlacementMode.Bottom, Notify(nameof(PlacementModeProperty))));
+        #endregion IsOpen
+
+        #region PlacementMode
+
+        internal static readonly DependencyProperty PlacementModeProperty
+            = DependencyProperty.RegisterAttached("PlacementMode",
+                typeof(SpectrumPlacementMode),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(SpectrumPlacementMode.Bottom, Notify(nameof(PlacementModeProperty))));
 
         public static SpectrumPlacementMode GetPlacementMode(DependencyObject obj)
         {
@@ -130,10 +176,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(PlacementModeProperty, value);
         }
 
+        #endregion PlacementMode
+
+        #region Height
+
         /// <summary>
         /// NaN means no explicit height, so the popover sizes to its content.
         /// </summary>
-        internal static readonly DependencyProperty HeightProperty = DependencyProperty.RegisterAttached("Height", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.NaN));
+        internal static readonly DependencyProperty HeightProperty
+            = DependencyProperty.RegisterAttached("Height",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(double.NaN));
 
         /// <summary>
         /// Throws on a null obj, because GetValue is called on it directly.
@@ -152,7 +206,15 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(HeightProperty, value);
         }
 
-        internal static readonly DependencyProperty WidthProperty = DependencyProperty.RegisterAttached("Width", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.NaN));
+        #endregion Height
+
+        #region Width
+
+        internal static readonly DependencyProperty WidthProperty
+            = DependencyProperty.RegisterAttached("Width",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(double.NaN));
 
         public static double GetWidth(DependencyObject obj)
         {
@@ -164,10 +226,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(WidthProperty, value);
         }
 
+        #endregion Width
+
+        #region MinHeight
+
         /// <summary>
         /// 0 means no lower bound. A set Height below this value is raised to it.
         /// </summary>
-        internal static readonly DependencyProperty MinHeightProperty = DependencyProperty.RegisterAttached("MinHeight", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(0.0));
+        internal static readonly DependencyProperty MinHeightProperty
+            = DependencyProperty.RegisterAttached("MinHeight",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(0.0));
 
         public static double GetMinHeight(DependencyObject obj)
         {
@@ -179,11 +249,22 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(MinHeightProperty, value);
         }
 
+        #endregion MinHeight
+
+        #region MaxHeight
+
         /// <summary>
         /// The default of positive infinity means no height cap. The default minimum height of 0
         /// sets no lower bound.
+        /// PositiveInfinity means no limit. A MaxHeight taller than the window becomes the window
+        /// height minus 50, so 10000 on an 800-high window gives 750.
+        /// That clamp applies to an explicit Height (see SpectrumPopover.CalculateHeight).
         /// </summary>
-        internal static readonly DependencyProperty MaxHeightProperty = DependencyProperty.RegisterAttached("MaxHeight", typeof(double), typeof(SpectrumPopoverProperties), new PropertyMetadata(double.PositiveInfinity));
+        internal static readonly DependencyProperty MaxHeightProperty
+            = DependencyProperty.RegisterAttached("MaxHeight",
+                typeof(double),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(double.PositiveInfinity));
 
         public static double GetMaxHeight(DependencyObject obj)
         {
@@ -195,10 +276,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(MaxHeightProperty, value);
         }
 
+        #endregion MaxHeight
+
+        #region ShadowVisibility
+
         /// <summary>
         /// Visibility defaults to Visible, its zero value, so the shadow shows unless it is set.
         /// </summary>
-        internal static readonly DependencyProperty ShadowVisibilityProperty = DependencyProperty.RegisterAttached("ShadowVisibility", typeof(Visibility), typeof(SpectrumPopoverProperties), new PropertyMetadata(Visibility.Visible));
+        internal static readonly DependencyProperty ShadowVisibilityProperty
+            = DependencyProperty.RegisterAttached("ShadowVisibility",
+                typeof(Visibility),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(Visibility.Visible));
 
         public static Visibility GetShadowVisibility(DependencyObject obj)
         {
@@ -210,10 +299,18 @@ namespace Adobe.SpectrumComponents.Controls {
             obj.SetValue(ShadowVisibilityProperty, value);
         }
 
+        #endregion ShadowVisibility
+
+        #region IsDynamicPlacementEnabled
+
         /// <summary>
         /// Dynamic placement and light dismiss both default to true.
         /// </summary>
-        internal static readonly DependencyProperty IsDynamicPlacementEnabledProperty = DependencyProperty.RegisterAttached("IsDynamicPlacementEnabled", typeof(bool), typeof(SpectrumPopoverProperties), new PropertyMetadata(true));
+        internal static readonly DependencyProperty IsDynamicPlacementEnabledProperty
+            = DependencyProperty.RegisterAttached("IsDynamicPlacementEnabled",
+                typeof(bool),
+                typeof(SpectrumPopoverProperties),
+                new PropertyMetadata(true));
 
         public static bool GetIsDynamicPlacementEnabled(DependencyObject obj)
         {
@@ -224,6 +321,8 @@ namespace Adobe.SpectrumComponents.Controls {
         {
             obj.SetValue(IsDynamicPlacementEnabledProperty, value);
         }
+
+        #endregion IsDynamicPlacementEnabled
 
         /// <summary>
         /// Copies every popover property but IsOpen, for a control that hands its own values to the
