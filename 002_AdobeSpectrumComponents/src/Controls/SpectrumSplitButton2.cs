@@ -13,11 +13,9 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed partial class SpectrumSplitButton : ListView, Interfaces.ISpectrumPopover, ISpectrumSplitButtonClass
     {
-        internal static readonly DependencyProperty VariantProperty;
         internal static readonly DependencyProperty LeftButtonStyleProperty;
         internal static readonly DependencyProperty RightButtonStyleProperty;
         internal static readonly DependencyProperty ButtonMarginProperty;
-        internal static readonly DependencyProperty RightButtonWidthProperty;
         internal static readonly DependencyProperty RightButtonIconMarginProperty;
         private SpectrumPopover popup;
         private SpectrumButton leftButton;
@@ -73,23 +71,11 @@ namespace Adobe.SpectrumComponents.Controls
 
         static SpectrumSplitButton()
         {
-            // Primary is the default variant; the constructor applies its style.
-            VariantProperty = DependencyProperty.Register("Variant", typeof(SpectrumSplitButtonVariant), typeof(SpectrumSplitButton), new PropertyMetadata(SpectrumSplitButtonVariant.Primary, OnVariantPropertyChanged));
             LeftButtonStyleProperty = DependencyProperty.Register("LeftButtonStyle", typeof(Style), typeof(SpectrumSplitButton), null);
             RightButtonStyleProperty = DependencyProperty.Register("RightButtonStyle", typeof(Style), typeof(SpectrumSplitButton), null);
             ButtonMarginProperty = DependencyProperty.Register("ButtonMargin", typeof(Thickness), typeof(SpectrumSplitButton), null);
-            RightButtonWidthProperty = DependencyProperty.Register("RightButtonWidth", typeof(int), typeof(SpectrumSplitButton), null);
             RightButtonIconMarginProperty = DependencyProperty.Register("RightButtonIconMargin", typeof(Thickness), typeof(SpectrumSplitButton), null);
         }
-
-        public event EventHandler<RoutedEventArgs> Closed;
-
-        public event EventHandler<RoutedEventArgs> Opened;
-
-        /// <summary>
-        /// Raised when the SpectrumSplitButton left half is clicked.
-        /// </summary>
-        public event EventHandler<RoutedEventArgs> Clicked;
 
         private static void OnVariantPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -248,10 +234,6 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        public Style LeftButtonStyle { get => (Style)GetValue(LeftButtonStyleProperty); private set => SetValue(LeftButtonStyleProperty, value); }
-        public Style RightButtonStyle { get => (Style)GetValue(RightButtonStyleProperty); private set => SetValue(RightButtonStyleProperty, value); }
-        public SpectrumSplitButtonVariant Variant { get => (SpectrumSplitButtonVariant)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
-        public int RightButtonWidth { get => (int)GetValue(RightButtonWidthProperty); set => SetValue(RightButtonWidthProperty, value); }
         public Thickness ButtonMargin { get => (Thickness)GetValue(ButtonMarginProperty); set => SetValue(ButtonMarginProperty, value); }
         public Thickness RightButtonIconMargin { get => (Thickness)GetValue(RightButtonIconMarginProperty); set => SetValue(RightButtonIconMarginProperty, value); }
     }
