@@ -101,6 +101,9 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(TextValueProperty, value); }
         }
 
+        /// <summary>
+        /// State defaults to Default, the first member of SpectrumComboBoxState.
+        /// </summary>
         public SpectrumComboBoxState State
         {
             get { return (SpectrumComboBoxState)GetValue(StateProperty); }
@@ -125,6 +128,9 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(IsQuietProperty, value); }
         }
 
+        /// <summary>
+        /// This method selects all the text within the combo box.
+        /// </summary>
         public void SelectAll()
         {
             if (textField != null)
@@ -133,6 +139,11 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        /// <summary>
+        /// This method selects a range of text within the combo box as defined by the <paramref name="start"/> and <paramref name="length"/> parameters.
+        /// </summary>
+        /// <param name="start">The position to begin selecting text.</param>
+        /// <param name="length">The number of characters to be selected.</param>
         public void Select(int start, int length)
         {
             if (textField != null)

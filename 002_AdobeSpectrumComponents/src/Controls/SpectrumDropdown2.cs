@@ -55,16 +55,25 @@ namespace Adobe.SpectrumComponents.Controls
         #endregion //DependencyProperty
 
         #region Properties
+        /// <summary>
+        /// Gets or sets a value indicating whether IsErrorState is enabled.
+        /// </summary>
         public Boolean IsErrorState
         {
             get { return (Boolean)GetValue(IsErrorStateProperty); }
             set { SetValue(IsErrorStateProperty, value); }
         }
+        /// <summary>
+        /// Gets or sets LabelPosition.
+        /// </summary>
         public SpectrumLabelPosition LabelPosition
         {
             get { return (SpectrumLabelPosition)GetValue(LabelPositionProperty); }
             set { SetValue(LabelPositionProperty, value); }
         }
+        /// <summary>
+        /// Gets or sets a value indicating whether IsQuiet is enabled.
+        /// </summary>
         public Boolean IsQuiet
         {
             get { return (Boolean)GetValue(IsQuietProperty); }

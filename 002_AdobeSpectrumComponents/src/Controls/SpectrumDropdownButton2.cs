@@ -23,6 +23,9 @@ namespace Adobe.SpectrumComponents.Controls
 
 		#region Public Methods
 
+		/// <summary>
+		/// Placeholder visibility is switched by explicit calls, not by PlaceholderText changes.
+		/// </summary>
 		public void ShowPlaceHolderText()
 		{
 			if (content != null && placeHolderContent != null)
@@ -159,13 +162,24 @@ namespace Adobe.SpectrumComponents.Controls
 		#endregion
 
 		#region ISpectrumDropdownButtonClass implementation
+		/// <summary>
+		/// Gets or sets a value indicating whether the button is in the error state.
+		/// </summary>
 		public bool IsErrorState { get => (bool)GetValue(IsErrorStateProperty); set => SetValue(IsErrorStateProperty, value); }
 
+		/// <summary>
+		/// Gets or sets the string that is displayed as a placeholder when no item is selected.
+		/// </summary>
 		public string PlaceholderText
 		{
+			// Setting the text only stores it. Showing or hiding it goes through
+			// ShowPlaceHolderText and HidePlaceHolderText.
 			get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value);
 		}
 
+		/// <summary>
+		/// Gets or sets a value indicating whether the button uses the quiet style.
+		/// </summary>
 		public bool IsQuiet
 		{ 
 			get => (bool)GetValue(IsQuietProperty); 
