@@ -21,13 +21,33 @@ namespace Adobe.SpectrumComponents.Controls
 
         #region DependencyProperties
 
+        #region Source
+
+        /// <summary>
+        /// Dependency Property for Source
+        /// </summary>
+        private static readonly DependencyProperty SourceProperty
+            = DependencyProperty.Register("Source",
+                typeof(Uri),
+                typeof(SpectrumSelectorComboBoxItem),
+                new PropertyMetadata(default(Uri)));
+
+        /// <summary>
+        /// Gets or sets the Uri to the Icon associated with the Spectrum Selector Combobox Item.
+        /// </summary>
         public Uri Source
         {
+            // Defaults to null, meaning the item has no icon.
             get => (Uri)GetValue(SourceProperty);
             set => SetValue(SourceProperty, value);
         }
 
+        #endregion Source
+
+        #region IsDivider
+
         /// <summary>
+        /// Gets or sets whether the SpectrumSelector will have a divider at its bottom.
         /// Plain field, not a dependency property, so it cannot be bound. Setting it swaps the
         /// whole Style between the separator and normal item styles.
         /// </summary>
@@ -43,11 +63,10 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        #endregion IsDivider
+
         #endregion DependencyProperties
 
-        private static readonly DependencyProperty SourceProperty =
-            DependencyProperty.Register(nameof(Source), typeof(Uri), typeof(SpectrumSelectorComboBoxItem), new PropertyMetadata(null));
-        
         private void OnThemeChanged(object sender, RoutedEventArgs e)
         {
             // The style that IsDivider chooses is applied again, so a divider keeps its style.

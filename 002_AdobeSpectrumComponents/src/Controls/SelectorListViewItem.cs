@@ -21,12 +21,6 @@ namespace Adobe.SpectrumComponents.Controls
         private bool isDivider = false;
 
         /// <summary>
-        /// Dependency Property for source.
-        /// </summary>
-        private static readonly DependencyProperty SourceProperty =
-        DependencyProperty.Register("Source", typeof(System.Uri), typeof(SpectrumSelectorListViewItem), new PropertyMetadata(null));
-
-        /// <summary>
         /// Initializes a new instance of the <see cref="T:SpectrumSelectorListViewItem" /> class.
         /// </summary>
         public SpectrumSelectorListViewItem()
@@ -122,17 +116,39 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        #region Dependency Properties
+
+        #region Source
+
+        /// <summary>
+        /// Dependency Property for source.
+        /// </summary>
+        private static readonly DependencyProperty SourceProperty
+            = DependencyProperty.Register("Source",
+                typeof(Uri),
+                typeof(SpectrumSelectorListViewItem),
+                new PropertyMetadata(default(Uri)));
+
         /// <summary>
         /// Gets or sets the source dependency property.
+        /// Gets or sets the Uri to the Icon associated with the Spectrum Selector ListView Item.
         /// </summary>
         public System.Uri Source
         {
+            // Defaults to null, meaning the item has no icon.
             get { return (System.Uri)this.GetValue(SourceProperty); }
             set { this.SetValue(SourceProperty, value); }
         }
 
+        #endregion Source
+
+        #endregion Dependency Properties
+
+        #region IsDivider
+
         /// <summary>
         /// Gets or sets the divider dependency property.
+        /// Gets or sets whether the SpectrumSelector will have a divider at its bottom.
         /// </summary>
         public bool IsDivider
         {
@@ -156,5 +172,7 @@ namespace Adobe.SpectrumComponents.Controls
                 }
             }
         }
+
+        #endregion IsDivider
     }
 }
