@@ -12,6 +12,9 @@ namespace Adobe.SpectrumComponents.Controls
 
 	public sealed partial class SpectrumFlyoutPresenter : FlyoutPresenter, ISpectrumFlyoutPresenterClass
 	{
+		/// <summary>
+		/// Presenter type for Spectrum-styled flyouts.
+		/// </summary>
 		public SpectrumFlyoutPresenter()
 		{
 			this.DefaultStyleKey = typeof(SpectrumFlyoutPresenter);

@@ -12,10 +12,17 @@ namespace Adobe.SpectrumComponents.Controls
     [ComVisible(true)]
     public sealed partial class SpectrumPopoverMenu : ListView, ISpectrumPopover
     {
+        #region Constructors
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
         public SpectrumPopoverMenu()
         {
             this.DefaultStyleKey = typeof(SpectrumPopoverMenu);
             SelectionChanged += OnSpectrumPopoverMenuSelectionChanged;
         }
+
+        #endregion Constructors
     }
 }

@@ -17,11 +17,21 @@ namespace Adobe.SpectrumComponents.Controls
         private SpectrumPopover popup;
         private ScrollViewer scrollViewer;
 
+        #region Events
+
+        #region OpenedEventHandler
+
         /// <summary>
         /// Raised by this menu itself; it is a separate event from Popup.Opened.
         /// </summary>
         public event EventHandler<RoutedEventArgs> Opened;
+        #endregion
+
+        #region ClosedEventHandler
+
         public event EventHandler<RoutedEventArgs> Closed;
+        #endregion
+        #endregion Events
 
         /// <summary>
         /// Event that listens to the SpectrumPopoverMenu selection change.

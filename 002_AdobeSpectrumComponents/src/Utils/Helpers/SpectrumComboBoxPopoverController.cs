@@ -286,7 +286,8 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
                         break;
                     case InternalPlacementMode.Left:
                         // The vertical offset is used for horizontal spacing here as well, so both
-                        // sides use the same gap. The popup's own width moves it left of the field.
+                        // sides use the same gap.
+                        // The popup's own width moves it left of the field.
                         double horizontalOffset = popupOffset.Y + popupBorder.ActualWidth;
                         Canvas.SetLeft(popupBorder, -horizontalOffset);
                         Canvas.SetTop(popupBorder, 0);
