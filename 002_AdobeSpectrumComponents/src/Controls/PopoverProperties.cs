@@ -18,8 +18,9 @@ namespace Adobe.SpectrumComponents.Controls {
 
         /// <summary>
         /// Public setters notify an ISpectrumPopover target by property-field name after the value
-        /// is stored, so the popover reads the new value. XAML and bindings notify it too: the
-        /// change callback runs only when the value actually changes.
+        /// is stored, so the popover reads the new value.
+        /// XAML and bindings notify it too: the change callback runs only when the value actually
+        /// changes.
         /// </summary>
         private static PropertyChangedCallback Notify(string property)
         {

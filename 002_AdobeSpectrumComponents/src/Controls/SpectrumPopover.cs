@@ -29,8 +29,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         protected override void OnApplyTemplate()
         {
-            // The base template must be applied first so that the parts come from the newly
-            // applied template.
+            // The base template must be applied first so that the parts come from the
+            // newly applied template.
             base.OnApplyTemplate();
             rootPopup = GetTemplateChild(PartRootPopup) as Popup;
             shadowHost = GetTemplateChild(PartShadowRectangle) as Grid;

@@ -22,12 +22,12 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Type property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register("Type", typeof(SpectrumToolTipType), typeof(SpectrumTooltip), new PropertyMetadata(SpectrumToolTipType.Neutral));
+        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register(nameof(Type), typeof(SpectrumToolTipType), typeof(SpectrumTooltip), new PropertyMetadata(default(SpectrumToolTipType)));
 
         /// <summary>
         /// Text property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(SpectrumTooltip), new PropertyMetadata(string.Empty));
+        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(SpectrumTooltip), new PropertyMetadata(string.Empty));
 
         /// <summary>
         /// Width property getter setter
@@ -42,7 +42,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// IsIconShown property getter setter
         /// </summary>
-        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register("IsIconShown", typeof(bool), typeof(SpectrumTooltip), new PropertyMetadata(false));
+        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register(nameof(IsIconShown), typeof(bool), typeof(SpectrumTooltip), new PropertyMetadata(false));
 
         /// <summary>
         /// The spectrumToolTipPresenter
