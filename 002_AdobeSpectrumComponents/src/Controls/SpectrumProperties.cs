@@ -115,6 +115,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
+        /// Every brush property below follows the same registration pattern: the name string, the
+        /// property type and the owner must stay in step with the accessors.
         /// </summary>
         internal static readonly DependencyProperty BorderFocusProperty
             = DependencyProperty.RegisterAttached("BorderFocus",
@@ -192,6 +194,10 @@ namespace Adobe.SpectrumComponents.Controls
                 typeof(SpectrumProperties),
                 new PropertyMetadata(default(Style)));
 
+        /// <summary>
+        /// The value comes back exactly as stored, and nothing in this accessor applies it to the
+        /// element.
+        /// </summary>
         public static Style GetErrorStyle(DependencyObject obj)
         {
             return (Style)obj.GetValue(ErrorStyleProperty);
@@ -347,6 +353,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
+        /// Consumers must tolerate a missing brush.
         /// </summary>
         internal static readonly DependencyProperty IconForegroundProperty
             = DependencyProperty.RegisterAttached("IconForeground",
@@ -354,11 +361,19 @@ namespace Adobe.SpectrumComponents.Controls
                 typeof(SpectrumProperties),
                 new PropertyMetadata(default(SolidColorBrush)));
 
+        /// <summary>
+        /// The cast is to SolidColorBrush, not Brush, so only a solid colour brush can be stored
+        /// and read back through these accessors.
+        /// </summary>
         public static SolidColorBrush GetIconForeground(DependencyObject obj)
         {
             return (SolidColorBrush)obj.GetValue(IconForegroundProperty);
         }
 
+        /// <summary>
+        /// Setting a local value here overrides styled or inherited values for this element only.
+        /// Passing null clears the brush to no colour rather than restoring a default.
+        /// </summary>
         public static void SetIconForeground(DependencyObject obj, SolidColorBrush value)
         {
             obj.SetValue(IconForegroundProperty, value);
@@ -423,6 +438,10 @@ namespace Adobe.SpectrumComponents.Controls
                 typeof(SpectrumProperties),
                 new PropertyMetadata(default(Style)));
 
+        /// <summary>
+        /// Returns the Style as stored. The same Style instance can be shared by every element that
+        /// has it set.
+        /// </summary>
         public static Style GetQuietStyle(DependencyObject obj)
         {
             return (Style)obj.GetValue(QuietStyleProperty);
@@ -485,6 +504,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Defaults to null when unset, like all the brushes in this class.
+        /// The selected-state brushes are separate from the hover, focus and pressed brushes. A
+        /// selected control therefore needs its own values for each state it shows.
         /// </summary>
         internal static readonly DependencyProperty SelectedBorderProperty
             = DependencyProperty.RegisterAttached("SelectedBorder",

@@ -20,18 +20,6 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplateVisualState(GroupName = "FocusedStates", Name = "Unfocused")]
     public sealed partial class SpectrumTags : Button, ISpectrumTagsClass
     {
-        internal static readonly DependencyProperty SourceProperty =
-            DependencyProperty.Register("Source", typeof(ImageSource), typeof(SpectrumTags),
-            new PropertyMetadata(null));
-
-        internal static readonly DependencyProperty IsErrorProperty =
-            DependencyProperty.Register("IsError", typeof(bool), typeof(SpectrumTags),
-                new PropertyMetadata(false, (d, e) => ((SpectrumTags)d).UpdateErrorStyle()));
-
-        internal static readonly DependencyProperty IsDeletableProperty =
-            DependencyProperty.Register("IsDeletable", typeof(bool), typeof(SpectrumTags),
-                  new PropertyMetadata(false, (d, e) => ((SpectrumTags)d).UpdateStyle()));
-
         /// <summary>
         /// Captured once on Loaded and used as the baseline that the focus resize adds to and that
         /// unfocus restores.
@@ -41,8 +29,6 @@ namespace Adobe.SpectrumComponents.Controls
         private Thickness focusBorderSize;
         private bool IsKeyBoardFocused { get; set; }
         private bool IsMouseFocused { get; set; }
-
-        public event EventHandler<RoutedEventArgs> TagDeleted;
 
         public SpectrumTags()
         {
@@ -214,9 +200,11 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets and sets the "Source" dependency property.
+        /// Gets or sets the Image Source to use.
         /// </summary>
         public ImageSource Source
         {
+            // Defaults to null.
             get
             {
                 return (ImageSource)GetValue(SpectrumTags.SourceProperty);
@@ -229,6 +217,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets and sets the "IsError" dependency property.
+        /// Gets or sets whetehr the Spectrum Tag should indicate that there is an error occured.
         /// </summary>
         public bool IsError
         {
@@ -254,9 +243,12 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets and sets the "IsDeletable" dependency property.
+        /// Gets or sets a value indicating whether the delete button is to be shown
+        /// on the tag or not.
         /// </summary>
         public bool IsDeletable
         {
+            // Defaults to false, so the delete button is hidden.
             get
             {
                 return (bool)GetValue(SpectrumTags.IsDeletableProperty);
