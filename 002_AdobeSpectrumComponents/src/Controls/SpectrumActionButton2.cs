@@ -64,6 +64,7 @@ namespace Adobe.SpectrumComponents.Controls
         #region SpectrumActionButton
         /// <summary>
         /// Returns the button icon source of the SpectrumActionButton.
+        /// Gets or sets the Uri to the icon source.
         /// </summary>
         public Uri Source
         {
@@ -79,6 +80,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Returns if the SpectrumActionButton is in Quite state.
+        /// Gets or sets whether the button has a quiet style.
         /// </summary>
         public bool IsQuiet
         {
@@ -99,6 +101,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Returns the SpectrumActionButton variant.
+        /// Gets or sets the button variant.
         /// </summary>
         public SpectrumActionButtonVariant Variant
         {
@@ -120,6 +123,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Returns if the SpectrumActionButton should show Hold icon.
+        /// Gets or sets whether the hold icon graphic is visible.
         /// </summary>
         public bool IsHoldIconVisible
         {

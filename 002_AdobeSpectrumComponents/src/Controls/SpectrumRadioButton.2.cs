@@ -15,8 +15,12 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Only the pointer and focus overrides set these two flags, and neither flag raises a
         /// change notification.
+        /// Gets whether the Spectrum RadioButton is currently focused by keyboard
         /// </summary>
         public bool IsKeyBoardFocused { get; private set; }
+        /// <summary>
+        /// Gets whether the Spectrum RadioButton is currently pressed by a pointer
+        /// </summary>
         public bool IsPointerPressed { get; private set; }
         #endregion
 

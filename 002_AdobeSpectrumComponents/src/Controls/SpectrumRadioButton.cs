@@ -10,5 +10,35 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed partial class SpectrumRadioButton : RadioButton
     {
+        #region Dependency Properties
+
+        #region IsQuiet
+
+        // Using a DependencyProperty as the backing store for IsQuiet.  This enables animation, styling, binding, etc...
+        /// <summary>
+        /// Dependency Property for IsQuiet
+        /// </summary>
+        private static readonly DependencyProperty IsQuietProperty
+            = DependencyProperty.Register("IsQuiet",
+                typeof(bool),
+                typeof(SpectrumRadioButton),
+                new PropertyMetadata(false, (d, e) =>
+                {
+                    (d as SpectrumRadioButton).UpdateColorsForCurrentState();
+                }));
+
+        /// <summary>
+        /// Gets or sets whether the Spectrum RadioButton will have a transparent or quiet background
+        /// which resembles the view on desktop web view.
+        /// </summary>
+        public bool IsQuiet
+        {
+            get => (bool)GetValue(IsQuietProperty);
+            set => SetValue(IsQuietProperty, value);
+        }
+
+        #endregion IsQuiet
+
+        #endregion Dependency Properties
     }
 }

@@ -11,18 +11,6 @@ namespace Adobe.SpectrumComponents.Controls
 {
     public sealed partial class SpectrumRadioButton : RadioButton, ISpectrumRadioButtonClass
     {
-        public bool IsQuiet
-        {
-            get => (bool)GetValue(IsQuietProperty);
-            set => SetValue(IsQuietProperty, value);
-        }
-
-        // Using a DependencyProperty as the backing store for IsQuiet.  This enables animation, styling, binding, etc...
-        private static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumRadioButton), new PropertyMetadata(false, (d, e) =>
-            {
-                (d as SpectrumRadioButton).UpdateColorsForCurrentState();
-            }));
         /// <summary>
         /// Theme and scale events hold this instance through a static subscription, and it is never
         /// removed.

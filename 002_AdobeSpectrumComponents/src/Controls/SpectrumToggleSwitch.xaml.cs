@@ -44,6 +44,7 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly DependencyProperty IsOnProperty = DependencyProperty.Register("IsOn", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateIsOn()));
         /// <summary>
         /// Off Content Property Getter/Setter
+        /// OffContent and OnContent default to empty strings, not null.
         /// </summary>
         private static readonly DependencyProperty OffContentProperty = DependencyProperty.Register("OffContent", typeof(string), typeof(SpectrumToggleSwitch), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch)d).UpdateContent()));
         /// <summary>
@@ -64,8 +65,11 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateColorsForCurrentState()));
 
+        #region Properties
+
         /// <summary>
         /// Gets or sets IsOn
+        /// Gets or sets whether the SpectrumToggleSwitch state is on or off.
         /// </summary>
         public bool IsOn
         {
@@ -93,6 +97,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets IsQuiet
+        /// Gets or sets whether the SpectrumToggleSwitch has a quiet style.
         /// </summary>
         public bool IsQuiet
         {
@@ -102,11 +107,15 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// OnSwitchToggled event
+        /// Occurs when a the value of a SpectrumToggleSwitch instance changes.
         /// </summary>
         public event EventHandler<RoutedEventArgs> Toggled;
 
+        #endregion
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SpectrumToggleSwitch"/> class.
+        /// Toggle switch with quiet style and string on/off labels.
         /// </summary>
         public SpectrumToggleSwitch()
         {
