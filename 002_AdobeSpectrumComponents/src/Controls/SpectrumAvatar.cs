@@ -15,6 +15,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// The <see cref="Windows.UI.Xaml.Media.ImageSource"/> of the avatar control.
+        /// Gets or sets an optional source property that acts as a placeholder to an image.
         /// </summary>
         public ImageSource Source
         {
@@ -27,8 +28,12 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar), new PropertyMetadata(null));
         #endregion
 
+        /// <summary>
+        /// Button subclass, so clicks and taps behave as on any button.
+        /// </summary>
         public SpectrumAvatar()
         {
+            // Selects the avatar's own template instead of Button's.
             DefaultStyleKey = typeof(SpectrumAvatar);
 
             // Static events keep a reference to this control and are never unsubscribed here, so

@@ -20,6 +20,8 @@ namespace Adobe.SpectrumComponents.Controls
                 typeof(Boolean), typeof(SpectrumCheckbox),
                 new PropertyMetadata(false, (d,e) =>
                 {
+                    // Quiet and error share one update call, so each change re-evaluates both
+                    // flags together.
                     ((d as SpectrumCheckbox))?.UpdateColors();
                 }));
 

@@ -25,6 +25,9 @@
         private RichTextBlock textBlock = null;
         private List<SpectrumLinkButton> spectrumLinkButtons;
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SpectrumLink"/> class.
+        /// </summary>
         public SpectrumLink()
         {
             this.DefaultStyleKey = typeof(SpectrumLink);
@@ -151,6 +154,9 @@
         #endregion
 
         #region ISpectrumLinkClass implementation
+        /// <summary>
+        /// Variant defaults to the first member of SpectrumLinkVariant.
+        /// </summary>
         public SpectrumLinkVariant Variant { get => (SpectrumLinkVariant)GetValue(VariantProperty); set => SetValue(VariantProperty, value); }
         #endregion
     }

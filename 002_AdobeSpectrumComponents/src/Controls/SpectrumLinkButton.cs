@@ -22,7 +22,11 @@ namespace Adobe.SpectrumComponents.Controls
         }
         #region DP
         private static readonly DependencyProperty VariantProperty =
-            DependencyProperty.Register(nameof(Variant), typeof(SpectrumLinkVariant), typeof(SpectrumLinkButton), new PropertyMetadata(SpectrumLinkVariant.Default, OnVariantChanged));
+            DependencyProperty.Register(
+                "Variant",
+                typeof(SpectrumLinkVariant),
+                typeof(SpectrumLinkButton),
+                new PropertyMetadata(SpectrumLinkVariant.Default, OnVariantChanged));
         public SpectrumLinkVariant Variant
         {
             get => (SpectrumLinkVariant)GetValue(VariantProperty);

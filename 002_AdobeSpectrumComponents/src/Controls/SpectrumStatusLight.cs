@@ -17,6 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Used to Style the color variation
+        /// Dependency Property for the StatusLight Color.
         /// </summary>
         private static readonly DependencyProperty StatusLightColorProperty =
             DependencyProperty.Register
@@ -27,6 +28,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets the Color Variation of Status Light.
+        /// Gets or sets the status light color property.
         /// </summary>
         public StatusLightVariant StatusLightColor
         {

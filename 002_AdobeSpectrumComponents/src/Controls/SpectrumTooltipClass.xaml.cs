@@ -16,6 +16,8 @@ namespace Adobe.SpectrumComponents.Controls
             this.Opened += this.OnSpectrumToolTipOpened;
         }
 
+        #region Fields
+        // dependency properties
         /// <summary>
         /// Type property getter setter
         /// </summary>
@@ -46,8 +48,13 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private SpectrumTooltipPresenter spectrumToolTipPresenter;
 
+        #endregion
+
+        #region Properties
+
         /// <summary>
         /// Gets or sets Type
+        /// Set or get the type of the ToolTip and the icon accompanying it if present
         /// </summary>
         public SpectrumToolTipType Type
         {
@@ -57,6 +64,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Text
+        /// Set or get the text block displayed in the content of the ToolTip
         /// </summary>
         public string Text
         {
@@ -66,6 +74,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Width
+        /// Gets or sets the tooltip width by the user
         /// </summary>
         public double Width
         {
@@ -75,6 +84,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Height
+        /// Gets or sets the SpectrumTooltip height by the user.
         /// </summary>
         public double Height
         {
@@ -84,12 +94,14 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets IsIconShown
+        /// Sets or gets if an icon will be displayed in the content of the ToolTip to the left of the text block
         /// </summary>
         public bool IsIconShown
         {
             get { return (bool)GetValue(IsIconShownProperty); }
             set { SetValue(IsIconShownProperty, value); }
         }
+        #endregion
 
         /// <summary>
         /// Called when [spectrum theme manager theme changed].
