@@ -15,5 +15,34 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed partial class SpectrumRule
     {
+        #region Dependency Properties
+
+        #region Variant
+
+        internal static readonly DependencyProperty VariantProperty
+            = DependencyProperty.Register("Variant",
+                typeof(SpectrumRuleVariant),
+                typeof(SpectrumRule),
+                new PropertyMetadata(SpectrumRuleVariant.Large, (d, e) =>
+                {
+                    SpectrumRule rule = d as SpectrumRule;
+
+                    // This is a static callback, so the cast assumes the property is only ever set on a
+                    // SpectrumRule.
+                    rule.OnVariantPropertyChanged(e);
+                }));
+
+        /// <summary>
+        /// Gets or sets Variant for SpectrumRule -large , medium or small
+        /// </summary>
+        public SpectrumRuleVariant Variant
+        {
+            get => (SpectrumRuleVariant)GetValue(VariantProperty);
+            set => SetValue(VariantProperty, value);
+        }
+
+        #endregion Variant
+
+        #endregion Dependency Properties
     }
 }

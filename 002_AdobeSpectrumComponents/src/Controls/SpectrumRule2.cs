@@ -11,14 +11,9 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     public sealed partial class SpectrumRule : Grid, ISpectrumRuleClass
     {
-        internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register("Variant", typeof(SpectrumRuleVariant), typeof(SpectrumRule), new PropertyMetadata(SpectrumRuleVariant.Large, (d, e) =>
-        {
-            SpectrumRule rule = d as SpectrumRule;
-
-            // This is a static callback, so the cast assumes the property is only ever set on a
-            // SpectrumRule.
-            rule.OnVariantPropertyChanged(e);
-        }));
+        /// <summary>
+        /// No DefaultStyleKey is set, so this Grid has no template of its own.
+        /// </summary>
         public SpectrumRule()
         {
             // Large is also the metadata default, so setting it raises no change; the theme values
@@ -71,12 +66,6 @@ namespace Adobe.SpectrumComponents.Controls
             // raised.
             if (e.OldValue != e.NewValue)
                 Update();
-        }
-
-        public SpectrumRuleVariant Variant
-        {
-            get => (SpectrumRuleVariant)GetValue(VariantProperty);
-            set => SetValue(VariantProperty, value);
         }
     }
 }
