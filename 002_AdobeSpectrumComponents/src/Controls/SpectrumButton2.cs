@@ -79,6 +79,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         public SpectrumButton()
         {
+            // Uses this type's default style instead of Button's.
             DefaultStyleKey = typeof(SpectrumButton);
             IsKeyBoardFocused = false;
             IsMouseFocused = false;

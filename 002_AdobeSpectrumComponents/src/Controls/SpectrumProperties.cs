@@ -431,6 +431,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Holds a Style object; no callback is registered, so setting it does not apply the style.
+        /// This holds a whole Style object, not a colour. Applying it is left to whatever reads
+        /// this property, and it reads null until set.
         /// </summary>
         internal static readonly DependencyProperty QuietStyleProperty
             = DependencyProperty.RegisterAttached("QuietStyle",

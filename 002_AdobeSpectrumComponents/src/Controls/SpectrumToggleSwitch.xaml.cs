@@ -15,6 +15,7 @@ using Windows.UI.Xaml.Media.Imaging;
 using Windows.Foundation.Metadata;
 using Windows.UI;
 using Windows.Storage;
+using Microsoft.Graphics.Canvas;
 using Windows.System;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -38,6 +39,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// The unfocused state
         /// </summary>
         private const string UnfocusedState = "Unfocused";
+        // dependency properties
         /// <summary>
         /// Is On Property Getter/Setter
         /// </summary>
@@ -98,6 +100,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Gets or sets IsQuiet
         /// Gets or sets whether the SpectrumToggleSwitch has a quiet style.
+        /// Gets or sets if the component has a grey background
         /// </summary>
         public bool IsQuiet
         {

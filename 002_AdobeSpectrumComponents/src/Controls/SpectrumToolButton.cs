@@ -293,6 +293,7 @@ namespace Adobe.SpectrumComponents.Controls
             IsMouseFocused = false;
             IsKeyBoardFocused = false;
         }
+        #region Event handlers
         private void OnPointerCanceled(object sender, PointerRoutedEventArgs e)
         {
             // Completing the gesture stops the recognizer from waiting for an up event that a
@@ -345,6 +346,8 @@ namespace Adobe.SpectrumComponents.Controls
                 longPressedInvoked = true;
             }
         }
+
+        #endregion
 
         /// <summary>
         /// Toggles the tool when clicked manually.
@@ -462,6 +465,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets a value indicating whether the Tool button is maintaining effect always.
+        /// Gets or sets whether or not this instance is using the system toggle (true) or if the developer
+        /// has registered on this instance's <see cref="ThresholdClick"/> and <see cref="ToolClick"/> events.
         /// </summary>
         public bool UseSystemToggle
         {
@@ -471,6 +476,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets a value indicating whether the Hold action is relevant to the Tool button.
+        /// Gets or sets whether the hold icon graphic is visible.
         /// </summary>
         public bool IsHoldIconVisible
         {
