@@ -15,6 +15,7 @@ using Windows.UI.Xaml.Media.Imaging;
 using Windows.Foundation.Metadata;
 using Windows.UI;
 using Windows.Storage;
+using Microsoft.Graphics.Canvas;
 using Windows.System;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -38,12 +39,14 @@ namespace Adobe.SpectrumComponents.Controls
         /// The unfocused state
         /// </summary>
         private const string UnfocusedState = "Unfocused";
+        // dependency properties
         /// <summary>
         /// Is On Property Getter/Setter
         /// </summary>
         private static readonly DependencyProperty IsOnProperty = DependencyProperty.Register("IsOn", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateIsOn()));
         /// <summary>
         /// Off Content Property Getter/Setter
+        /// OffContent and OnContent default to empty strings, not null.
         /// </summary>
         private static readonly DependencyProperty OffContentProperty = DependencyProperty.Register("OffContent", typeof(string), typeof(SpectrumToggleSwitch), new PropertyMetadata(string.Empty, (d, e) => ((SpectrumToggleSwitch)d).UpdateContent()));
         /// <summary>
@@ -64,8 +67,11 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumToggleSwitch), new PropertyMetadata(false, (d, e) => ((SpectrumToggleSwitch)d).UpdateColorsForCurrentState()));
 
+        #region Properties
+
         /// <summary>
         /// Gets or sets IsOn
+        /// Gets or sets whether the SpectrumToggleSwitch state is on or off.
         /// </summary>
         public bool IsOn
         {
@@ -93,6 +99,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets IsQuiet
+        /// Gets or sets whether the SpectrumToggleSwitch has a quiet style.
+        /// Gets or sets if the component has a grey background
         /// </summary>
         public bool IsQuiet
         {
@@ -102,11 +110,15 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// OnSwitchToggled event
+        /// Occurs when a the value of a SpectrumToggleSwitch instance changes.
         /// </summary>
         public event EventHandler<RoutedEventArgs> Toggled;
 
+        #endregion
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SpectrumToggleSwitch"/> class.
+        /// Toggle switch with quiet style and string on/off labels.
         /// </summary>
         public SpectrumToggleSwitch()
         {
