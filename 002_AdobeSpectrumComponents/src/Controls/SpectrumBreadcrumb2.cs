@@ -7,7 +7,10 @@ using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class SpectrumBreadcrumb2 : ContentControl
+    /// <summary>
+    /// Shows Items as a path of buttons and treats the list as a stack.
+    /// </summary>
+    public sealed partial class SpectrumBreadcrumb : ContentControl, ISpectrumBreadcrumbClass
     {
         /// <summary>
         /// Holds the path; other members assume it is never null after construction.
@@ -15,24 +18,27 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty BreadcrumbItemsProperty =
 DependencyProperty.Register("BreadcrumbItems",
 typeof(ObservableCollection<string>),
-typeof(SpectrumBreadcrumb2),
+typeof(SpectrumBreadcrumb),
 null);
 
         internal static readonly DependencyProperty ItemsProperty =
 DependencyProperty.Register("Items",
 typeof(IList<string>),
-typeof(SpectrumBreadcrumb2),
-null);
+typeof(SpectrumBreadcrumb),
+new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<string>)e.NewValue)));
 
-        public event EventHandler<SpectrumBreadcrumbEventArgs2> ItemSelected;
+        /// <summary>
+        /// Occurs when a breadcrumb button is selected by the user.
+        /// </summary>
+        public event EventHandler<SpectrumBreadcrumbEventArgs> ItemSelected;
         /// <summary>
         /// Stays -1 until an item is selected.
         /// </summary>
         private int selectedIndex = -1;
 
-        public SpectrumBreadcrumb2()
+        public SpectrumBreadcrumb()
         {
-            this.DefaultStyleKey = typeof(SpectrumBreadcrumb2);
+            this.DefaultStyleKey = typeof(SpectrumBreadcrumb);
             BreadcrumbItems = new ObservableCollection<string>();
         }
         /// <summary>
@@ -46,6 +52,10 @@ null);
             OnApplyTemplate();
         }
 
+        /// <summary>
+        /// Places string data into a path, similar to a stack
+        /// </summary>
+        /// <param name="item">the string to push onto the breadcrumb path path</param>
         public void PushItem(string item)
         {
             if (!string.IsNullOrEmpty(item)) {BreadcrumbItems.Add(item);}
@@ -53,6 +63,10 @@ null);
             OnApplyTemplate();
         }
 
+        /// <summary>
+        /// Retrieves string data from a path, similar to a stack
+        /// </summary>
+        /// <returns>the string that is popped</returns>
         public string PopItem()
         {
             // Popping an empty trail returns null and still redraws.
@@ -68,13 +82,17 @@ null);
             return item;
         }
 
+        /// <summary>
+        /// Selects the item specified by the index parameter
+        /// </summary>
+        /// <param name="index">An integer containing the index of the item to select</param>
         public void SelectIndex(int index)
         {
             // Out-of-range indices are ignored without raising ItemSelected.
             if (index >= 0 && index <= BreadcrumbItems.Count - 1)
             {
                 var item = BreadcrumbItems.ElementAt(index);
-                this.OnItemSelected(new SpectrumBreadcrumbEventArgs2(item, index));
+                this.OnItemSelected(new SpectrumBreadcrumbEventArgs(item, index));
             }
         }
 
@@ -84,7 +102,7 @@ null);
         /// </summary>
         protected override void OnApplyTemplate()
         {
-            base.ApplyTemplate();
+            base.OnApplyTemplate();
             var StackPanel = (StackPanel)GetTemplateChild("Stack");
 
             if (StackPanel == null) { return; }
@@ -136,6 +154,18 @@ null);
             }
         }
 
+        /// <summary>
+        /// Adds one button for the text; clicking it selects its place in the trail. Items and
+        /// separators alternate, so the items already in the panel give this one's index.
+        /// </summary>
+        private void SetItem(Windows.UI.Xaml.Controls.UIElementCollection collection, string text)
+        {
+            var index = collection.OfType<SpectrumBreadcrumbItem>().Count();
+            var item = new SpectrumBreadcrumbItem { Content = text };
+            item.Click += (sender, e) => SelectIndex(index);
+            collection.Add(item);
+        }
+
         private void SetSeperatorItem(Windows.UI.Xaml.Controls.UIElementCollection collection)
         {
             collection.Add(new SpectrumBreadcrumbSeparator());
@@ -147,15 +177,15 @@ null);
             item.Content = new SpectrumBreadcrumbOverflowItem();
         }
 
-        private void OnItemSelected(SpectrumBreadcrumbEventArgs2 e)
+        private void OnItemSelected(SpectrumBreadcrumbEventArgs e)
         {
             // Handlers run before the trail is trimmed and see the full path.
             ItemSelected?.Invoke(this, e);
 
-            selectedIndex = e.ItemIndex;
+            selectedIndex = e.Index;
 
             // Removes everything after the selected item; selecting index 1 of 4 removes 2 items.
-            for (var i = BreadcrumbItems.Count - e.ItemIndex - 1; i > 0; i--)
+            for (var i = BreadcrumbItems.Count - e.Index - 1; i > 0; i--)
             {
                 BreadcrumbItems.RemoveAt(BreadcrumbItems.Count - 1);
             }
@@ -169,12 +199,16 @@ null);
         }
 
         /// <summary>
+        /// Gets or sets the collection (path of strings) displayed by the breadcrumbs control.
         /// Reading returns a copy; editing it does not change the trail.
         /// </summary>
         public IList<string> Items {
             get => BreadcrumbItems.ToList();
             set => SetItems(value);
         }
+        /// <summary>
+        /// Gets the zero-based index position of the selected item in the bread crumb buttons.
+        /// </summary>
         public int SelectedIndex => selectedIndex;
     }
 }

@@ -1,6 +1,6 @@
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumBreadcrumbEventArgs : ISpectrumBreadcrumbEventArgs
+    public sealed partial class SpectrumBreadcrumbEventArgs
     {
         /// <summary>
         /// Construct a new SpectrumBreadcrumbEventArgs object.

@@ -2,14 +2,13 @@ using System.Runtime.InteropServices;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed partial class SpectrumBreadcrumbEventArgs2
+    public sealed partial class SpectrumBreadcrumbEventArgs
     {
         /// <summary>
         /// Holds the selected text and its position in the trail.
         /// </summary>
-        public SpectrumBreadcrumbEventArgs2([In] object item, [In] int index)
-        {
-            Item = item; ItemIndex = index;
-        }
+        public object Item { get; }
+
+        public int Index { get; }
     }
 }
