@@ -13,7 +13,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// A ListViewItem whose IsSelected state means open; toggling runs through pointer release on a
     /// header grid rather than ListView selection.
     /// </summary>
-    public sealed class AccordionItem : ListViewItem
+    public sealed partial class SpectrumAccordionItem : ListViewItem, ISpectrumAccordionItemClass
     {
         BitmapIcon icon;
         Grid headerGrid;
@@ -22,11 +22,11 @@ namespace Adobe.SpectrumComponents.Controls
         bool headerClicked;
 
         /// <summary>
-        ///  Creates an AccordionItem
+        ///  Creates a SpectrumAccordionItem
         /// </summary>
-        public AccordionItem() : base()
+        public SpectrumAccordionItem() : base()
         {
-            DefaultStyleKey = typeof(AccordionItem);
+            DefaultStyleKey = typeof(SpectrumAccordionItem);
 
             // Every selection change, including ones made in code, rotates the arrow to match.
             RegisterPropertyChangedCallback(IsSelectedProperty, IsSelectedChangedCallback);
@@ -57,13 +57,16 @@ namespace Adobe.SpectrumComponents.Controls
             // We only want the Change arrow to open / close the accordion item if it is pressed by the User or by keyboard navigation.
             // Clicking the Header Grid or custom header grid, and then releasing should invoke opening or closeing.
             if (!itemPressed || !headerClicked)
+            {
+                base.OnPointerReleased(e);
                 return;
+            }
 
             // Cleared only when a header was hit; a press released elsewhere leaves it set until a
             // later header release.
             itemPressed = false;
 
-            SpectrumAccordion2 openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion2>(this);
+            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
             if (openAccordion != null)
             {
@@ -72,7 +75,7 @@ namespace Adobe.SpectrumComponents.Controls
 
                 // Built before UpdateState so the Opening or Closing handlers run while IsSelected
                 // still holds the old state.
-                AccordionSectionEventArgs args = new AccordionSectionEventArgs(this, openAccordion.Items.IndexOf(this));
+                SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, openAccordion.Items.IndexOf(this));
 
                 if (!IsSelected)
                 {
@@ -104,9 +107,9 @@ namespace Adobe.SpectrumComponents.Controls
 
             icon = GetTemplateChild("ImagePresenter") as BitmapIcon;
 
-            SpectrumAccordion2 openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion2>(this);
+            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
-            // If this is the first item in the SpectrumAccordion2, have it display a border on top to start the accordion
+            // If this is the first item in the SpectrumAccordion, have it display a border on top to start the accordion
             if (openAccordion != null && openAccordion.Items.IndexOf(this) == 0)
             {
                 // Only the first item gets a top border, so neighbouring items do not show a
@@ -121,6 +124,8 @@ namespace Adobe.SpectrumComponents.Controls
             // The template must supply HeaderGrid; without it this line throws.
             headerGrid.PointerReleased += OnHeaderGridPointerReleased;
 
+            // The custom header leaves the old template's grid, so the new grid can take it.
+            customHeaderGrid?.Children.Clear();
             customHeaderGrid = GetTemplateChild("CustomHeaderGrid") as Grid;
             // The header grid's PointerReleased fires before the item's OnPointerReleased as the
             // event bubbles, which sets the flag in time.
@@ -147,8 +152,9 @@ namespace Adobe.SpectrumComponents.Controls
             if (CustomHeaderContent != null && customHeaderGrid != null && headerGrid != null)
             {
                 customHeaderGrid.Visibility = Visibility.Visible;
-                // Called again on every template application or content change, so the same
-                // element can be added more than once.
+                // Called again on every template application or content change, so the grid is
+                // emptied first and holds only the current element.
+                customHeaderGrid.Children.Clear();
                 customHeaderGrid.Children.Add(CustomHeaderContent);
                 headerGrid.Visibility = Visibility.Collapsed;
             }
@@ -195,7 +201,7 @@ namespace Adobe.SpectrumComponents.Controls
             if (!IsEnabled)
                 return;
 
-            SpectrumAccordion2 openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion2>(this);
+            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
             if (openAccordion != null)
             {
@@ -216,7 +222,7 @@ namespace Adobe.SpectrumComponents.Controls
                         IsSelected = true;
                     }
 
-                    AccordionSectionEventArgs args = new AccordionSectionEventArgs(this, openAccordion.Items.IndexOf(this));
+                    SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, openAccordion.Items.IndexOf(this));
 
                     if (IsSelected)
                         openAccordion.InvokeSectionOpened(args);
@@ -231,6 +237,7 @@ namespace Adobe.SpectrumComponents.Controls
         #region Properties
         /// <summary>
         /// The string representation of the item's header
+        /// Gets or sets the value for the Header property, which defines header content for a item in SpectrumAccordion.
         /// </summary>
         public string Header
         {
@@ -239,11 +246,12 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         internal static readonly DependencyProperty HeaderProperty =
-            DependencyProperty.Register("Header", typeof(string), typeof(AccordionItem),
+            DependencyProperty.Register("Header", typeof(string), typeof(SpectrumAccordionItem),
                 new PropertyMetadata(string.Empty));
 
         /// <summary>
         /// The header content including controls and images
+        /// Gets or sets an object that contains custom content for the parent SpectrumAccordion header.
         /// </summary>
         public UIElement CustomHeaderContent
         {
@@ -252,10 +260,10 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         internal static readonly DependencyProperty CustomHeaderContentProperty =
-            DependencyProperty.Register("CustomHeaderContent", typeof(UIElement), typeof(AccordionItem),
+            DependencyProperty.Register("CustomHeaderContent", typeof(UIElement), typeof(SpectrumAccordionItem),
                 new PropertyMetadata(
                     null,
-                    (d, e) => ((AccordionItem)d).UpdateHeader()));
+                    (d, e) => ((SpectrumAccordionItem)d).UpdateHeader()));
         #endregion
     }
 }

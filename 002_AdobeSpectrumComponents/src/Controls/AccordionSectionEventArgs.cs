@@ -8,19 +8,16 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Creates event arguments used for the opening and closing of AccordionItems
     /// </summary>
-    public sealed partial class AccordionSectionEventArgs
+    public sealed partial class SpectrumAccordionEventArgs
     {
         /// <summary>
-        /// Creates accordion event args
+        /// Item is the section that was toggled; it is never replaced after construction.
         /// </summary>
-        /// <param name="item">Defines AccordionItem these event args are for</param>
-        /// <param name="index">Defines the index position of the AccordionItem</param>
-        public AccordionSectionEventArgs([In] AccordionItem item, [In] int index)
-        {
-            // Item is the section that was toggled; it is never replaced after construction.
-            Item = item;
-            // Index within the accordion's Items, or -1 when the item is not found there.
-            ItemIndex = index;
-        }
+        public SpectrumAccordionItem Item { get; }
+
+        /// <summary>
+        /// Index within the accordion's Items, or -1 when the item is not found there.
+        /// </summary>
+        public int Index { get; }
     }
 }

@@ -9,12 +9,9 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Media.Animation;
-using CommonSpectrumColors;
 using Adobe.SpectrumComponents.Controls;
 using Adobe.SpectrumComponents.Interfaces;
 using Windows.UI;
-using Adobe.SpectrumComponents.Utils.Extensions;
-using static CommonSpectrumColors.SpectrumForegroundColors;
 using Windows.Foundation.Metadata;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -23,21 +20,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// List view whose items are the accordion sections; the four section events below carry the
     /// item and its index.
     /// </summary>
-    public sealed class SpectrumAccordion : ListView, ISpectrumAccordion
+    public sealed partial class SpectrumAccordion
     {
-        public SpectrumAccordion()
-        {
-            // Points template lookup at this type instead of ListView, so the control picks up its
-            // own default style.
-            DefaultStyleKey = typeof(SpectrumAccordion);
-        }
-
-        public event EventHandler<SpectrumAccordionEventArgs> SectionOpening;
-
-        public event EventHandler<SpectrumAccordionEventArgs> SectionOpened;
-
-        public event EventHandler<SpectrumAccordionEventArgs> SectionClosing;
-
-        public event EventHandler<SpectrumAccordionEventArgs> SectionClosed;
     }
 }

@@ -16,53 +16,57 @@ namespace Adobe.SpectrumComponents.Controls
     /// An ListView that displays items that can expand and collapse to make it appear as if the 
     /// content descriptions appear as part of the title
     /// </summary>
-    public sealed class SpectrumAccordion2 : ListView
+    public sealed partial class SpectrumAccordion : ListView, ISpectrumAccordionClass
     {
         /// <summary>
-        /// Creates a SpectrumAccordion2
+        /// Creates a SpectrumAccordion
         /// </summary>
-        public SpectrumAccordion2() : base()
+        public SpectrumAccordion() : base()
         {
-            // Items only toggle on pointer release while this stays true; AccordionItem checks it
-            // and ignores clicks when it is false.
+            // Items only toggle on pointer release while this stays true; SpectrumAccordionItem
+            // checks it and ignores clicks when it is false.
             IsItemClickEnabled = true;
+
+            // Points template lookup at this type instead of ListView, so the control picks up its
+            // own default style.
+            DefaultStyleKey = typeof(SpectrumAccordion);
         }
 
         /// <summary>
         /// Event that gets called right before an accordion item opens
         /// </summary>
-        public event EventHandler<AccordionSectionEventArgs> SectionOpening;
+        public event EventHandler<SpectrumAccordionEventArgs> SectionOpening;
 
         /// <summary>
         /// Event that gets called right before an accordion item closes
         /// </summary>
-        public event EventHandler<AccordionSectionEventArgs> SectionClosing;
+        public event EventHandler<SpectrumAccordionEventArgs> SectionClosing;
 
         /// <summary>
         /// Event that gets called right after an accordion item opens
         /// </summary>
-        public event EventHandler<AccordionSectionEventArgs> SectionOpened;
+        public event EventHandler<SpectrumAccordionEventArgs> SectionOpened;
 
         /// <summary>
         /// Event that gets called right after an accordion item closes
         /// </summary>
-        public event EventHandler<AccordionSectionEventArgs> SectionClosed;
+        public event EventHandler<SpectrumAccordionEventArgs> SectionClosed;
 
         /// <summary>
-        /// Raised by AccordionItem before it changes selection, so handlers see the item still
-        /// closed.
+        /// Raised by SpectrumAccordionItem before it changes selection, so handlers see the item
+        /// still closed.
         /// </summary>
-        internal void InvokeSectionOpening(AccordionSectionEventArgs e)
+        internal void InvokeSectionOpening(SpectrumAccordionEventArgs e)
         {
             SectionOpening?.Invoke(this, e);
         }
 
-        internal void InvokeSectionOpened(AccordionSectionEventArgs e)
+        internal void InvokeSectionOpened(SpectrumAccordionEventArgs e)
         {
             SectionOpened?.Invoke(this, e);
         }
 
-        internal void InvokeSectionClosing(AccordionSectionEventArgs e)
+        internal void InvokeSectionClosing(SpectrumAccordionEventArgs e)
         {
             SectionClosing?.Invoke(this, e);
         }
@@ -70,7 +74,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Raised after IsSelected has been cleared, so handlers see the item already closed.
         /// </summary>
-        internal void InvokeSectionClosed(AccordionSectionEventArgs e)
+        internal void InvokeSectionClosed(SpectrumAccordionEventArgs e)
         {
             SectionClosed?.Invoke(this, e);
         }

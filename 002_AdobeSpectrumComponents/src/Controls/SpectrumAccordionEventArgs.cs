@@ -11,7 +11,7 @@ using Windows.UI.Xaml.Navigation;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumAccordionEventArgs : ISpectrumAccordionEventArgs
+    public sealed partial class SpectrumAccordionEventArgs
     {
         /// <summary>
         /// Stores the section and its index as given; neither is checked, so a null item or

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Adobe.SpectrumComponents.Utils;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
@@ -40,6 +41,9 @@ new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<str
         {
             this.DefaultStyleKey = typeof(SpectrumBreadcrumb);
             BreadcrumbItems = new ObservableCollection<string>();
+            // Separators and overflow icons read their colours when they are made, so a theme
+            // change rebuilds the trail.
+            SpectrumThemeManager.ThemeChanged += (sender, e) => OnApplyTemplate();
         }
         /// <summary>
         /// Copies the items, so later changes to the passed list are not seen.
