@@ -1,7 +1,5 @@
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumCommon.Helpers;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Imaging;
 using System;
@@ -11,66 +9,15 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.UI;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls.Primitives;
-using Adobe.SpectrumCommon.Constants;
-using Adobe.SpectrumCommon.Helpers.Exceptions;
-using Adobe.SpectrumCommon.Helpers.Extensions;
-using Adobe.SpectrumComponents.Input;
 
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// SpectrumTabItem is Spectrum's TabItem Component. It acts like a a header for the 
     /// data it is representing like a TextBlock / ImageView / RichTextBlock along with it.It is above the switcher.
+    /// Its properties and header are in SpectrumTabItem2.cs.
     /// </summary>
-    public partial class SpectrumTabItem : TabStripItem
+    public sealed partial class SpectrumTabItem
     {
-
-        #region Dependency Properties
-
-        #region HeaderContent
-        /// <summary>
-        /// Dependency Property for HeaderContent
-        /// </summary>
-        private static readonly DependencyProperty HeaderContentProperty
-            = DependencyProperty.Register("HeaderContent",
-                typeof(string),
-                typeof(SpectrumTabItem),
-                new PropertyMetadata(default(string)));
-
-        /// <summary>
-        /// Gets or sets the text value to be shown at the header of the spectrum tab item
-        /// </summary>
-        public string HeaderContent
-        {
-            // Header text; defaults to null.
-            get { return (string)GetValue(HeaderContentProperty); }
-            set { SetValue(HeaderContentProperty, value); }
-        }
-        #endregion
-
-        #region IconPath
-        /// <summary>
-        /// Dependency Property for IconPath
-        /// </summary>
-        private static readonly DependencyProperty IconPathProperty
-            = DependencyProperty.Register("IconPath",
-                typeof(Uri),
-                typeof(SpectrumTabItem),
-                new PropertyMetadata(default(Uri)));
-
-        /// <summary>
-        /// Gets or sets the Uri to the Icon associated with the Spectrum Tab Item.
-        /// </summary>
-        public Uri IconPath
-        {
-            // Defaults to null, meaning the tab has no icon.
-            get { return (Uri)GetValue(IconPathProperty); }
-            set { SetValue(IconPathProperty, value); }
-        }
-
-
-        #endregion
-
-        #endregion Dependency Properties
     }
 }

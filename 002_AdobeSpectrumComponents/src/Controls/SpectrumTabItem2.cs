@@ -17,26 +17,26 @@ namespace Adobe.SpectrumComponents.Controls
     )]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Focused")]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Unfocused")]
-    public sealed partial class SpectrumTabItem2 : PivotItem
+    public sealed partial class SpectrumTabItem : PivotItem, ISpectrumTabItemClass
     {
         /// <summary>
         /// Defaults to null, so a header with no icon carries a null first item.
         /// </summary>
         internal static readonly DependencyProperty IconPathProperty =
-            DependencyProperty.Register("IconPath", typeof(System.Uri), typeof(SpectrumTabItem2),
+            DependencyProperty.Register("IconPath", typeof(System.Uri), typeof(SpectrumTabItem),
                  new PropertyMetadata(default(System.Uri),
-                        (d, e) => ((SpectrumTabItem2)d).OnIconPathPropertyChanged(e)));
+                        (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
 
         internal static readonly DependencyProperty HeaderContentProperty =
-            DependencyProperty.Register("HeaderContent", typeof(string), typeof(SpectrumTabItem2),
+            DependencyProperty.Register("HeaderContent", typeof(string), typeof(SpectrumTabItem),
                  new PropertyMetadata(string.Empty,
-                        (d, e) => ((SpectrumTabItem2)d).OnHeaderContentPropertyChanged(e)));
+                        (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="SpectrumTabItem2" /> class.
+        /// Initializes a new instance of the <see cref="SpectrumTabItem" /> class.
         /// </summary>
 
-        public SpectrumTabItem2()
+        public SpectrumTabItem()
         {
             // The header is a tuple of icon and text so the template can bind both; at
             // construction both properties still hold their defaults, a null icon and an empty
@@ -55,16 +55,17 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Icon Path
+        /// Gets or sets the Uri to the Icon associated with the Spectrum Tab Item.
         /// </summary>
         public System.Uri IconPath
         {
             get
             {
-                return (System.Uri)GetValue(SpectrumTabItem2.IconPathProperty);
+                return (System.Uri)GetValue(SpectrumTabItem.IconPathProperty);
             }
             set
             {
-                SetValue(SpectrumTabItem2.IconPathProperty, value);
+                SetValue(SpectrumTabItem.IconPathProperty, value);
             }
         }
 
@@ -79,16 +80,17 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Header content
+        /// Gets or sets the text value to be shown at the header of the spectrum tab item
         /// </summary>
         public string HeaderContent
         {
             get
             {
-                return (string)GetValue(SpectrumTabItem2.HeaderContentProperty);
+                return (string)GetValue(SpectrumTabItem.HeaderContentProperty);
             }
             set
             {
-                SetValue(SpectrumTabItem2.HeaderContentProperty, value);
+                SetValue(SpectrumTabItem.HeaderContentProperty, value);
             }
         }
     }

@@ -7,18 +7,18 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Tab control.
     /// </summary>
-    internal sealed partial class Tab : Pivot
+    public sealed partial class SpectrumTab : Pivot, ISpectrumTabClass
     {
         /// <summary>
         /// Dependency Property for Tab Variant.
         /// </summary>
         internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
             "Variant",
-            typeof(DensityMode),
-            typeof(Tab),
-            new PropertyMetadata(DensityMode.Standard, (d, e) =>
+            typeof(SpectrumTabVariant),
+            typeof(SpectrumTab),
+            new PropertyMetadata(SpectrumTabVariant.Default, (d, e) =>
             {
-                ((Tab)d).OnVariantPropertyChanged(e);
+                ((SpectrumTab)d).OnVariantPropertyChanged(e);
             }));
 
         /// <summary>
@@ -27,23 +27,25 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
             "IsQuiet",
             typeof(bool),
-            typeof(Tab),
+            typeof(SpectrumTab),
             new PropertyMetadata(false, (d, e) =>
             {
-                ((Tab)d).OnIsQuietPropertyChanged();
+                ((SpectrumTab)d).OnIsQuietPropertyChanged();
             }));
 
         /// <summary>
         /// Gets or sets the state of variant property.
         /// </summary>
-        public DensityMode Variant
+        public SpectrumTabVariant Variant
         {
-            get { return (DensityMode)this.GetValue(VariantProperty); }
+            get { return (SpectrumTabVariant)this.GetValue(VariantProperty); }
             set { this.SetValue(VariantProperty, value); }
         }
 
         /// <summary>
         /// Gets or sets a value indicating whether this instance is quiet.
+        /// Gets or sets whether the Spectrum Tab will have a transparent or quiet background
+        /// which resembles the view on desktop web view.
         /// </summary>
         public bool IsQuiet
         {
@@ -54,12 +56,25 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Method that runs these specified actions when starting.
         /// </summary>
-        public Tab()
+        public SpectrumTab()
         {
             this.InitializeComponent();
             // The style comes from the control's own XAML resources, which is why
             // InitializeComponent must run first to load them.
             this.Style = this.Resources["SpectrumTabStyle"] as Style;
+            // The holders get their first values here; the sizes are read again whenever the
+            // theme or the scale changes.
+            this.Update();
+            Utils.SpectrumThemeManager.ThemeChanged += (sender, e) => this.Update();
+            Utils.SpectrumThemeManager.ScaleChanged += (sender, e) => this.Update();
+        }
+
+        /// <summary>
+        /// Loads SpectrumTab.xaml onto this instance: the four holders and the style.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Application.LoadComponent(this, new System.Uri("ms-appx:///Adobe.SpectrumComponents/src/Controls/SpectrumTab.xaml"));
         }
 
         /// <summary>
@@ -70,12 +85,12 @@ namespace Adobe.SpectrumComponents.Controls
         {
             var variant = this.Variant;
 
-            if (variant == DensityMode.Compact)
+            if (variant == SpectrumTabVariant.Compact)
             {
-                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder2;
-                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder2;
-                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder2;
-                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder2;
+                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder;
+                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
+                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder;
+                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder;
 
                 height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsHeight");
                 // Compact always hides the rule, whatever IsQuiet is set to.
@@ -85,10 +100,10 @@ namespace Adobe.SpectrumComponents.Controls
             }
             else
             {
-                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder2;
-                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder2;
-                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder2;
-                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder2;
+                var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder;
+                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
+                var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder;
+                var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder;
 
                 height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsHeight");
                 // Only Standard density honours IsQuiet, where quiet hides the rule.
