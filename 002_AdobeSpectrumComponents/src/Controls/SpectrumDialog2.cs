@@ -21,7 +21,7 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplatePart(Name = PartIcon, Type = typeof(BitmapIcon))]
     [TemplatePart(Name = PartContent, Type = typeof(ContentPresenter))]
     [TemplatePart(Name = PartButtonPanel, Type = typeof(StackPanel))]
-    internal sealed class SpectrumDialog2 : ContentDialog, ISpectrumDialogClass
+    public sealed partial class SpectrumDialog : ContentDialog, ISpectrumDialogClass
     {
         #region Properties
 
@@ -31,17 +31,17 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register(
             nameof(Type),
-            typeof(DialogVariant),
-            typeof(SpectrumDialog2),
-            new PropertyMetadata(DialogVariant.Information, delegate (global::Windows.UI.Xaml.DependencyObject d, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e)
+            typeof(SpectrumDialogType),
+            typeof(SpectrumDialog),
+            new PropertyMetadata(SpectrumDialogType.Information, delegate (global::Windows.UI.Xaml.DependencyObject d, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e)
             {
-                ((SpectrumDialog2)(d)).OnTypeChanged();
+                ((SpectrumDialog)(d)).OnTypeChanged();
             }));
 
         internal static readonly DependencyProperty TertiaryButtonTextProperty = DependencyProperty.Register(
             nameof(TertiaryButtonText),
             typeof(string),
-            typeof(SpectrumDialog2),
+            typeof(SpectrumDialog),
             new PropertyMetadata(string.Empty));
 
         /// <summary>
@@ -51,6 +51,7 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)
         {
             Style = ThemeResources.GetValue("SpectrumDialogStyle") as Style;
+            OnTypeChanged();
         }
 
         /// <summary>
@@ -118,28 +119,31 @@ namespace Adobe.SpectrumComponents.Controls
                     as Windows.UI.Xaml.Media.SolidColorBrush;
             icon.Visibility = Visibility.Collapsed;
             // The secondary button is shown only when SecondaryButtonText has text; null and empty
-            // both hide it. This line runs without a null check on secondaryButton.
-            secondaryButton.Visibility = string.IsNullOrEmpty(SecondaryButtonText) ? Visibility.Collapsed : Visibility.Visible;
+            // both hide it.
+            if (secondaryButton != null)
+            {
+                secondaryButton.Visibility = string.IsNullOrEmpty(SecondaryButtonText) ? Visibility.Collapsed : Visibility.Visible;
+            }
             // Information and Error both use the Primary emphasis; only Error shows the icon and
             // uses the error colors.
             switch (Type)
             {
-                case DialogVariant.Confirmation:
-                    primaryButton.Variant = ButtonEmphasis.CallToAction;
+                case SpectrumDialogType.Confirmation:
+                    primaryButton.Variant = SpectrumButtonVariant.CallToAction;
                     break;
 
-                case DialogVariant.Information:
-                    primaryButton.Variant = ButtonEmphasis.Primary;
+                case SpectrumDialogType.Information:
+                    primaryButton.Variant = SpectrumButtonVariant.Primary;
                     break;
 
-                case DialogVariant.Destructive:
-                    primaryButton.Variant = ButtonEmphasis.Warning;
+                case SpectrumDialogType.Destructive:
+                    primaryButton.Variant = SpectrumButtonVariant.Warning;
                     break;
 
                 // Error hides the secondary button even when it has text, leaving the primary and
                 // tertiary buttons.
-                case DialogVariant.Error:
-                    primaryButton.Variant = ButtonEmphasis.Primary;
+                case SpectrumDialogType.Error:
+                    primaryButton.Variant = SpectrumButtonVariant.Primary;
                     if (secondaryButton != null)
                     {
                         secondaryButton.Visibility = Visibility.Collapsed;
@@ -155,9 +159,9 @@ namespace Adobe.SpectrumComponents.Controls
 
         #region Windows Native Adapters
 
-        public DialogVariant Type
+        public SpectrumDialogType Type
         {
-            get => (DialogVariant)base.GetValue(TypeProperty);
+            get => (SpectrumDialogType)base.GetValue(TypeProperty);
             set => base.SetValue(TypeProperty, value);
         }
 
@@ -167,6 +171,10 @@ namespace Adobe.SpectrumComponents.Controls
             set => base.SetValue(TertiaryButtonTextProperty, value);
         }
 
+        /// <summary>
+        /// Each of the three template buttons has its own click event; the tertiary button has no
+        /// ContentDialog counterpart.
+        /// </summary>
         public event EventHandler<RoutedEventArgs> SpectrumTertiaryButtonClick;
 
         public event EventHandler<RoutedEventArgs> SpectrumSecondaryButtonClick;
@@ -192,11 +200,52 @@ namespace Adobe.SpectrumComponents.Controls
         /// Hooks both theme events to the same handler. No detach is shown here, so the handlers
         /// stay attached as long as SpectrumThemeManager holds them.
         /// </summary>
-        public SpectrumDialog2()
+        public SpectrumDialog()
         {
-            DefaultStyleKey = typeof(SpectrumDialog2);
+            DefaultStyleKey = typeof(SpectrumDialog);
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+            Opened += OnDialogOpenend;
+            // The underlay exists only once the dialog is shown, and Escape is heard only while it
+            // is open.
+            Opened += (sender, args) =>
+            {
+                SetDialogBackground();
+                Window.Current.CoreWindow.KeyDown += KeyDown;
+            };
+            Closed += (sender, args) => Window.Current.CoreWindow.KeyDown -= KeyDown;
+        }
+
+        /// <summary>
+        /// Finds the parts, wires the three buttons to their click events and applies Type to the
+        /// parts now that they exist.
+        /// </summary>
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            primaryButton = GetTemplateChild(PartButton1) as SpectrumButton;
+            secondaryButton = GetTemplateChild(PartButton2) as SpectrumButton;
+            tertiaryButton = GetTemplateChild(PartButton3) as SpectrumButton;
+            title = GetTemplateChild(PartTitle) as ContentControl;
+            icon = GetTemplateChild(PartIcon) as BitmapIcon;
+            contentPresenter = GetTemplateChild(PartContent) as ContentPresenter;
+            panel = GetTemplateChild(PartButtonPanel) as StackPanel;
+
+            if (primaryButton != null)
+            {
+                primaryButton.Click += OnPrimaryButtonClick;
+            }
+            if (secondaryButton != null)
+            {
+                secondaryButton.Click += OnSecondaryButtonClick;
+            }
+            if (tertiaryButton != null)
+            {
+                tertiaryButton.Click += OnTertiaryButtonClick;
+            }
+
+            OnTypeChanged();
         }
 
         #endregion
@@ -211,9 +260,9 @@ namespace Adobe.SpectrumComponents.Controls
         private const string PartContent = "Content";
         private const string PartButtonPanel = "ButtonPanel";
 
-        private SpectrumButton2 primaryButton;
-        private SpectrumButton2 secondaryButton;
-        private SpectrumButton2 tertiaryButton;
+        private SpectrumButton primaryButton;
+        private SpectrumButton secondaryButton;
+        private SpectrumButton tertiaryButton;
         private ContentControl title;
         private BitmapIcon icon;
         private StackPanel panel;
