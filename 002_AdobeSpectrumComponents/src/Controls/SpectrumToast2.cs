@@ -25,7 +25,7 @@ namespace Adobe.SpectrumComponents.Controls
     [Activatable(33554432u)]
     [MarshalingBehavior(MarshalingType.Agile)]
     [Threading(ThreadingModel.Both)]
-    internal sealed class SpectrumToast2 : ContentControl, ISpectrumToastClass
+    public sealed partial class SpectrumToast : ContentControl, ISpectrumToastClass
     {
         //////////////////////////////  PARTS  //////////////////////////////
         private const string PartToastIcon = "ToastIcon";
@@ -38,12 +38,12 @@ namespace Adobe.SpectrumComponents.Controls
 
         //////////////////////////////  FIELDS  //////////////////////////////
         private BitmapIcon icon;
-        private SpectrumClearButton2 closeButton;
+        private SpectrumClearButton closeButton;
         private Popup rootPopup;
         private bool isDirty;
         private Grid rule;
         private RelativePanel rootPanel;
-        private SpectrumButton2 actionButton;
+        private SpectrumButton actionButton;
         private TextBlock textBox;
         /// <summary>
         /// Milliseconds. The parameterless Show uses this value, which is 5 seconds.
@@ -63,7 +63,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private static bool IsShiftKeyPressed()
         {
-            return (Windows.UI.Core.CoreWindow.GetForCurrentThread().GetKeyState(Windows.System.VirtualKey.Shift) & Windows.UI.Core.CoreVirtualKeyStates.Down) != Windows.UI.Core.CoreVirtualKeyStates.Down;
+            return (Windows.UI.Core.CoreWindow.GetForCurrentThread().GetKeyState(Windows.System.VirtualKey.Shift) & Windows.UI.Core.CoreVirtualKeyStates.Down) == Windows.UI.Core.CoreVirtualKeyStates.Down;
         }
 
         private void OnSpectrumToastLoaded(object sender, RoutedEventArgs e)
@@ -100,6 +100,9 @@ namespace Adobe.SpectrumComponents.Controls
             Dismiss();
         }
 
+        /// <summary>
+        /// Dismiss the toast
+        /// </summary>
         public void Dismiss()
         {
             // IsShown is cleared first so any PositionToast triggered afterwards returns without
@@ -140,6 +143,11 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        /// <summary>
+        /// Shows the SpectrumToast instance for a specified amount of time.
+        /// </summary>
+        /// <param name="duration">The duration you wish to display the SpectrumToast instance.</param>
+        [Overload("Show2")]
         public void Show(int duration)
         {
             IsShown = true;
@@ -149,6 +157,10 @@ namespace Adobe.SpectrumComponents.Controls
             SetTimer(duration);
         }
 
+        /// <summary>
+        /// Shows the toast and dismisses it after AutoDismissTime.
+        /// </summary>
+        [Overload("Show1")]
         public void Show()
         {
             IsShown = true;
@@ -192,6 +204,55 @@ namespace Adobe.SpectrumComponents.Controls
         /// The single-line arrangement is restored and laid out first. The text counts as
         /// multi-line when its rendered height exceeds one LineHeight.
         /// </summary>
+        /// <summary>
+        /// Creates the toast: its default style, the auto-dismiss timer and the handlers that the
+        /// toast listens to.
+        /// </summary>
+        public SpectrumToast()
+        {
+            DefaultStyleKey = typeof(SpectrumToast);
+
+            _timer = new DispatcherTimer();
+            _timer.Tick += OnTimerTick;
+
+            Loaded += OnSpectrumToastLoaded;
+            // The window is heard only while the toast is in the tree.
+            Loaded += (sender, e) => Window.Current.SizeChanged += OnWindowSizeChanged;
+            Unloaded += (sender, e) => Window.Current.SizeChanged -= OnWindowSizeChanged;
+            KeyDown += OnKeyDown;
+            RegisterPropertyChangedCallback(ContentProperty, ContentChangedCallback);
+
+            SpectrumThemeManager.ThemeChanged += OnThemeScaleChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeScaleChanged;
+        }
+
+        /// <summary>
+        /// Finds the parts, wires the close and action buttons and applies Type to them.
+        /// </summary>
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            icon = GetTemplateChild(PartToastIcon) as BitmapIcon;
+            closeButton = GetTemplateChild(PartCloseButton) as SpectrumClearButton;
+            textBox = GetTemplateChild(PartToastMessage) as TextBlock;
+            actionButton = GetTemplateChild(PartActionButton) as SpectrumButton;
+            rootPanel = GetTemplateChild(PartRootPanel) as RelativePanel;
+            rootPopup = GetTemplateChild(PartRootPopup) as Popup;
+            rule = GetTemplateChild(PartRule) as Grid;
+
+            if (closeButton != null)
+            {
+                closeButton.Click += OnCloseButtonClick;
+            }
+            if (actionButton != null)
+            {
+                actionButton.Click += OnActionButtonClicked;
+            }
+
+            OnTypeChanged();
+        }
+
         private bool IsMultiLine()
         {
             RelativePanel.SetLeftOf(textBox, actionButton);
@@ -256,13 +317,13 @@ namespace Adobe.SpectrumComponents.Controls
 
             switch (PlacementMode)
             {
-                case LabelAlignment.Left:
+                case SpectrumToastPlacementMode.Left:
                     // Bottom edge minus gap minus panel height. For example, 800 - 0 - 24 - 60 =
                     // 716 for a window 800 high.
                     rootPopup.VerticalOffset = screenHeight - offset.Y - offsetY - rootPanel.ActualHeight + VerticalOffset;
                     rootPopup.HorizontalOffset = screenMarginX - offset.X + HorizontalOffset;
                     break;
-                case LabelAlignment.Right:
+                case SpectrumToastPlacementMode.Right:
                     rootPopup.VerticalOffset = screenHeight - offset.Y - offsetY - rootPanel.ActualHeight + VerticalOffset;
                     // The right margin mirrors the left one, using the panel's actual width.
                     rootPopup.HorizontalOffset = screenWidth - offset.X - screenMarginX - rootPanel.ActualWidth + HorizontalOffset;
@@ -300,17 +361,17 @@ namespace Adobe.SpectrumComponents.Controls
 
             switch (Type)
             {
-                case MessageSentiment.Positive:
+                case SpectrumToastType.Positive:
                     Background = ThemeResources.GetValue("SpectrumToastPositiveStatesDefaultBackgroundColor") as SolidColorBrush;
                     icon.UriSource = new System.Uri(ThemeResources.GetValue("SpectrumSuccessMedium") as string);
                     icon.Visibility = Visibility.Visible;
                     break;
-                case MessageSentiment.Info:
+                case SpectrumToastType.Info:
                     icon.UriSource = new System.Uri(ThemeResources.GetValue("SpectrumInfoMedium") as string);
                     Background = ThemeResources.GetValue("SpectrumToastInfoStatesDefaultBackgroundColor") as SolidColorBrush;
                     icon.Visibility = Visibility.Visible;
                     break;
-                case MessageSentiment.Negative:
+                case SpectrumToastType.Negative:
                     Background = ThemeResources.GetValue("SpectrumToastNegativeStatesDefaultBackgroundColor") as SolidColorBrush;
                     icon.UriSource = new System.Uri(ThemeResources.GetValue("SpectrumAlertMedium") as string);
                     icon.Visibility = Visibility.Visible;
@@ -328,118 +389,136 @@ namespace Adobe.SpectrumComponents.Controls
             UpdateAlignment();
         }
 
-        public MessageSentiment Type
+        /// <summary>
+        /// Gets or sets the type of the Toast component
+        /// </summary>
+        public SpectrumToastType Type
         {
             get
             {
-                return (MessageSentiment)GetValue(SpectrumToast2.TypeProperty);
+                return (SpectrumToastType)GetValue(SpectrumToast.TypeProperty);
             }
             set
             {
-                SetValue(SpectrumToast2.TypeProperty, value);
+                SetValue(SpectrumToast.TypeProperty, value);
             }
         }
 
+        /// <summary>
+        /// Gets the visibility of the toast
+        /// </summary>
         public bool IsShown
         {
             get
             {
-                return (bool)GetValue(SpectrumToast2.IsShownProperty);
+                return (bool)GetValue(SpectrumToast.IsShownProperty);
             }
             internal set
             {
-                SetValue(SpectrumToast2.IsShownProperty, value);
+                SetValue(SpectrumToast.IsShownProperty, value);
             }
         }
 
+        /// <summary>
+        /// Gets or sets the content of the action button
+        /// </summary>
         public string ButtonContent
         {
             get
             {
-                return (string)GetValue(SpectrumToast2.ButtonContentProperty);
+                return (string)GetValue(SpectrumToast.ButtonContentProperty);
             }
             set
             {
-                SetValue(SpectrumToast2.ButtonContentProperty, value);
+                SetValue(SpectrumToast.ButtonContentProperty, value);
             }
         }
 
-        public LabelAlignment PlacementMode
+        /// <summary>
+        /// Gets or set placement mode, used to set the horizontal positioning of a Toast component
+        /// </summary>
+        public SpectrumToastPlacementMode PlacementMode
         {
             get
             {
-                return (LabelAlignment)GetValue(SpectrumToast2.PlacementModeProperty);
+                return (SpectrumToastPlacementMode)GetValue(SpectrumToast.PlacementModeProperty);
             }
             set
             {
-                SetValue(SpectrumToast2.PlacementModeProperty, value);
+                SetValue(SpectrumToast.PlacementModeProperty, value);
             }
         }
 
+        /// <summary>
+        /// Gets or sets the horizontal offset, used to set the horizontal positioning of a Toast component
+        /// </summary>
         public double HorizontalOffset
         {
             get
             {
-                return (double)GetValue(SpectrumToast2.HorizontalOffsetProperty);
+                return (double)GetValue(SpectrumToast.HorizontalOffsetProperty);
             }
             set
             {
-                SetValue(SpectrumToast2.HorizontalOffsetProperty, value);
+                SetValue(SpectrumToast.HorizontalOffsetProperty, value);
             }
         }
 
+        /// <summary>
+        /// Gets or sets the vertical offset, used to set the vertical position of the Toast component
+        /// </summary>
         public double VerticalOffset
         {
             get
             {
-                return (double)GetValue(SpectrumToast2.VerticalOffsetProperty);
+                return (double)GetValue(SpectrumToast.VerticalOffsetProperty);
             }
             set
             {
-                SetValue(SpectrumToast2.VerticalOffsetProperty, value);
+                SetValue(SpectrumToast.VerticalOffsetProperty, value);
             }
         }
 
         internal static readonly DependencyProperty TypeProperty =
-                                                        DependencyProperty.Register("Type", typeof(MessageSentiment), typeof(SpectrumToast2),
-                                                            new PropertyMetadata(MessageSentiment.Neutral, (d, e) =>
+                                                        DependencyProperty.Register("Type", typeof(SpectrumToastType), typeof(SpectrumToast),
+                                                            new PropertyMetadata(SpectrumToastType.Neutral, (d, e) =>
                                                             {
-                                                                (d as SpectrumToast2).OnTypeChanged();
+                                                                (d as SpectrumToast).OnTypeChanged();
                                                             }));
 
         /// <summary>
         /// Has no change callback. Only Show and Dismiss set it, through the internal setter.
         /// </summary>
         internal static readonly DependencyProperty IsShownProperty =
-                                                        DependencyProperty.Register("IsShown", typeof(bool), typeof(SpectrumToast2),
+                                                        DependencyProperty.Register("IsShown", typeof(bool), typeof(SpectrumToast),
                                                             new PropertyMetadata(false));
 
         internal static readonly DependencyProperty ButtonContentProperty =
-                                                        DependencyProperty.Register("ButtonContent", typeof(string), typeof(SpectrumToast2),
+                                                        DependencyProperty.Register("ButtonContent", typeof(string), typeof(SpectrumToast),
                                                             new PropertyMetadata(string.Empty));
 
         /// <summary>
         /// Placement and both offsets reposition immediately, but only while the toast is shown.
         /// </summary>
         internal static readonly DependencyProperty PlacementModeProperty =
-                                                        DependencyProperty.Register("PlacementMode", typeof(LabelAlignment), typeof(SpectrumToast2),
-                                                            new PropertyMetadata(LabelAlignment.Center, (d, e) =>
+                                                        DependencyProperty.Register("PlacementMode", typeof(SpectrumToastPlacementMode), typeof(SpectrumToast),
+                                                            new PropertyMetadata(SpectrumToastPlacementMode.Center, (d, e) =>
                                                             {
-                                                                (d as SpectrumToast2).PositionToast();
+                                                                (d as SpectrumToast).PositionToast();
                                                             }));
 
         internal static readonly DependencyProperty HorizontalOffsetProperty =
-                                                        DependencyProperty.Register("HorizontalOffset", typeof(double), typeof(SpectrumToast2),
+                                                        DependencyProperty.Register("HorizontalOffset", typeof(double), typeof(SpectrumToast),
                                                             new PropertyMetadata(0.0, (d, e) =>
                                                             {
-                                                                (d as SpectrumToast2).PositionToast();
+                                                                (d as SpectrumToast).PositionToast();
                                                             }));
 
         internal static readonly DependencyProperty VerticalOffsetProperty =
-                                                        DependencyProperty.Register("VerticalOffset", typeof(double), typeof(SpectrumToast2),
+                                                        DependencyProperty.Register("VerticalOffset", typeof(double), typeof(SpectrumToast),
                                                             new PropertyMetadata(0.0, (d, e) =>
                                                             {
-                                                                (d as SpectrumToast2).PositionToast();
+                                                                (d as SpectrumToast).PositionToast();
                                                             }));
 
     }
