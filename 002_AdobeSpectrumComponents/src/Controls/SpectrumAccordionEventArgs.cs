@@ -14,13 +14,13 @@ namespace Adobe.SpectrumComponents.Controls
     public sealed partial class SpectrumAccordionEventArgs
     {
         /// <summary>
-        /// Stores the section and its index as given; neither is checked, so a null item or
-        /// out-of-range index passes through.
+        /// The section that was toggled.
         /// </summary>
-        public SpectrumAccordionEventArgs(SpectrumAccordionItem item, int index)
-        {
-            Item = item;
-            Index = index;
-        }
+        public SpectrumAccordionItem Item { get; }
+
+        /// <summary>
+        /// The section's index within the accordion's Items.
+        /// </summary>
+        public int Index { get; }
     }
 }

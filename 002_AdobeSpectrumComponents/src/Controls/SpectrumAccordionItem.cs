@@ -13,8 +13,8 @@ using Windows.UI;
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
-    /// One accordion section, hosted as a list view item; its behaviour and properties are in
-    /// AccordionItem.cs.
+    /// One accordion section, hosted as a list view item.
+    /// Its behaviour and properties are in AccordionItem.cs.
     /// </summary>
     public sealed partial class SpectrumAccordionItem
     {

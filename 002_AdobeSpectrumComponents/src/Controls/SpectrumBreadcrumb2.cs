@@ -77,6 +77,7 @@ new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<str
             var item = default(string);
             if (BreadcrumbItems.Count >= 1)
             {
+                // The last element is the top of the stack.
                 item = BreadcrumbItems.ElementAt(BreadcrumbItems.Count - 1);
                 BreadcrumbItems.RemoveAt(BreadcrumbItems.Count - 1);
             }

@@ -20,6 +20,7 @@ namespace Adobe.SpectrumComponents.Controls
     public sealed partial class SpectrumTabItem : PivotItem, ISpectrumTabItemClass
     {
         /// <summary>
+        /// Dependency Property for IconPath
         /// Defaults to null, so a header with no icon carries a null first item.
         /// </summary>
         internal static readonly DependencyProperty IconPathProperty =
@@ -27,6 +28,9 @@ namespace Adobe.SpectrumComponents.Controls
                  new PropertyMetadata(default(System.Uri),
                         (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
 
+        /// <summary>
+        /// Dependency Property for HeaderContent
+        /// </summary>
         internal static readonly DependencyProperty HeaderContentProperty =
             DependencyProperty.Register("HeaderContent", typeof(string), typeof(SpectrumTabItem),
                  new PropertyMetadata(string.Empty,
@@ -61,6 +65,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get
             {
+                // Defaults to null, meaning the tab has no icon.
                 return (System.Uri)GetValue(SpectrumTabItem.IconPathProperty);
             }
             set

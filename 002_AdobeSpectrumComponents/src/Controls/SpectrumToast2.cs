@@ -51,6 +51,9 @@ namespace Adobe.SpectrumComponents.Controls
         private const int AutoDismissTime = 5000;
         private DispatcherTimer _timer;
 
+        #region Events
+
+        // events
         /// <summary>
         /// Occurs when the toast notifies are dismissed.
         /// </summary>
@@ -58,8 +61,11 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Occurs when the action button is clicked.
+        /// Called when a user clicks on the SpectrumToast instance button
         /// </summary>
         public event EventHandler<RoutedEventArgs> Action;
+
+        #endregion
 
         private static bool IsShiftKeyPressed()
         {
@@ -102,6 +108,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Dismiss the toast
+        /// Dismisses the shown toast
         /// </summary>
         public void Dismiss()
         {
@@ -143,7 +150,10 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        #region Show Overloads
+
         /// <summary>
+        /// Show the toast for a specific amount of time
         /// Shows the SpectrumToast instance for a specified amount of time.
         /// </summary>
         /// <param name="duration">The duration you wish to display the SpectrumToast instance.</param>
@@ -167,6 +177,8 @@ namespace Adobe.SpectrumComponents.Controls
             PositionToast();
             SetTimer(AutoDismissTime);
         }
+
+        #endregion
 
         private void ContentChangedCallback(DependencyObject sender, DependencyProperty dp)
         {
@@ -200,10 +212,6 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        /// <summary>
-        /// The single-line arrangement is restored and laid out first. The text counts as
-        /// multi-line when its rendered height exceeds one LineHeight.
-        /// </summary>
         /// <summary>
         /// Creates the toast: its default style, the auto-dismiss timer and the handlers that the
         /// toast listens to.
@@ -253,6 +261,10 @@ namespace Adobe.SpectrumComponents.Controls
             OnTypeChanged();
         }
 
+        /// <summary>
+        /// The single-line arrangement is restored and laid out first. The text counts as
+        /// multi-line when its rendered height exceeds one LineHeight.
+        /// </summary>
         private bool IsMultiLine()
         {
             RelativePanel.SetLeftOf(textBox, actionButton);
@@ -389,8 +401,11 @@ namespace Adobe.SpectrumComponents.Controls
             UpdateAlignment();
         }
 
+        #region Properties
+
         /// <summary>
         /// Gets or sets the type of the Toast component
+        /// Gets or sets the SpectrumToast instance type.
         /// </summary>
         public SpectrumToastType Type
         {
@@ -406,6 +421,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets the visibility of the toast
+        /// Gets whether or not a SpectrumToast instance is currently shown.
         /// </summary>
         public bool IsShown
         {
@@ -421,6 +437,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the content of the action button
+        /// Gets or sets the label for the SpectrumToast button.
         /// </summary>
         public string ButtonContent
         {
@@ -436,6 +453,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or set placement mode, used to set the horizontal positioning of a Toast component
+        /// Gets or sets the placement mode for the SpectrumToast instance.
         /// </summary>
         public SpectrumToastPlacementMode PlacementMode
         {
@@ -451,6 +469,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the horizontal offset, used to set the horizontal positioning of a Toast component
+        /// Gets or sets the horizontal offset for the SpectrumToast instance.
         /// </summary>
         public double HorizontalOffset
         {
@@ -466,6 +485,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the vertical offset, used to set the vertical position of the Toast component
+        /// Gets or sets the vertical offset for the SpectrumToast instance.
         /// </summary>
         public double VerticalOffset
         {
@@ -478,6 +498,10 @@ namespace Adobe.SpectrumComponents.Controls
                 SetValue(SpectrumToast.VerticalOffsetProperty, value);
             }
         }
+
+        #endregion
+
+        // dependency properties
 
         internal static readonly DependencyProperty TypeProperty =
                                                         DependencyProperty.Register("Type", typeof(SpectrumToastType), typeof(SpectrumToast),

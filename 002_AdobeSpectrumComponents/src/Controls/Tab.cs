@@ -23,6 +23,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Dependency Property for Tab IsQuiet.
+        /// Dependency Property for IsQuiet
         /// </summary>
         internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
             "IsQuiet",
