@@ -11,14 +11,8 @@ namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// A Toast component disaplys brief information to the user
+    /// Its parts, properties, events and Show/Dismiss are in SpectrumToast2.cs.
     /// </summary>
-    [TemplatePart(Name = "ToastIcon", Type = typeof(BitmapIcon))]
-    [TemplatePart(Name = "CloseButton", Type = typeof(SpectrumClearButton))]
-    [TemplatePart(Name = "ToastMessage", Type = typeof(TextBlock))]
-    [TemplatePart(Name = "ActionButton", Type = typeof(SpectrumButton))]
-    [TemplatePart(Name = "RootPanel", Type = typeof(RelativePanel))]
-    [TemplatePart(Name = "RootPopup", Type = typeof(Popup))]
-    [TemplatePart(Name = "Rule", Type = typeof(Grid))]
     public sealed partial class SpectrumToast
     {
     }
