@@ -16,15 +16,18 @@ namespace Adobe.SpectrumComponents.Controls
             this.Opened += this.OnSpectrumToolTipOpened;
         }
 
+        #region Fields
+        // dependency properties
+
         /// <summary>
         /// Type property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register("Type", typeof(SpectrumToolTipType), typeof(SpectrumTooltip), new PropertyMetadata(SpectrumToolTipType.Neutral));
+        internal static readonly DependencyProperty TypeProperty = DependencyProperty.Register(nameof(Type), typeof(SpectrumToolTipType), typeof(SpectrumTooltip), new PropertyMetadata(default(SpectrumToolTipType)));
 
         /// <summary>
         /// Text property getter setter
         /// </summary>
-        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(SpectrumTooltip), new PropertyMetadata(string.Empty));
+        internal static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(SpectrumTooltip), new PropertyMetadata(string.Empty));
 
         /// <summary>
         /// Width property getter setter
@@ -39,15 +42,19 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// IsIconShown property getter setter
         /// </summary>
-        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register("IsIconShown", typeof(bool), typeof(SpectrumTooltip), new PropertyMetadata(false));
+        internal static readonly DependencyProperty IsIconShownProperty = DependencyProperty.Register(nameof(IsIconShown), typeof(bool), typeof(SpectrumTooltip), new PropertyMetadata(false));
 
         /// <summary>
         /// The spectrumToolTipPresenter
         /// </summary>
         private SpectrumTooltipPresenter spectrumToolTipPresenter;
+        #endregion
+
+        #region Properties
 
         /// <summary>
         /// Gets or sets Type
+        /// Set or get the type of the ToolTip and the icon accompanying it if present
         /// </summary>
         public SpectrumToolTipType Type
         {
@@ -57,6 +64,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Text
+        /// Set or get the text block displayed in the content of the ToolTip
         /// </summary>
         public string Text
         {
@@ -84,12 +92,14 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets IsIconShown
+        /// Sets or gets if an icon will be displayed in the content of the ToolTip to the left of the text block
         /// </summary>
         public bool IsIconShown
         {
             get { return (bool)GetValue(IsIconShownProperty); }
             set { SetValue(IsIconShownProperty, value); }
         }
+        #endregion
 
         /// <summary>
         /// Called when [spectrum theme manager theme changed].
