@@ -10,51 +10,6 @@ namespace Adobe.SpectrumComponents.Controls
     public sealed partial class SpectrumTab : Pivot, ISpectrumTabClass
     {
         /// <summary>
-        /// Dependency Property for Tab Variant.
-        /// </summary>
-        internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
-            "Variant",
-            typeof(SpectrumTabVariant),
-            typeof(SpectrumTab),
-            new PropertyMetadata(SpectrumTabVariant.Default, (d, e) =>
-            {
-                ((SpectrumTab)d).OnVariantPropertyChanged(e);
-            }));
-
-        /// <summary>
-        /// Dependency Property for Tab IsQuiet.
-        /// Dependency Property for IsQuiet
-        /// </summary>
-        internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
-            "IsQuiet",
-            typeof(bool),
-            typeof(SpectrumTab),
-            new PropertyMetadata(false, (d, e) =>
-            {
-                ((SpectrumTab)d).OnIsQuietPropertyChanged();
-            }));
-
-        /// <summary>
-        /// Gets or sets the state of variant property.
-        /// </summary>
-        public SpectrumTabVariant Variant
-        {
-            get { return (SpectrumTabVariant)this.GetValue(VariantProperty); }
-            set { this.SetValue(VariantProperty, value); }
-        }
-
-        /// <summary>
-        /// Gets or sets a value indicating whether this instance is quiet.
-        /// Gets or sets whether the Spectrum Tab will have a transparent or quiet background
-        /// which resembles the view on desktop web view.
-        /// </summary>
-        public bool IsQuiet
-        {
-            get { return (bool)this.GetValue(IsQuietProperty); }
-            set { this.SetValue(IsQuietProperty, value); }
-        }
-
-        /// <summary>
         /// Method that runs these specified actions when starting.
         /// </summary>
         public SpectrumTab()
