@@ -1,4 +1,3 @@
-using Microsoft.Toolkit.Uwp.Helpers;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using Windows.UI;
@@ -8,20 +7,16 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Imaging;
-using Adobe.SpectrumCommon.Constants;
-using Adobe.SpectrumCommon.Helpers;
-using Adobe.SpectrumCommon.Helpers.Exceptions;
-using Adobe.SpectrumCommon.Helpers.Extensions;
-using Adobe.SpectrumComponents.Input;
 using Adobe.SpectrumComponents.Utils.Helpers;
 
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// SpectrumTab is Spectrum's Switcher Component. It represents the currently active data or page
-    /// which is related to the TabItem header present.This extends the UI for Windows Tabstrip.
+    /// which is related to the TabItem header present.This extends the UI for Windows Pivot; its
+    /// behaviour is in Tab.cs and its style in SpectrumTab.xaml.
     /// </summary>
-    public partial class SpectrumTab : TabStrip
+    public sealed partial class SpectrumTab
     {
 
         #region Dependency Properties
@@ -30,20 +25,22 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Dependency Property for IsQuiet
+        /// Dependency Property for Tab IsQuiet.
         /// </summary>
         private static readonly DependencyProperty IsQuietProperty
             = DependencyProperty.Register("IsQuiet",
                 typeof(bool),
                 typeof(SpectrumTab),
-                new PropertyMetadata(default(bool)));
+                new PropertyMetadata(default(bool), (d, e) => ((SpectrumTab)d).OnIsQuietPropertyChanged()));
 
         /// <summary>
+        /// Gets or sets a value indicating whether this instance is quiet.
         /// Gets or sets whether the Spectrum Tab will have a transparent or quiet background
         /// which resembles the view on desktop web view.
         /// </summary>
         public bool IsQuiet
         {
-            // Defaults to false; no change callback is registered.
+            // Defaults to false; changing it runs OnIsQuietPropertyChanged.
             get { return (bool)GetValue(IsQuietProperty); }
             set { SetValue(IsQuietProperty, value); }
         }
@@ -54,6 +51,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Dependency Property for Variant. Default value - medium
+        /// Dependency Property for Tab Variant.
         /// </summary>
         private static readonly DependencyProperty VariantProperty
             = DependencyProperty.Register("Variant",
@@ -62,7 +60,7 @@ namespace Adobe.SpectrumComponents.Controls
                 new PropertyMetadata(SpectrumTabVariant.Default,OnVariantChanged));
 
         /// <summary>
-        /// Gets or sets Variant for SpectrumTab -accent,informative,sucess, warning or error
+        /// Gets or sets the state of variant property.
         /// </summary>
         public SpectrumTabVariant Variant
         {
@@ -71,6 +69,13 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(VariantProperty, value); }
         }
 
+        /// <summary>
+        /// Hands a Variant change to the instance, which refills the holders.
+        /// </summary>
+        private static void OnVariantChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((SpectrumTab)d).OnVariantPropertyChanged(e);
+        }
 
         #endregion Variant
 

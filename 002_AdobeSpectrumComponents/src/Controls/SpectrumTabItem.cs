@@ -1,7 +1,5 @@
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml;
-using Microsoft.Toolkit.Uwp.Helpers;
-using Adobe.SpectrumCommon.Helpers;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Imaging;
 using System;
@@ -11,18 +9,15 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.UI;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls.Primitives;
-using Adobe.SpectrumCommon.Constants;
-using Adobe.SpectrumCommon.Helpers.Exceptions;
-using Adobe.SpectrumCommon.Helpers.Extensions;
-using Adobe.SpectrumComponents.Input;
 
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// SpectrumTabItem is Spectrum's TabItem Component. It acts like a a header for the 
     /// data it is representing like a TextBlock / ImageView / RichTextBlock along with it.It is above the switcher.
+    /// Its header tuple is built in SpectrumTabItem2.cs.
     /// </summary>
-    public partial class SpectrumTabItem : TabStripItem
+    public sealed partial class SpectrumTabItem
     {
 
         #region Dependency Properties
@@ -35,14 +30,15 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("HeaderContent",
                 typeof(string),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(default(string)));
+                new PropertyMetadata(string.Empty, (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
 
         /// <summary>
+        /// Header content
         /// Gets or sets the text value to be shown at the header of the spectrum tab item
         /// </summary>
         public string HeaderContent
         {
-            // Header text; defaults to null.
+            // Header text; defaults to an empty string.
             get { return (string)GetValue(HeaderContentProperty); }
             set { SetValue(HeaderContentProperty, value); }
         }
@@ -51,14 +47,16 @@ namespace Adobe.SpectrumComponents.Controls
         #region IconPath
         /// <summary>
         /// Dependency Property for IconPath
+        /// Defaults to null, so a header with no icon carries a null first item.
         /// </summary>
         private static readonly DependencyProperty IconPathProperty
             = DependencyProperty.Register("IconPath",
                 typeof(Uri),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(default(Uri)));
+                new PropertyMetadata(default(Uri), (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
 
         /// <summary>
+        /// Icon Path
         /// Gets or sets the Uri to the Icon associated with the Spectrum Tab Item.
         /// </summary>
         public Uri IconPath
