@@ -8,12 +8,12 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// A combo box item that can switch to a separator style.
     /// </summary>
-    internal sealed class SelectorComboBoxItem : ComboBoxItem
+    public sealed partial class SpectrumSelectorComboBoxItem : ComboBoxItem, ISpectrumSelectorComboBoxItemClass
     {
         private bool isDivider;
-        public SelectorComboBoxItem()
+        public SpectrumSelectorComboBoxItem()
         {
-            DefaultStyleKey = typeof(SelectorComboBoxItem);
+            DefaultStyleKey = typeof(SpectrumSelectorComboBoxItem);
             // Both theme and scale changes reapply the item style.
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
@@ -21,13 +21,33 @@ namespace Adobe.SpectrumComponents.Controls
 
         #region DependencyProperties
 
+        #region Source
+
+        /// <summary>
+        /// Dependency Property for Source
+        /// </summary>
+        private static readonly DependencyProperty SourceProperty
+            = DependencyProperty.Register("Source",
+                typeof(Uri),
+                typeof(SpectrumSelectorComboBoxItem),
+                new PropertyMetadata(default(Uri)));
+
+        /// <summary>
+        /// Gets or sets the Uri to the Icon associated with the Spectrum Selector Combobox Item.
+        /// </summary>
         public Uri Source
         {
+            // Defaults to null, meaning the item has no icon.
             get => (Uri)GetValue(SourceProperty);
             set => SetValue(SourceProperty, value);
         }
 
+        #endregion Source
+
+        #region IsDivider
+
         /// <summary>
+        /// Gets or sets whether the SpectrumSelector will have a divider at its bottom.
         /// Plain field, not a dependency property, so it cannot be bound. Setting it swaps the
         /// whole Style between the separator and normal item styles.
         /// </summary>
@@ -43,15 +63,14 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
+        #endregion IsDivider
+
         #endregion DependencyProperties
 
-        private static readonly DependencyProperty SourceProperty =
-            DependencyProperty.Register(nameof(Source), typeof(Uri), typeof(SelectorComboBoxItem), new PropertyMetadata(null));
-        
         private void OnThemeChanged(object sender, RoutedEventArgs e)
         {
-            // This always applies the normal item style, even to an item whose IsDivider is set.
-            Style = ThemeResources.GetValue("SpectrumSelectorComboBoxItemStyle") as Style;
+            // The style that IsDivider chooses is applied again, so a divider keeps its style.
+            IsDivider = isDivider;
         }
     }
 }

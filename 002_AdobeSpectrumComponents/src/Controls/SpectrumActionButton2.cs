@@ -17,7 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Spectrum Action Button.
     /// </summary>
-    internal sealed class SpectrumActionButton2 : ToggleButton
+    public sealed partial class SpectrumActionButton : ToggleButton, ISpectrumActionButtonClass
     {
 
         #region event handlers
@@ -64,6 +64,7 @@ namespace Adobe.SpectrumComponents.Controls
         #region SpectrumActionButton
         /// <summary>
         /// Returns the button icon source of the SpectrumActionButton.
+        /// Gets or sets the Uri to the icon source.
         /// </summary>
         public Uri Source
         {
@@ -73,12 +74,13 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty SourceProperty = DependencyProperty.Register(
             nameof(Source),
             typeof(Uri),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(null)
         );
 
         /// <summary>
         /// Returns if the SpectrumActionButton is in Quite state.
+        /// Gets or sets whether the button has a quiet style.
         /// </summary>
         public bool IsQuiet
         {
@@ -88,38 +90,40 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsQuietProperty = DependencyProperty.Register(
             "IsQuiet",
             typeof(bool),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(false,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }
             ))
         );
 
         /// <summary>
         /// Returns the SpectrumActionButton variant.
+        /// Gets or sets the button variant.
         /// </summary>
-        public ActionKind Variant
+        public SpectrumActionButtonVariant Variant
         {
-            get { return (ActionKind)GetValue(VariantProperty); }
+            get { return (SpectrumActionButtonVariant)GetValue(VariantProperty); }
             set { SetValue(VariantProperty, value); }
         }
 
         internal static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
             "Variant",
-            typeof(ActionKind),
-            typeof(SpectrumActionButton2),
-            new PropertyMetadata(ActionKind.Default,
+            typeof(SpectrumActionButtonVariant),
+            typeof(SpectrumActionButton),
+            new PropertyMetadata(SpectrumActionButtonVariant.Default,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }
             ))
         );
 
         /// <summary>
         /// Returns if the SpectrumActionButton should show Hold icon.
+        /// Gets or sets whether the hold icon graphic is visible.
         /// </summary>
         public bool IsHoldIconVisible
         {
@@ -129,11 +133,11 @@ namespace Adobe.SpectrumComponents.Controls
         internal static readonly DependencyProperty IsHoldIconVisibleProperty = DependencyProperty.Register(
             "IsHoldIconVisible",
             typeof(bool),
-            typeof(SpectrumActionButton2),
+            typeof(SpectrumActionButton),
             new PropertyMetadata(false,
                 new PropertyChangedCallback((d, e) =>
                 {
-                    ((SpectrumActionButton2)d).UpdateStyle();
+                    ((SpectrumActionButton)d).UpdateStyle();
                 }))
         );
 
@@ -143,7 +147,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void OnSpectrumActionButtonToggled(object sender, RoutedEventArgs e)
         {
-            if (Variant==ActionKind.Toggle)
+            if (Variant==SpectrumActionButtonVariant.Toggle)
                 this.selectionChangeFired = true;
         }
 
@@ -375,7 +379,7 @@ namespace Adobe.SpectrumComponents.Controls
         #region private methods
 
         /// <summary>
-        /// Picks one of four theme styles from Variant and IsQuiet; other ActionKind values keep
+        /// Picks one of four theme styles from Variant and IsQuiet; other SpectrumActionButtonVariant values keep
         /// the current style. ApplyTemplate rebuilds the template so the new style takes effect at
         /// once.
         /// </summary>
@@ -383,10 +387,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             switch (Variant)
             {
-                case ActionKind.Default:
+                case SpectrumActionButtonVariant.Default:
                     Style = IsQuiet ? (Style)ThemeResources.GetValue("SpectrumActionButtonQuiet") : (Style)ThemeResources.GetValue("SpectrumActionButtonStandard");
                     break;
-                case ActionKind.Toggle:
+                case SpectrumActionButtonVariant.Toggle:
                     Style = IsQuiet ? (Style)ThemeResources.GetValue("SpectrumActionButtonToggleQuiet") : (Style)ThemeResources.GetValue("SpectrumActionButtonToggle");
                     break;
             }

@@ -8,13 +8,14 @@ using Windows.UI.Xaml.Data;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumAvatar2 : Button
+    public sealed partial class SpectrumAvatar : Button, ISpectrumAvatarClass
     {
 
         #region Source
 
         /// <summary>
         /// The <see cref="Windows.UI.Xaml.Media.ImageSource"/> of the avatar control.
+        /// Gets or sets an optional source property that acts as a placeholder to an image.
         /// </summary>
         public ImageSource Source
         {
@@ -24,12 +25,16 @@ namespace Adobe.SpectrumComponents.Controls
                 SetValue(SourceProperty, value);
             }
         }
-        private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar2), new PropertyMetadata(null));
+        private static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar), new PropertyMetadata(null));
         #endregion
 
-        public SpectrumAvatar2()
+        /// <summary>
+        /// Button subclass, so clicks and taps behave as on any button.
+        /// </summary>
+        public SpectrumAvatar()
         {
-            DefaultStyleKey = typeof(SpectrumAvatar2);
+            // Selects the avatar's own template instead of Button's.
+            DefaultStyleKey = typeof(SpectrumAvatar);
 
             // Static events keep a reference to this control and are never unsubscribed here, so
             // the control stays reachable for as long as SpectrumThemeManager is.

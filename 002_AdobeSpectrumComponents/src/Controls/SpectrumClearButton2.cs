@@ -12,7 +12,7 @@ using Adobe.SpectrumComponents.Utils;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    internal sealed class SpectrumClearButton2 : Button
+    public sealed partial class SpectrumClearButton : Button, ISpectrumClearButtonClass
     {
         #region Private members
         private const string PointerOverState = "PointerOver";
@@ -40,7 +40,7 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         internal static readonly DependencyProperty OverColorBackgroundProperty =
-            DependencyProperty.Register(nameof(OverColorBackground), typeof(SolidColorBrush), typeof(SpectrumClearButton2),
+            DependencyProperty.Register(nameof(OverColorBackground), typeof(SolidColorBrush), typeof(SpectrumClearButton),
             new PropertyMetadata(defaultBackground));
         #endregion
 
@@ -48,9 +48,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// <summary>
         /// Initializes a new instance of the clear button class.
         /// </summary>
-        public SpectrumClearButton2()
+        public SpectrumClearButton()
         {
-            DefaultStyleKey = typeof(SpectrumClearButton2);
+            DefaultStyleKey = typeof(SpectrumClearButton);
             IsKeyBoardFocused = false;
             IsMouseFocused = false;
             

@@ -7,12 +7,7 @@ namespace Adobe.SpectrumComponents.Controls
 	#endif
     [global::Windows.UI.Xaml.TemplatePart(Name = "Content", Type = typeof(global::Windows.UI.Xaml.Controls.TextBlock))]
     [global::Windows.UI.Xaml.TemplatePart(Name = "PlaceholderContent", Type = typeof(global::Windows.UI.Xaml.Controls.TextBlock))]
-	#if !VIEWOBJECTS_EXPORTS
-	internal
-	#else
-	public
-	#endif
-	sealed class SpectrumDropdownButton2 : global::Windows.UI.Xaml.Controls.Button, ISpectrumDropdownButtonClass
+	public sealed partial class SpectrumDropdownButton : global::Windows.UI.Xaml.Controls.Button, ISpectrumDropdownButtonClass
 	{
 		#region Private Properties
 		private const string PartContent = "Content";
@@ -28,6 +23,9 @@ namespace Adobe.SpectrumComponents.Controls
 
 		#region Public Methods
 
+		/// <summary>
+		/// Placeholder visibility is switched by explicit calls, not by PlaceholderText changes.
+		/// </summary>
 		public void ShowPlaceHolderText()
 		{
 			if (content != null && placeHolderContent != null)
@@ -140,37 +138,48 @@ namespace Adobe.SpectrumComponents.Controls
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty IsQuietProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"IsQuiet", typeof(bool),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(false, (d, e) =>
 				{
-					(d as SpectrumDropdownButton2).UpdateStyle();
+					(d as SpectrumDropdownButton).UpdateStyle();
 				}));
 
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty IsErrorStateProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"IsErrorState", typeof(bool),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(false, (d, e) =>
 				{
-					(d as SpectrumDropdownButton2).UpdateStyle();
+					(d as SpectrumDropdownButton).UpdateStyle();
 				}));
 
 		internal static readonly global::Windows.UI.Xaml.DependencyProperty PlaceholderTextProperty =
 			global::Windows.UI.Xaml.DependencyProperty.Register(
 				"PlaceholderText",
 				typeof(string),
-				typeof(SpectrumDropdownButton2),
+				typeof(SpectrumDropdownButton),
 				new global::Windows.UI.Xaml.PropertyMetadata(string.Empty));
 		#endregion
 
 		#region ISpectrumDropdownButtonClass implementation
+		/// <summary>
+		/// Gets or sets a value indicating whether the button is in the error state.
+		/// </summary>
 		public bool IsErrorState { get => (bool)GetValue(IsErrorStateProperty); set => SetValue(IsErrorStateProperty, value); }
 
+		/// <summary>
+		/// Gets or sets the string that is displayed as a placeholder when no item is selected.
+		/// </summary>
 		public string PlaceholderText
 		{
+			// Setting the text only stores it. Showing or hiding it goes through
+			// ShowPlaceHolderText and HidePlaceHolderText.
 			get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value);
 		}
 
+		/// <summary>
+		/// Gets or sets a value indicating whether the button uses the quiet style.
+		/// </summary>
 		public bool IsQuiet
 		{ 
 			get => (bool)GetValue(IsQuietProperty); 

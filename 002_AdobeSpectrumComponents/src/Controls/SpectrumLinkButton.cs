@@ -1,5 +1,6 @@
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Adobe.SpectrumComponents.Utils;
 
 namespace Adobe.SpectrumComponents.Controls
 {
@@ -16,10 +17,16 @@ namespace Adobe.SpectrumComponents.Controls
             // The control loads the default style keyed on this type instead of the
             // HyperlinkButton style.
             this.DefaultStyleKey = typeof(SpectrumLinkButton);
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
         #region DP
         private static readonly DependencyProperty VariantProperty =
-            DependencyProperty.Register(nameof(Variant), typeof(SpectrumLinkVariant), typeof(SpectrumLinkButton), new PropertyMetadata(SpectrumLinkVariant.Default, OnVariantChanged));
+            DependencyProperty.Register(
+                "Variant",
+                typeof(SpectrumLinkVariant),
+                typeof(SpectrumLinkButton),
+                new PropertyMetadata(SpectrumLinkVariant.Default, OnVariantChanged));
         public SpectrumLinkVariant Variant
         {
             get => (SpectrumLinkVariant)GetValue(VariantProperty);
@@ -30,10 +37,12 @@ namespace Adobe.SpectrumComponents.Controls
         private static void OnVariantChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
             var c = sender as SpectrumLinkButton;
-            c.OnPropertyChanged(e.Property.Name);
+            // The Style follows the variant first, then the variant's visual state is entered.
+            c.OnVariantPropertyChanged(e);
+            c.OnPropertyChanged(e.Property == VariantProperty ? nameof(Variant) : string.Empty);
         }
 
-        protected void OnPropertyChanged(string name)
+        private void OnPropertyChanged(string name)
         {
             switch (name)
             {

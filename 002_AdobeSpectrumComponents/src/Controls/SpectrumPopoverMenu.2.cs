@@ -12,25 +12,17 @@ namespace Adobe.SpectrumComponents.Controls
     [ComVisible(true)]
     public sealed partial class SpectrumPopoverMenu : ListView, ISpectrumPopover
     {
+        #region Constructors
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
         public SpectrumPopoverMenu()
         {
             this.DefaultStyleKey = typeof(SpectrumPopoverMenu);
+            SelectionChanged += OnSpectrumPopoverMenuSelectionChanged;
         }
 
-        public event EventHandler<RoutedEventArgs> Opened;
-        public event EventHandler<RoutedEventArgs> Closed;
-
-        /// <summary>
-        /// This auto-property has no change notification, so setting it raises nothing.
-        /// </summary>
-        public bool IsKeyBoardNavigationEnabled { get; set; }
-
-        /// <summary>
-        /// This explicit implementation is reachable only through ISpectrumPopover and has an empty
-        /// body.
-        /// </summary>
-        void ISpectrumPopover.OnPopoverPropertiesChanged(string property)
-        {
-        }
+        #endregion Constructors
     }
 }

@@ -17,26 +17,13 @@ namespace Adobe.SpectrumComponents.Controls
     )]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Focused")]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Unfocused")]
-    public sealed partial class SpectrumTabItem2 : PivotItem
+    public sealed partial class SpectrumTabItem : PivotItem, ISpectrumTabItemClass
     {
         /// <summary>
-        /// Defaults to null, so a header with no icon carries a null first item.
-        /// </summary>
-        internal static readonly DependencyProperty IconPathProperty =
-            DependencyProperty.Register("IconPath", typeof(System.Uri), typeof(SpectrumTabItem2),
-                 new PropertyMetadata(default(System.Uri),
-                        (d, e) => ((SpectrumTabItem2)d).OnIconPathPropertyChanged(e)));
-
-        internal static readonly DependencyProperty HeaderContentProperty =
-            DependencyProperty.Register("HeaderContent", typeof(string), typeof(SpectrumTabItem2),
-                 new PropertyMetadata(string.Empty,
-                        (d, e) => ((SpectrumTabItem2)d).OnHeaderContentPropertyChanged(e)));
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="SpectrumTabItem2" /> class.
+        /// Initializes a new instance of the <see cref="SpectrumTabItem" /> class.
         /// </summary>
 
-        public SpectrumTabItem2()
+        public SpectrumTabItem()
         {
             // The header is a tuple of icon and text so the template can bind both; at
             // construction both properties still hold their defaults, a null icon and an empty
@@ -54,42 +41,12 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         /// <summary>
-        /// Icon Path
-        /// </summary>
-        public System.Uri IconPath
-        {
-            get
-            {
-                return (System.Uri)GetValue(SpectrumTabItem2.IconPathProperty);
-            }
-            set
-            {
-                SetValue(SpectrumTabItem2.IconPathProperty, value);
-            }
-        }
-
-        /// <summary>
         /// Kept in step with the icon handler: both must build the tuple in the same order, icon
         /// first, text second.
         /// </summary>
         private void OnHeaderContentPropertyChanged(DependencyPropertyChangedEventArgs e)
         {
             this.Header = new System.Tuple<System.Uri, string>(this.IconPath, this.HeaderContent);
-        }
-
-        /// <summary>
-        /// Header content
-        /// </summary>
-        public string HeaderContent
-        {
-            get
-            {
-                return (string)GetValue(SpectrumTabItem2.HeaderContentProperty);
-            }
-            set
-            {
-                SetValue(SpectrumTabItem2.HeaderContentProperty, value);
-            }
         }
     }
 }
