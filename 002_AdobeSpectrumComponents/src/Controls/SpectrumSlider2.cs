@@ -30,57 +30,6 @@ namespace Adobe.SpectrumComponents.Controls
         private const string PartTextField = "ValueTextField";
         private const string PartSideValue = "SideValue";
 
-        // The SpectrumSlider component's accent colors
-
-        private static SolidColorBrush defaultBackground = ThemeResources.GetValue("SpectrumBrushGray100") as SolidColorBrush;
-
-        private static SolidColorBrush defaultFillColor = ThemeResources.GetValue("SpectrumSliderFillStatesDefaultTrackColor") as SolidColorBrush;
-
-        // The text to be displayed when editing is turned on
-        internal static readonly DependencyProperty TextValueProperty =
-            DependencyProperty.Register("TextValue", typeof(string), typeof(SpectrumSlider), new PropertyMetadata(null, (d, e) => { (d as SpectrumSlider).OnTextValueChanged(); }));
-
-        // Dependency properties
-        // Defines the SpectrumSlider's available variation or types
-        internal static readonly DependencyProperty VariantProperty =
-            DependencyProperty.Register("Variant", typeof(SpectrumSliderVariant), typeof(SpectrumSlider), new PropertyMetadata(SpectrumSliderVariant.Standard, OnVariantPropertyChanged));
-
-        // Defines the type of filling for the slider (e.g. left to right, right to left, center to fill
-        internal static readonly DependencyProperty FillTypeProperty =
-            DependencyProperty.Register("FillOffset", typeof(SpectrumSliderFillOffset), typeof(SpectrumSlider), new PropertyMetadata(SpectrumSliderFillOffset.Left, OnFillTypePropertyChanged));
-
-        // The visual position of the SpectrumSlider's label relative to the SpectrumSlider's track
-        internal static readonly DependencyProperty LabelPositionProperty =
-            DependencyProperty.Register("LabelPosition", typeof(SpectrumLabelPosition), typeof(SpectrumSlider), new PropertyMetadata(SpectrumLabelPosition.Top, OnLabelPositionPropertyChanged));
-
-        // Toggles if the SpectrumSlider label should be editable or not
-        internal static readonly DependencyProperty IsEditableProperty =
-            DependencyProperty.Register("IsEditable", typeof(bool), typeof(SpectrumSlider), new PropertyMetadata(false, OnIsEditablePropertyChanged));
-
-        // Toggles if the SpectrumSlider's quiet style should be used
-        internal static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSlider), new PropertyMetadata(false));
-
-        // The background colors of the SpectrumSlider track
-        internal static readonly DependencyProperty SliderBackgroundProperty =
-            DependencyProperty.Register("SliderBackground", typeof(SolidColorBrush), typeof(SpectrumSlider), new PropertyMetadata(defaultBackground));
-
-        // The background color of the SpectrumSlider's fill rect
-        internal static readonly DependencyProperty FillColorProperty =
-            DependencyProperty.Register("FillColor", typeof(SolidColorBrush), typeof(SpectrumSlider), new PropertyMetadata(defaultFillColor));
-
-        // The formatter to apply to the slider's text field
-        internal static readonly DependencyProperty IFormatterProperty =
-            DependencyProperty.Register("IFormatter", typeof(ISpectrumSliderValueFormatter), typeof(SpectrumSlider), new PropertyMetadata(null, OnIFormatterPropertyChanged));
-
-        // The width of the valuetextblock to be displayed when in "Variant"
-        internal static readonly DependencyProperty ValueTextBlockWidthProperty =
-            DependencyProperty.Register("ValueTextBlockWidth", typeof(double), typeof(SpectrumSlider), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
-
-        // The width of the editable textbox to be displayed when in edit mode
-        internal static readonly DependencyProperty TextfieldWidthProperty =
-            DependencyProperty.Register("TextfieldWidth", typeof(double), typeof(SpectrumSlider), new PropertyMetadata((double)ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsMinWidth")));
-
         // The rect that represents the slider fill
         private Rectangle fillRect;
 
@@ -133,6 +82,11 @@ namespace Adobe.SpectrumComponents.Controls
             InitFillOffset();
         }
 
+        /// <summary>
+        /// Dependency Property Changed event handler for Variant.
+        /// </summary>
+        /// <param name="d">SpectrumSlider on which the Variant Property was changed</param>
+        /// <param name="e">Property change event args</param>
         // Update the SpectrumSlider's variation
         private static void OnVariantPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -154,6 +108,11 @@ namespace Adobe.SpectrumComponents.Controls
             UpdateText();
         }
 
+        /// <summary>
+        /// Dependency Property Changed event handler for IsEditable.
+        /// </summary>
+        /// <param name="d">SpectrumSlider on which the IsEditableProperty was changed</param>
+        /// <param name="e">Property change event args</param>
         // Update the SpectrumSlider's label style
         private static void OnIsEditablePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -812,117 +771,6 @@ namespace Adobe.SpectrumComponents.Controls
             // exist before then.
             InitFillOffset();
         }
-
-        #region Dependency properties
-
-        // The SpectrumSlider's available variants
-        public SpectrumSliderVariant Variant
-        {
-            get => (SpectrumSliderVariant)GetValue(VariantProperty);
-            set => SetValue(VariantProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets the Value shown by the Spectrum Slider ACTIVELY
-        /// when the SpectrumSlider IsEditable mode is turned on
-        /// </summary>
-        // Text value for the label (display value)
-        public string TextValue
-        {
-            get => (string)GetValue(TextValueProperty);
-            set => SetValue(TextValueProperty, value);
-        }
-
-        // The corresponding fill type appearance
-        public SpectrumSliderFillOffset FillOffset
-        {
-            get => (SpectrumSliderFillOffset)GetValue(FillTypeProperty);
-            set => SetValue(FillTypeProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets the color of the Spectrum Slider background
-        /// </summary>
-        // The background colors of the thumb slider track
-        public SolidColorBrush SliderBackground
-        {
-            get => (SolidColorBrush)GetValue(SliderBackgroundProperty);
-            set => SetValue(SliderBackgroundProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets the Fill Color for the Spectrum Slider to indicate progress
-        /// </summary>
-        // The background color of the slider's fill rect
-        public SolidColorBrush FillColor
-        {
-            get => (SolidColorBrush)GetValue(FillColorProperty);
-            set => SetValue(FillColorProperty, value);
-        }
-
-        // The SpectrumSlider's label position relative to the SpectrumSlider's track
-        public SpectrumLabelPosition LabelPosition
-        {
-            get => (SpectrumLabelPosition)GetValue(LabelPositionProperty);
-            set => SetValue(LabelPositionProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets whether the Spectrum Slider can be Edited to adjust the slider value.
-        /// </summary>
-        // Whether the SpectrumSlider is editable or not
-        public bool IsEditable
-        {
-            get => (bool)GetValue(IsEditableProperty);
-            set => SetValue(IsEditableProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets whether the Spectrum Slider will have a transparent or quiet background
-        /// which resembles the view on desktop web view.
-        /// </summary>
-        // Whether the SpectrumSlider uses the quiet style
-        public bool IsQuiet
-        {
-            get => (bool)GetValue(IsQuietProperty);
-            set => SetValue(IsQuietProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets the Formatter for the Spectrum Slider to format the How the Value in the label of the slider is shown
-        /// </summary>
-        // The SpectrumSlider's label string formatter
-        public ISpectrumSliderValueFormatter IFormatter
-        {
-            get => (ISpectrumSliderValueFormatter)GetValue(IFormatterProperty);
-            set => SetValue(IFormatterProperty, value);
-        }
-
-        /// <summary>
-        /// Gets or sets the width of the label which shows the Value of the Spectrum Slider instance.
-        /// </summary>
-        // The width of the valuetextblock to be displayed when in "Variant"
-        public double ValueTextBlockWidth
-        {
-            // The getter and setter both clamp to the theme's label minimum width, so a smaller
-            // stored value never reaches the layout.
-            get => Math.Max((double)GetValue(ValueTextBlockWidthProperty), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"));
-            set => SetValue(ValueTextBlockWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
-        }
-
-        /// <summary>
-        /// Gets or sets width of the text field displayed when the spectrum slider is editable.
-        /// </summary>
-        // The width of the editable textbox to be displayed when in edit mode
-        public double TextfieldWidth
-        {
-            // The text field width is floored at the label minimum width as well, not at the text
-            // field default used for its initial value.
-            get => Math.Max((double)GetValue(TextfieldWidthProperty), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"));
-            set => SetValue(TextfieldWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
-        }
-        #endregion
-
     }
 
     /// <summary>
