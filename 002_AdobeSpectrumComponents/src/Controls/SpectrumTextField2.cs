@@ -22,6 +22,8 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplatePart(Name = "ErrorIconGrid", Type = typeof(Grid))]
     public sealed partial class SpectrumTextField : TextBox, ISpectrumTextFieldClass
     {
+        #region Fields
+
         /// <summary>
         /// Textfield default template parts.
         /// </summary>
@@ -43,6 +45,7 @@ namespace Adobe.SpectrumComponents.Controls
         private BitmapIcon validIcon;
         private SpectrumTooltip tooltip;
 
+        // Dependency properties
         /// <summary>
         /// Is the quiet view style effective.
         /// </summary>
@@ -95,7 +98,9 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 ((SpectrumTextField)d).UpdateState();
             }));
+        #endregion
 
+        #region Properties
         /// <summary>
         /// Whether or not the textfield is the quiet style.
         /// </summary>
@@ -125,6 +130,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the <see cref="ISpectrumTextFieldFormatter"/>.
+        /// Gets or sets the popover formatter to which methods interacting with the text field regarding events are forwarded
         /// </summary>
         public ISpectrumTextFieldFormatter Formatter
         {
@@ -134,12 +140,18 @@ namespace Adobe.SpectrumComponents.Controls
 
         // Summary:
         //     Gets or sets the header icon content used in the flyout.
+        /// <summary>
+        /// Gets or sets the <see cref="Uri"/> to the HeaderIcon source property.
+        /// </summary>
         public Uri HeaderIcon
         {
             get { return (Uri)GetValue(HeaderIconProperty); }
             set { SetValue(HeaderIconProperty, value); }
         }
 
+        /// <summary>
+        /// Gets or sets the message when the tooltip is shown when the state is set to error
+        /// </summary>
         public string TooltipErrorMessage
         {
             get { return (string)GetValue(TooltipErrorMessageProperty); }
@@ -154,12 +166,17 @@ namespace Adobe.SpectrumComponents.Controls
             get { return (bool)GetValue(WillSelectAllWhenFocusedProperty); }
             set { SetValue(WillSelectAllWhenFocusedProperty, value); }
         }
+        #endregion
 
         /// <summary>
+        /// Set focus on the TextBox component
         /// Returns whether programmatic focus succeeded.
         /// </summary>
+        /// <returns>True if the focus was set correctly</returns>
         public bool SetDefaultFocus()
         {
+            // Focus returns false when the control cannot take focus, for example when it is
+            // disabled or not yet in the visual tree.
             return Focus(FocusState.Programmatic);
         }
 
@@ -174,10 +191,15 @@ namespace Adobe.SpectrumComponents.Controls
             // be missing, so each one is null-checked before use.
             InitializeHandlers();
 
+            // ContentElement
             content = GetTemplateChild(PartContentElement) as ScrollViewer;
+            // DisplayTextContentPresenter
             displayContent = GetTemplateChild(PartDisplayTextContentPresenter) as TextBlock;
+            // PlaceholderTextContentPresenter
             placeholder = GetTemplateChild(PartPlaceholderTextContentPresenter) as TextBlock;   
+            // ErrorIcon
             errorIcon = GetTemplateChild(PartErrorIcon) as BitmapIcon;
+            // ControlGrid
             controlPanel = GetTemplateChild(PartControlGrid) as Grid;
             errorIconGrid = GetTemplateChild(PartErrorIconGrid) as Grid;
             if (errorIcon != null)
@@ -186,6 +208,7 @@ namespace Adobe.SpectrumComponents.Controls
                 errorIcon.PointerExited += OnErrorIconPointerExited;
             }
 
+            // ValidationIcon
             validIcon = GetTemplateChild(PartValidationIcon) as BitmapIcon;
             
             if (content != null)
@@ -223,6 +246,7 @@ namespace Adobe.SpectrumComponents.Controls
             tooltip.Text = TooltipErrorMessage;
         }
 
+        #region Event handlers
         private void OnErrorIconPointerExited(object sender, PointerRoutedEventArgs e)
         {
             tooltip?.Hide();
@@ -352,6 +376,7 @@ namespace Adobe.SpectrumComponents.Controls
                 placeholder.Foreground = ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultPlaceholderTextColor") as SolidColorBrush;
             }
         }
+        #endregion
 
         private void GoToUnfocusState()
         {
