@@ -304,8 +304,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumMeterSize Size
         {
-            get { return (SpectrumMeterSize)GetValue(SizeProperty); }
-            set { SetValue(SizeProperty, value); }
+            get => (SpectrumMeterSize)GetValue(SizeProperty);
+            set => SetValue(SizeProperty, value);
         }
 
         /// <summary>
@@ -313,8 +313,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumMeterVariant Variant
         {
-            get { return (SpectrumMeterVariant)GetValue(VariantProperty); }
-            set { SetValue(VariantProperty, value); }
+            get => (SpectrumMeterVariant)GetValue(VariantProperty);
+            set => SetValue(VariantProperty, value);
         }
 
         /// <summary>
@@ -322,8 +322,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public string Label
         {
-            get { return (string)GetValue(LabelProperty); }
-            set { SetValue(LabelProperty, value); }
+            get => (string)GetValue(LabelProperty);
+            set => SetValue(LabelProperty, value);
         }
 
         /// <summary>
@@ -331,8 +331,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public string ValueLabel
         {
-            get { return (string)GetValue(ValueLabelProperty); }
-            set { SetValue(ValueLabelProperty, value); }
+            get => (string)GetValue(ValueLabelProperty);
+            set => SetValue(ValueLabelProperty, value);
         }
         #endregion // Spectrum Meter Properties
     }
