@@ -40,6 +40,9 @@ namespace Adobe.SpectrumComponents.Controls
 
 
 
+        /// <summary>
+        /// Occurs when the property <see cref="ColorValue"/> changes.
+        /// </summary>
         public event ColorValueChangedEventHandler ColorValueChanged;
 
 

@@ -49,6 +49,38 @@ namespace Adobe.SpectrumComponents.Controls
 
         #endregion WillSelectAllWhenFocused
 
+        #region IsQuiet
+
+        /// <summary>
+        /// DependencyProperty property for IsQuiet.
+        /// </summary>
+        /// <value>
+        /// It represents a boolean property.
+        /// True if the search is a quiet version, false if its standard.
+        /// </value>
+        /// <remarks>
+        /// OnIsQuietPropertyChanged will be triggered when the property will be change.
+        /// </remarks>
+        private static readonly DependencyProperty IsQuietProperty
+            = DependencyProperty.Register("IsQuiet",
+                typeof(bool),
+                typeof(SpectrumSearch),
+                new PropertyMetadata(false, OnIsQuietPropertyChanged));
+
+        /// <summary>
+        /// Gets or sets whether the Spectrum Search will have a transparent or quiet background
+        /// which resembles the view on desktop web view.
+        /// Switching between quiet and standard swaps the whole style and, once the template grid
+        /// exists, its radius, border, background and button margins.
+        /// </summary>
+        public bool IsQuiet
+        {
+            get { return (bool)GetValue(IsQuietProperty); }
+            set { SetValue(IsQuietProperty, value); }
+        }
+
+        #endregion IsQuiet
+
         #endregion Dependency Properties
 
         #region Events

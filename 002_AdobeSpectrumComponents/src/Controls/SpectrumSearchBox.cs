@@ -68,25 +68,6 @@ namespace Adobe.SpectrumComponents.Controls
         #region Properties
 
         /// <summary>
-        /// Switching between quiet and standard swaps the whole style and, once the template grid
-        /// exists, its radius, border, background and button margins.
-        /// </summary>
-        public bool IsQuiet { get => (bool)GetValue(IsQuietProperty); set => SetValue(IsQuietProperty, value); }
-
-        /// <summary>
-        /// DependencyProperty property for IsQuiet.
-        /// </summary>
-        /// <value>
-        /// It represents a boolean property.
-        /// True if the search is a quiet version, false if its standard.
-        /// </value>
-        /// <remarks>
-        /// OnIsQuietPropertyChanged will be triggered when the property will be change.
-        /// </remarks>
-        private static readonly DependencyProperty IsQuietProperty =
-            DependencyProperty.Register("IsQuiet", typeof(bool), typeof(SpectrumSearch), new PropertyMetadata(false, OnIsQuietPropertyChanged));
-
-        /// <summary>
         /// Method triggered when the dependency property IsQuiet value changed.
         /// </summary>
         /// <param name="d"> The DependencyObject </param>
