@@ -10,6 +10,7 @@ namespace Adobe.SpectrumComponents.Controls
     {
         /// <summary>
         /// Default Constructor
+        /// Stores the submitted text as given, with no check for null or empty.
         /// </summary>
         /// <param name="query">string which was queried for</param>
         public SpectrumSearchQuerySubmittedEventArgs(string query)

@@ -28,7 +28,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void SetTextAlignments()
         {
-            // Get direction: the app's "direction" resource, else the presenter's own flow direction
+            // Get direction
+            // The app's "direction" resource, else the presenter's own flow direction
             var direction = SpectrumResourceProvider.GetValue("direction")?.ToString() ?? displayContent.FlowDirection.ToString();
 
             // Set text alignment

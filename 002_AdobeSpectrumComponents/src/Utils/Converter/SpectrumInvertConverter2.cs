@@ -8,7 +8,8 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     {
         /// <summary>
         /// Negates a double and flips a bool; any other value, including null, is returned
-        /// unchanged. Inverting is its own inverse, so ConvertBack does the same.
+        /// unchanged.
+        /// Inverting is its own inverse, so ConvertBack does the same.
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, string language)
         {
