@@ -26,6 +26,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumAccordionItem() : base()
         {
+            // Without this the item would render with the plain ListViewItem template.
             DefaultStyleKey = typeof(SpectrumAccordionItem);
 
             // Every selection change, including ones made in code, rotates the arrow to match.

@@ -37,6 +37,8 @@ namespace Adobe.SpectrumComponents.Controls
         private const string PartRule = "Rule";
 
         //////////////////////////////  FIELDS  //////////////////////////////
+        #region Fields
+
         private BitmapIcon icon;
         private SpectrumClearButton closeButton;
         private Popup rootPopup;
@@ -51,11 +53,14 @@ namespace Adobe.SpectrumComponents.Controls
         private const int AutoDismissTime = 5000;
         private DispatcherTimer _timer;
 
+        #endregion
+
         #region Events
 
         // events
         /// <summary>
         /// Occurs when the toast notifies are dismissed.
+        /// Called when a user clicks on the close button on the SpectrumToast instance
         /// </summary>
         public event EventHandler<RoutedEventArgs> Dismissed;
 
