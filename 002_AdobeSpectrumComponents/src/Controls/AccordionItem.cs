@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
         bool headerClicked;
 
         /// <summary>
-        ///  Creates a SpectrumAccordionItem
+        ///  Creates an AccordionItem
         /// </summary>
         public SpectrumAccordionItem() : base()
         {

@@ -23,8 +23,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumAccordion() : base()
         {
-            // Items only toggle on pointer release while this stays true; SpectrumAccordionItem
-            // checks it and ignores clicks when it is false.
+            // Items only toggle on pointer release while this stays true; AccordionItem checks it
+            // and ignores clicks when it is false.
             IsItemClickEnabled = true;
 
             // Points template lookup at this type instead of ListView, so the control picks up its
@@ -53,8 +53,8 @@ namespace Adobe.SpectrumComponents.Controls
         public event EventHandler<SpectrumAccordionEventArgs> SectionClosed;
 
         /// <summary>
-        /// Raised by SpectrumAccordionItem before it changes selection, so handlers see the item
-        /// still closed.
+        /// Raised by AccordionItem before it changes selection, so handlers see the item still
+        /// closed.
         /// </summary>
         internal void InvokeSectionOpening(SpectrumAccordionEventArgs e)
         {
