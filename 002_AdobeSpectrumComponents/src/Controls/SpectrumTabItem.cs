@@ -39,8 +39,14 @@ namespace Adobe.SpectrumComponents.Controls
         public string HeaderContent
         {
             // Header text; defaults to an empty string.
-            get { return (string)GetValue(HeaderContentProperty); }
-            set { SetValue(HeaderContentProperty, value); }
+            get
+            {
+                return (string)GetValue(SpectrumTabItem.HeaderContentProperty);
+            }
+            set
+            {
+                SetValue(SpectrumTabItem.HeaderContentProperty, value);
+            }
         }
         #endregion
 
@@ -59,11 +65,17 @@ namespace Adobe.SpectrumComponents.Controls
         /// Icon Path
         /// Gets or sets the Uri to the Icon associated with the Spectrum Tab Item.
         /// </summary>
-        public Uri IconPath
+        public System.Uri IconPath
         {
             // Defaults to null, meaning the tab has no icon.
-            get { return (Uri)GetValue(IconPathProperty); }
-            set { SetValue(IconPathProperty, value); }
+            get
+            {
+                return (System.Uri)GetValue(SpectrumTabItem.IconPathProperty);
+            }
+            set
+            {
+                SetValue(SpectrumTabItem.IconPathProperty, value);
+            }
         }
 
 
