@@ -30,7 +30,8 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("HeaderContent",
                 typeof(string),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(string.Empty, (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
+                new PropertyMetadata(string.Empty,
+                    (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
 
         /// <summary>
         /// Header content
@@ -59,7 +60,8 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("IconPath",
                 typeof(Uri),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(default(Uri), (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
+                new PropertyMetadata(default(System.Uri),
+                    (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
 
         /// <summary>
         /// Icon Path
