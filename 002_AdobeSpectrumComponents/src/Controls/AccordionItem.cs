@@ -22,10 +22,11 @@ namespace Adobe.SpectrumComponents.Controls
         bool headerClicked;
 
         /// <summary>
-        ///  Creates a SpectrumAccordionItem
+        ///  Creates an AccordionItem
         /// </summary>
         public SpectrumAccordionItem() : base()
         {
+            // Without this the item would render with the plain ListViewItem template.
             DefaultStyleKey = typeof(SpectrumAccordionItem);
 
             // Every selection change, including ones made in code, rotates the arrow to match.

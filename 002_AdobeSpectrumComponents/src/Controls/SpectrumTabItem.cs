@@ -30,7 +30,8 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("HeaderContent",
                 typeof(string),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(string.Empty, (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
+                new PropertyMetadata(string.Empty,
+                    (d, e) => ((SpectrumTabItem)d).OnHeaderContentPropertyChanged(e)));
 
         /// <summary>
         /// Header content
@@ -39,8 +40,14 @@ namespace Adobe.SpectrumComponents.Controls
         public string HeaderContent
         {
             // Header text; defaults to an empty string.
-            get { return (string)GetValue(HeaderContentProperty); }
-            set { SetValue(HeaderContentProperty, value); }
+            get
+            {
+                return (string)GetValue(SpectrumTabItem.HeaderContentProperty);
+            }
+            set
+            {
+                SetValue(SpectrumTabItem.HeaderContentProperty, value);
+            }
         }
         #endregion
 
@@ -53,17 +60,24 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("IconPath",
                 typeof(Uri),
                 typeof(SpectrumTabItem),
-                new PropertyMetadata(default(Uri), (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
+                new PropertyMetadata(default(System.Uri),
+                    (d, e) => ((SpectrumTabItem)d).OnIconPathPropertyChanged(e)));
 
         /// <summary>
         /// Icon Path
         /// Gets or sets the Uri to the Icon associated with the Spectrum Tab Item.
         /// </summary>
-        public Uri IconPath
+        public System.Uri IconPath
         {
             // Defaults to null, meaning the tab has no icon.
-            get { return (Uri)GetValue(IconPathProperty); }
-            set { SetValue(IconPathProperty, value); }
+            get
+            {
+                return (System.Uri)GetValue(SpectrumTabItem.IconPathProperty);
+            }
+            set
+            {
+                SetValue(SpectrumTabItem.IconPathProperty, value);
+            }
         }
 
 
