@@ -18,8 +18,8 @@ namespace CrashReporter
             CrashLogExtension,
             CRLockFileExtension,
             CRCustomFileExtension,
-            CRCrashDumpFolderName,
-            CRMinidumpExtension
+            CRMinidumpExtension,
+            CRCrashDumpFolderName
         }
 
         /// <summary>
@@ -54,8 +54,8 @@ namespace CrashReporter
             {CrashLogFile.CRLogsFolder,"CRLogs" },
             {CrashLogFile.CRLockFileExtension,".lck"},
             {CrashLogFile.CRCustomFileExtension,".custom"},
-            {CrashLogFile.CRCrashDumpFolderName,"Dumps"},
-            {CrashLogFile.CRMinidumpExtension,".dmp"}
+            {CrashLogFile.CRMinidumpExtension,".dmp"},
+            {CrashLogFile.CRCrashDumpFolderName,"Dumps"}
         };
 
         /// <summary>

@@ -71,18 +71,18 @@ namespace Adobe.SpectrumComponents.Utils
         public static partial global::Adobe.SpectrumComponents.Utils.SpectrumTheme CurrentTheme
         {
             get { return currentTheme; }
-            set { currentTheme = value; resources = null; }
+            set
+            {
+                // A unit-test app picks the theme whose dictionaries it reads, without the theme events.
+                currentTheme = value;
+                ThemeResources.CurrentTheme = SpectrumThemeManager.ResolveTheme(value);
+                ThemeResources.Reload();
+            }
         }
 
         public static partial object GetValue(string resourceName)
         {
-            // The theme's dictionaries are loaded apart from the application resources, once for each theme.
-            if (resources == null)
-            {
-                resources = ThemeResources.LoadThemeDictionaries(SpectrumThemeManager.ResolveTheme(currentTheme));
-            }
-            object value;
-            return resources.TryGetValue(resourceName, out value) ? value : null;
+            return ThemeResources.GetValue(resourceName);
         }
     }
 }

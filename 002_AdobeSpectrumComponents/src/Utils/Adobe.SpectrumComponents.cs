@@ -213,7 +213,6 @@ namespace Adobe.SpectrumComponents.Utils
 
 
         private static global::Adobe.SpectrumComponents.Utils.SpectrumTheme currentTheme;
-        private static global::Windows.UI.Xaml.ResourceDictionary resources;
         
         // Static methods.
         

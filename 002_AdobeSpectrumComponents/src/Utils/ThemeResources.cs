@@ -28,9 +28,9 @@ namespace Adobe.SpectrumComponents.Utils
         static ResourceDictionary sizeDictionary;
         static ResourceDictionary stylesDictionary;
 
-        static string GetCurrentThemePath(SpectrumThemeVariant theme)
+        static string GetCurrentThemePath()
         {
-            switch (theme)
+            switch (CurrentTheme)
             {
                 case SpectrumThemeVariant.Lightest:
                     return lightestThemeSource;
@@ -47,9 +47,9 @@ namespace Adobe.SpectrumComponents.Utils
             return null;
         }
 
-        static string GetCurrentResourcePath(SpectrumThemeVariant theme)
+        static string GetCurrentResourcePath()
         {
-            switch (theme)
+            switch (CurrentTheme)
             {
                 case SpectrumThemeVariant.Lightest:
                     return lightestResource;
@@ -75,12 +75,12 @@ namespace Adobe.SpectrumComponents.Utils
                 // Order matters: theme colours first, then desktop sizes, then styles, so the
                 // styles can resolve both through the merged dictionaries.
                 ResourceDictionary lightThemeResource = new ResourceDictionary();
-                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(CurrentTheme), UriKind.RelativeOrAbsolute));
+                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(), UriKind.RelativeOrAbsolute));
                 Application.Current.Resources.MergedDictionaries.Add(lightThemeResource);
                 themeDictionary = lightThemeResource;
 
                 ResourceDictionary csresource = new ResourceDictionary();
-                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(CurrentTheme), UriKind.RelativeOrAbsolute));
+                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(), UriKind.RelativeOrAbsolute));
                 Application.Current.Resources.MergedDictionaries.Add(csresource);
                 sizeDictionary = csresource;
 
@@ -118,22 +118,6 @@ namespace Adobe.SpectrumComponents.Utils
             themeDictionary = sizeDictionary = stylesDictionary = null;
             initalized = false;
             Load();
-        }
-
-        /// <summary>
-        /// Loads a theme's colour and size dictionaries into one dictionary of their own, leaving
-        /// the application resources alone.
-        /// </summary>
-        public static ResourceDictionary LoadThemeDictionaries(SpectrumThemeVariant theme)
-        {
-            ResourceDictionary themeResources = new ResourceDictionary();
-            foreach (string path in new[] { GetCurrentThemePath(theme), GetCurrentResourcePath(theme) })
-            {
-                ResourceDictionary dictionary = new ResourceDictionary();
-                Application.LoadComponent(dictionary, new Uri(path, UriKind.RelativeOrAbsolute));
-                themeResources.MergedDictionaries.Add(dictionary);
-            }
-            return themeResources;
         }
     }
 }
