@@ -1,5 +1,6 @@
 namespace Adobe.SpectrumComponents.Controls
 {
+    using Adobe.SpectrumComponents.Utils.Helpers;
     using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
@@ -29,38 +30,21 @@ namespace Adobe.SpectrumComponents.Controls
             // "PointerOver", so the focus indicator stays visible.
             if (radio != null && radio.IsKeyBoardFocused && stateName == "PointerOver")
             {
-                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, FindState(group, "CustomFocused", state), useTransitions);
+                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, SpectrumVisualStateUtil.GetState(group, "CustomFocused", state), useTransitions);
             }
             else if (radio != null && radio.IsPointerPressed && stateName == "Focused")
             {
                 // A focus gained through a pointer press shows "Unfocused", so clicking does not
                 // draw the keyboard focus visual.
-                return base.GoToStateCore(control, templateRoot, "Unfocused", group, FindState(group, "Unfocused", state), useTransitions);
+                return base.GoToStateCore(control, templateRoot, "Unfocused", group, SpectrumVisualStateUtil.GetState(group, "Unfocused", state), useTransitions);
             }
             else if (radio != null && radio.IsKeyBoardFocused && stateName == "Normal")
             {
                 // Returning to "Normal" also keeps "CustomFocused" while keyboard focus remains.
-                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, FindState(group, "CustomFocused", state), useTransitions);
+                return base.GoToStateCore(control, templateRoot, "CustomFocused", group, SpectrumVisualStateUtil.GetState(group, "CustomFocused", state), useTransitions);
             }
 
             return base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions);
-        }
-
-        /// <summary>
-        /// The base class moves to the state object it is given, so a substituted name needs its
-        /// own state from the same group; without one the requested state stays.
-        /// </summary>
-        private static VisualState FindState(VisualStateGroup group, string stateName, VisualState requested)
-        {
-            foreach (VisualState candidate in group.States)
-            {
-                if (candidate.Name == stateName)
-                {
-                    return candidate;
-                }
-            }
-
-            return requested;
         }
     }
 }

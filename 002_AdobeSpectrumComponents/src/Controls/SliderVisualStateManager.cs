@@ -1,6 +1,6 @@
 namespace Adobe.SpectrumComponents.Controls
 {
-    using System.Linq;
+    using Adobe.SpectrumComponents.Utils.Helpers;
     using Windows.Foundation.Collections;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
@@ -33,7 +33,7 @@ namespace Adobe.SpectrumComponents.Controls
                 {
                     // The base moves to the state object it is given, so the substitute is looked
                     // up by name in the same group.
-                    var customFocused = group.States.FirstOrDefault(s => s.Name == "CustomFocused");
+                    var customFocused = SpectrumVisualStateUtil.GetState(group, "CustomFocused", null);
                     if (customFocused != null)
                     {
                         return base.GoToStateCore(control, templateRoot, "CustomFocused", group, customFocused, useTransitions);
