@@ -53,16 +53,7 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByType(type);
-                if (typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                xamlType = CreateAndCacheXamlType(LookupTypeIndexByType(type));
             }
             return xamlType;
         }
@@ -80,16 +71,22 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByName(typeName);
-                if (typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                xamlType = CreateAndCacheXamlType(LookupTypeIndexByName(typeName));
+            }
+            return xamlType;
+        }
+
+        /// <summary>
+        /// Creates the type at the index of the tables, or gives null for -1, and caches it under
+        /// its name and its type. Called with the cache locked.
+        /// </summary>
+        private global::Windows.UI.Xaml.Markup.IXamlType CreateAndCacheXamlType(int typeIndex)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = typeIndex == -1 ? null : CreateXamlType(typeIndex);
+            if (xamlType != null)
+            {
+                _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+                _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
             }
             return xamlType;
         }
