@@ -1,18 +1,3 @@
-using Windows.Foundation;
-using Windows.System;
-using Windows.UI;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Shapes;
-using Adobe.SpectrumComponents.Interfaces;
-using Adobe.SpectrumComponents.Utils;
-using Adobe.SpectrumComponents.Utils.Enums;
-using System;
-using System.Linq;
-
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>

@@ -1,11 +1,3 @@
-using System;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Input;
-using Adobe.SpectrumComponents.Utils.Helpers;
-
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>

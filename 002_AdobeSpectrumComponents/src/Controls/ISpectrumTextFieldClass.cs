@@ -1,13 +1,3 @@
-using Adobe.SpectrumComponents.Interfaces;
-using Adobe.SpectrumComponents.Utils;
-using Adobe.SpectrumComponents.Utils.Enums;
-using System;
-using Windows.System;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>

@@ -1,11 +1,3 @@
-using Windows.UI;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using System;
-using Windows.Foundation;
-using Windows.Foundation.Metadata;
-using Windows.Graphics.Display;
-
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
