@@ -206,6 +206,19 @@ namespace CrashReporter
                 FileIO.AppendTextAsync(logFile, "Product preferences:-" + productPreference).AsTask().Wait();
             }
 
+            // if app locale is null or empty then take en-us as default
+            if (string.IsNullOrWhiteSpace(applicationLocale))
+            {
+                applicationLocale = "en-US";
+            }
+
+            // Based on app locale get mapped locale for crash report
+            string clientLocale = GetClientLocaleForGivenAppLocale(applicationLocale);
+
+            // Set before the opt-out returns below, so the last-run dialog always has a locale and a name.
+            ApplicationLocale = clientLocale;
+            ApplicationDisplayName = PackageInfo.DisplayName;
+
             // On the first run of a version, the preference is recorded as "1" and the previous
             // user choices are wiped. The user is asked again after an upgrade.
             if (productPreference == null)
@@ -242,20 +255,11 @@ namespace CrashReporter
                 return sessionId;
             }
 
-            // if app locale is null or empty then take en-us as default
-            if (string.IsNullOrWhiteSpace(applicationLocale))
-            {
-                applicationLocale = "en-US";
-            }
-
             // A null session id becomes empty, so the Trim and Substring below never run on null.
             if (string.IsNullOrWhiteSpace(highbeamSessionId))
             {
                 highbeamSessionId = string.Empty;
             }
-
-            // Based on app locale get mapped locale for crash report
-            string clientLocale = GetClientLocaleForGivenAppLocale(applicationLocale);
 
             if (logFile != null)
             {
@@ -269,7 +273,6 @@ namespace CrashReporter
                 FileIO.AppendLinesAsync(logFile, log).AsTask().Wait();
             }
 
-            ApplicationLocale = clientLocale;
             if (!string.IsNullOrWhiteSpace(highbeamSessionId))
             {
                 highbeamSessionId = highbeamSessionId.Trim();
@@ -282,7 +285,6 @@ namespace CrashReporter
                     FileIO.AppendTextAsync(logFile, "HighBeamSessionId:-" + CRHighbeamSessionId +"\n").AsTask().Wait();
                 }
             }
-            ApplicationDisplayName = PackageInfo.DisplayName;
             SilentSend = silentSend;
             NoticeShown = noticeShown;
 
@@ -890,7 +892,7 @@ namespace CrashReporter
                 }
             }
             // A null e.Exception passes through as a null inner exception.
-            Exception aggregateException = new Exception(e.ToString(), (Exception) e.Exception);
+            Exception aggregateException = new Exception(e.Exception?.Message, (Exception) e.Exception);
             ProcessApplicationException(aggregateException);
         }
 

@@ -78,6 +78,9 @@ namespace CrashReporter
         public static void AppendApplicationLocale(string applicationLocale)
         {
             XDocument xmlDoc = XmlRepository.GetXmlDocument();
+            // No crash log is kept while crash reporting is opted out: the locale is only stored.
+            if (xmlDoc == null)
+                return;
             foreach (XElement element in xmlDoc.Descendants(Constant.SystemTagDictionary[Constant.SystemTag.System]))
             {
                 element.Attribute(Constant.SystemTagDictionary[Constant.SystemTag.ApplicationLanguage]).Value = applicationLocale;
@@ -90,10 +93,18 @@ namespace CrashReporter
 
         /// <summary>
         /// Tag names are matched in lower case; an element named in another case is not updated.
+        /// A log that was started without an id gets the element after its package element, where
+        /// CreateCrashXmlDocument puts it.
         /// </summary>
         public static void AppendHighbeamSessionId(string hbSessionId)
         {
             XDocument xmlDoc = XmlRepository.GetXmlDocument();
+            // No crash log is kept while crash reporting is opted out: the id is only stored.
+            if (xmlDoc == null)
+                return;
+            string hbTag = Constant.UserSettingDictionary[Constant.UserSetting.HighbeamSessionId].ToLower();
+            if (!xmlDoc.Descendants(hbTag).Any() && !string.IsNullOrWhiteSpace(hbSessionId))
+                xmlDoc.Root.Element(Constant.PackageTagDictionary[Constant.PackageTag.Package]).AddAfterSelf(new XElement(hbTag, hbSessionId));
             foreach (XElement element in xmlDoc.Descendants(Constant.UserSettingDictionary[Constant.UserSetting.HighbeamSessionId].ToLower()))
             {
                 element.Value = hbSessionId;
