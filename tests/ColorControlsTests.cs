@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Adobe.SpectrumComponents.Utils.Converter;
 using Adobe.SpectrumComponents.Utils.Helpers;
 using Windows.UI;
 using Xunit;
@@ -36,19 +37,14 @@ public class ColorControlsTests
     }
 
     [Fact]
-    public void PickerPositionGivesThePublicColour()
+    public void PublicColourConverterTakesAndGivesThePublicColour()
     {
-        // Hue fixed at 0: half way across is half saturation, the top edge is full brightness.
-        SpectrumColor color = new SpectrumColor2 { H = 0, S = 50, V = 100, A = 255, ColorType = ColorModel.HSVA }.ToSpectrumColor();
-        Assert.Equal(1, color.A);
-        Assert.Equal(0.5, color.S, 6);
-        Assert.Equal(1, color.V, 6);
-        Assert.Equal(new byte[] { 255, 128, 128 }, new[] { color.R, color.G, color.B });
-
-        // Red fixed at 255 in the RGB field: the public colour gets its HSV from the bytes.
-        color = new SpectrumColor2 { R = 255, G = 255, B = 0, A = 255, ColorType = ColorModel.RGBA }.ToSpectrumColor();
-        Assert.Equal(60, color.H, 6);
-        Assert.Equal(1, color.S, 6);
+        var c = new SpectrumColorToColorConverter();
+        Assert.Equal(Color.FromArgb(255, 255, 0, 0), c.Convert(new SpectrumColor { A = 1, R = 255 }, null, null, null));
+        var back = (SpectrumColor)c.ConvertBack(Color.FromArgb(51, 255, 255, 0), null, null, null);
+        Assert.Equal(0.2, back.A, 6);
+        Assert.Equal(new byte[] { 255, 255, 0 }, new[] { back.R, back.G, back.B });
+        Assert.Equal(60, back.H, 6);
     }
 
     [Fact]

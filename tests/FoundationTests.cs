@@ -27,14 +27,14 @@ public class FoundationTests
     }
 
     [Fact]
-    public void InverseBoolToVisibilityCollapsesOnlyOnTrue()
+    public void BoolToVisibilityShowsOnlyTrue()
     {
-        var c = new InverseBoolToVisibilityConverter();
-        Assert.Equal(Visibility.Collapsed, c.Convert(true, null, null, null));
-        Assert.Equal(Visibility.Visible, c.Convert(false, null, null, null));
-        Assert.Equal(Visibility.Visible, c.Convert(null, null, null, null));
-        Assert.Equal(true, c.ConvertBack(Visibility.Collapsed, null, null, null));
-        Assert.Equal(false, c.ConvertBack(Visibility.Visible, null, null, null));
+        var c = new SpectrumBoolToVisibilityConverter();
+        Assert.Equal(Visibility.Visible, c.Convert(true, null, null, null));
+        Assert.Equal(Visibility.Collapsed, c.Convert(false, null, null, null));
+        Assert.Equal(Visibility.Collapsed, c.Convert(null, null, null, null));
+        Assert.Equal(true, c.ConvertBack(Visibility.Visible, null, null, null));
+        Assert.Equal(false, c.ConvertBack(Visibility.Collapsed, null, null, null));
     }
 
     [Fact]

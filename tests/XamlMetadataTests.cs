@@ -25,6 +25,8 @@ public class XamlMetadataTests
         var hover = provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumProperties").GetMember("BackgroundHover");
         Assert.True(hover.IsAttachable);
         Assert.Equal("Windows.UI.Xaml.DependencyObject", hover.TargetType.FullName);
+        Assert.True(provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumProperties").GetMember("KeyBoardFocusedBorderThickness").IsAttachable);
+        Assert.Equal("String", provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumTabItem").GetMember("HeaderContent").Type.FullName);
         var items = provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumBreadcrumb").GetMember("Items").Type;
         Assert.True(items.IsCollection);
         var list = new System.Collections.Generic.List<string>();

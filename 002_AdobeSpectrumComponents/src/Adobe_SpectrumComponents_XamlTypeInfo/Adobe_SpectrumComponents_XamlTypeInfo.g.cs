@@ -1691,6 +1691,129 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                         xamlMember.Setter = set_180_SpectrumTooltipPresenter_IsIconShown;
                         break;
                     }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTabItem.HeaderContent":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTabItem");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "HeaderContent", "String");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_181_SpectrumTabItem_HeaderContent;
+                        xamlMember.Setter = set_181_SpectrumTabItem_HeaderContent;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTabItem.IconPath":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTabItem");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "IconPath", "System.Uri");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_182_SpectrumTabItem_IconPath;
+                        xamlMember.Setter = set_182_SpectrumTabItem_IconPath;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTooltip.Type":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTooltip");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Type", "Adobe.SpectrumComponents.Controls.SpectrumToolTipType");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_183_SpectrumTooltip_Type;
+                        xamlMember.Setter = set_183_SpectrumTooltip_Type;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTooltip.Text":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTooltip");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Text", "String");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_184_SpectrumTooltip_Text;
+                        xamlMember.Setter = set_184_SpectrumTooltip_Text;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTooltip.Width":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTooltip");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Width", "Double");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_185_SpectrumTooltip_Width;
+                        xamlMember.Setter = set_185_SpectrumTooltip_Width;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTooltip.Height":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTooltip");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Height", "Double");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_186_SpectrumTooltip_Height;
+                        xamlMember.Setter = set_186_SpectrumTooltip_Height;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumTooltip.IsIconShown":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumTooltip");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "IsIconShown", "Boolean");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_187_SpectrumTooltip_IsIconShown;
+                        xamlMember.Setter = set_187_SpectrumTooltip_IsIconShown;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumRule.Variant":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumRule");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Variant", "Adobe.SpectrumComponents.Controls.SpectrumRuleVariant");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_188_SpectrumRule_Variant;
+                        xamlMember.Setter = set_188_SpectrumRule_Variant;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumFlyout.Width":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumFlyout");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Width", "Double");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_189_SpectrumFlyout_Width;
+                        xamlMember.Setter = set_189_SpectrumFlyout_Width;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumFlyout.Height":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumFlyout");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "Height", "Double");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.Getter = get_190_SpectrumFlyout_Height;
+                        xamlMember.Setter = set_190_SpectrumFlyout_Height;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumProperties.ErrorStyle":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumProperties");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "ErrorStyle", "Windows.UI.Xaml.Style");
+                        xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.SetIsAttachable();
+                        xamlMember.Getter = get_191_SpectrumProperties_ErrorStyle;
+                        xamlMember.Setter = set_191_SpectrumProperties_ErrorStyle;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumProperties.QuietStyle":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumProperties");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "QuietStyle", "Windows.UI.Xaml.Style");
+                        xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.SetIsAttachable();
+                        xamlMember.Getter = get_192_SpectrumProperties_QuietStyle;
+                        xamlMember.Setter = set_192_SpectrumProperties_QuietStyle;
+                        break;
+                    }
+                case "Adobe.SpectrumComponents.Controls.SpectrumProperties.KeyBoardFocusedBorderThickness":
+                    {
+                        var xamlType = (global::Windows.UI.Xaml.Markup.XamlUserType)GetXamlTypeByName("Adobe.SpectrumComponents.Controls.SpectrumProperties");
+                        xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, "KeyBoardFocusedBorderThickness", "Windows.UI.Xaml.Thickness");
+                        xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
+                        xamlMember.SetIsDependencyProperty();
+                        xamlMember.SetIsAttachable();
+                        xamlMember.Getter = get_193_SpectrumProperties_KeyBoardFocusedBorderThickness;
+                        xamlMember.Setter = set_193_SpectrumProperties_KeyBoardFocusedBorderThickness;
+                        break;
+                    }
             }
             return xamlMember;
         }

@@ -4,7 +4,7 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
     {
         private void InitTypeTables()
         {
-            _typeNameTable = new string[174];
+            _typeNameTable = new string[173];
             _typeNameTable[0] = "Adobe.SpectrumComponents.Controls.SpectrumAccordionItem";
             _typeNameTable[1] = "String";
             _typeNameTable[2] = "Windows.UI.Xaml.UIElement";
@@ -150,37 +150,36 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             _typeNameTable[142] = "Adobe.SpectrumComponents.Controls.SpectrumTextFieldMarginConverter";
             _typeNameTable[143] = "Adobe.SpectrumComponents.Controls.SpectrumTooltip";
             _typeNameTable[144] = "Adobe.SpectrumComponents.Controls.SpectrumTooltipMarginConverter";
-            _typeNameTable[145] = "Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatchEdge";
-            _typeNameTable[146] = "Windows.UI.Xaml.Controls.ListViewItem";
-            _typeNameTable[147] = "Windows.UI.Xaml.Controls.Primitives.ToggleButton";
-            _typeNameTable[148] = "System.Enum";
-            _typeNameTable[149] = "Windows.UI.Xaml.Controls.Button";
-            _typeNameTable[150] = "Windows.UI.Xaml.DependencyObject";
-            _typeNameTable[151] = "Windows.UI.Xaml.Controls.Control";
-            _typeNameTable[152] = "Windows.UI.Xaml.Controls.UserControl";
-            _typeNameTable[153] = "Windows.UI.Xaml.Controls.Slider";
-            _typeNameTable[154] = "Windows.UI.Xaml.Controls.ContentControl";
-            _typeNameTable[155] = "Windows.UI.Xaml.Controls.CheckBox";
-            _typeNameTable[156] = "Windows.UI.Xaml.Controls.ComboBox";
-            _typeNameTable[157] = "Windows.UI.Xaml.Controls.TextBox";
-            _typeNameTable[158] = "Windows.UI.Xaml.Controls.MenuFlyoutItem";
-            _typeNameTable[159] = "Windows.UI.Xaml.Controls.HyperlinkButton";
-            _typeNameTable[160] = "Windows.UI.Xaml.Controls.ProgressBar";
-            _typeNameTable[161] = "Windows.UI.Xaml.Controls.RadioButton";
-            _typeNameTable[162] = "Windows.UI.Xaml.Controls.ContentDialog";
-            _typeNameTable[163] = "Windows.UI.Xaml.Controls.ListView";
-            _typeNameTable[164] = "Windows.UI.Xaml.Controls.ComboBoxItem";
-            _typeNameTable[165] = "Windows.UI.Xaml.Controls.Pivot";
-            _typeNameTable[166] = "Windows.UI.Xaml.Controls.FlyoutPresenter";
-            _typeNameTable[167] = "Windows.UI.Xaml.VisualStateManager";
-            _typeNameTable[168] = "Windows.UI.Xaml.Controls.MenuFlyoutPresenter";
-            _typeNameTable[169] = "Windows.UI.Xaml.Controls.Flyout";
-            _typeNameTable[170] = "Windows.UI.Xaml.Controls.MenuFlyout";
-            _typeNameTable[171] = "Windows.UI.Xaml.Controls.Grid";
-            _typeNameTable[172] = "Windows.UI.Xaml.Controls.PivotItem";
-            _typeNameTable[173] = "System.ValueType";
+            _typeNameTable[145] = "Windows.UI.Xaml.Controls.ListViewItem";
+            _typeNameTable[146] = "Windows.UI.Xaml.Controls.Primitives.ToggleButton";
+            _typeNameTable[147] = "System.Enum";
+            _typeNameTable[148] = "Windows.UI.Xaml.Controls.Button";
+            _typeNameTable[149] = "Windows.UI.Xaml.DependencyObject";
+            _typeNameTable[150] = "Windows.UI.Xaml.Controls.Control";
+            _typeNameTable[151] = "Windows.UI.Xaml.Controls.UserControl";
+            _typeNameTable[152] = "Windows.UI.Xaml.Controls.Slider";
+            _typeNameTable[153] = "Windows.UI.Xaml.Controls.ContentControl";
+            _typeNameTable[154] = "Windows.UI.Xaml.Controls.CheckBox";
+            _typeNameTable[155] = "Windows.UI.Xaml.Controls.ComboBox";
+            _typeNameTable[156] = "Windows.UI.Xaml.Controls.TextBox";
+            _typeNameTable[157] = "Windows.UI.Xaml.Controls.MenuFlyoutItem";
+            _typeNameTable[158] = "Windows.UI.Xaml.Controls.HyperlinkButton";
+            _typeNameTable[159] = "Windows.UI.Xaml.Controls.ProgressBar";
+            _typeNameTable[160] = "Windows.UI.Xaml.Controls.RadioButton";
+            _typeNameTable[161] = "Windows.UI.Xaml.Controls.ContentDialog";
+            _typeNameTable[162] = "Windows.UI.Xaml.Controls.ListView";
+            _typeNameTable[163] = "Windows.UI.Xaml.Controls.ComboBoxItem";
+            _typeNameTable[164] = "Windows.UI.Xaml.Controls.Pivot";
+            _typeNameTable[165] = "Windows.UI.Xaml.Controls.FlyoutPresenter";
+            _typeNameTable[166] = "Windows.UI.Xaml.VisualStateManager";
+            _typeNameTable[167] = "Windows.UI.Xaml.Controls.MenuFlyoutPresenter";
+            _typeNameTable[168] = "Windows.UI.Xaml.Controls.Flyout";
+            _typeNameTable[169] = "Windows.UI.Xaml.Controls.MenuFlyout";
+            _typeNameTable[170] = "Windows.UI.Xaml.Controls.Grid";
+            _typeNameTable[171] = "Windows.UI.Xaml.Controls.PivotItem";
+            _typeNameTable[172] = "System.ValueType";
 
-            _typeTable = new global::System.Type[174];
+            _typeTable = new global::System.Type[173];
             _typeTable[0] = typeof(global::Adobe.SpectrumComponents.Controls.SpectrumAccordionItem);
             _typeTable[1] = typeof(string);
             _typeTable[2] = typeof(global::Windows.UI.Xaml.UIElement);
@@ -326,35 +325,34 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             _typeTable[142] = typeof(global::Adobe.SpectrumComponents.Controls.SpectrumTextFieldMarginConverter);
             _typeTable[143] = typeof(global::Adobe.SpectrumComponents.Controls.SpectrumTooltip);
             _typeTable[144] = typeof(global::Adobe.SpectrumComponents.Controls.SpectrumTooltipMarginConverter);
-            _typeTable[145] = typeof(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatchEdge);
-            _typeTable[146] = typeof(global::Windows.UI.Xaml.Controls.ListViewItem);
-            _typeTable[147] = typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton);
-            _typeTable[148] = typeof(global::System.Enum);
-            _typeTable[149] = typeof(global::Windows.UI.Xaml.Controls.Button);
-            _typeTable[150] = typeof(global::Windows.UI.Xaml.DependencyObject);
-            _typeTable[151] = typeof(global::Windows.UI.Xaml.Controls.Control);
-            _typeTable[152] = typeof(global::Windows.UI.Xaml.Controls.UserControl);
-            _typeTable[153] = typeof(global::Windows.UI.Xaml.Controls.Slider);
-            _typeTable[154] = typeof(global::Windows.UI.Xaml.Controls.ContentControl);
-            _typeTable[155] = typeof(global::Windows.UI.Xaml.Controls.CheckBox);
-            _typeTable[156] = typeof(global::Windows.UI.Xaml.Controls.ComboBox);
-            _typeTable[157] = typeof(global::Windows.UI.Xaml.Controls.TextBox);
-            _typeTable[158] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItem);
-            _typeTable[159] = typeof(global::Windows.UI.Xaml.Controls.HyperlinkButton);
-            _typeTable[160] = typeof(global::Windows.UI.Xaml.Controls.ProgressBar);
-            _typeTable[161] = typeof(global::Windows.UI.Xaml.Controls.RadioButton);
-            _typeTable[162] = typeof(global::Windows.UI.Xaml.Controls.ContentDialog);
-            _typeTable[163] = typeof(global::Windows.UI.Xaml.Controls.ListView);
-            _typeTable[164] = typeof(global::Windows.UI.Xaml.Controls.ComboBoxItem);
-            _typeTable[165] = typeof(global::Windows.UI.Xaml.Controls.Pivot);
-            _typeTable[166] = typeof(global::Windows.UI.Xaml.Controls.FlyoutPresenter);
-            _typeTable[167] = typeof(global::Windows.UI.Xaml.VisualStateManager);
-            _typeTable[168] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter);
-            _typeTable[169] = typeof(global::Windows.UI.Xaml.Controls.Flyout);
-            _typeTable[170] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyout);
-            _typeTable[171] = typeof(global::Windows.UI.Xaml.Controls.Grid);
-            _typeTable[172] = typeof(global::Windows.UI.Xaml.Controls.PivotItem);
-            _typeTable[173] = typeof(global::System.ValueType);
+            _typeTable[145] = typeof(global::Windows.UI.Xaml.Controls.ListViewItem);
+            _typeTable[146] = typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton);
+            _typeTable[147] = typeof(global::System.Enum);
+            _typeTable[148] = typeof(global::Windows.UI.Xaml.Controls.Button);
+            _typeTable[149] = typeof(global::Windows.UI.Xaml.DependencyObject);
+            _typeTable[150] = typeof(global::Windows.UI.Xaml.Controls.Control);
+            _typeTable[151] = typeof(global::Windows.UI.Xaml.Controls.UserControl);
+            _typeTable[152] = typeof(global::Windows.UI.Xaml.Controls.Slider);
+            _typeTable[153] = typeof(global::Windows.UI.Xaml.Controls.ContentControl);
+            _typeTable[154] = typeof(global::Windows.UI.Xaml.Controls.CheckBox);
+            _typeTable[155] = typeof(global::Windows.UI.Xaml.Controls.ComboBox);
+            _typeTable[156] = typeof(global::Windows.UI.Xaml.Controls.TextBox);
+            _typeTable[157] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutItem);
+            _typeTable[158] = typeof(global::Windows.UI.Xaml.Controls.HyperlinkButton);
+            _typeTable[159] = typeof(global::Windows.UI.Xaml.Controls.ProgressBar);
+            _typeTable[160] = typeof(global::Windows.UI.Xaml.Controls.RadioButton);
+            _typeTable[161] = typeof(global::Windows.UI.Xaml.Controls.ContentDialog);
+            _typeTable[162] = typeof(global::Windows.UI.Xaml.Controls.ListView);
+            _typeTable[163] = typeof(global::Windows.UI.Xaml.Controls.ComboBoxItem);
+            _typeTable[164] = typeof(global::Windows.UI.Xaml.Controls.Pivot);
+            _typeTable[165] = typeof(global::Windows.UI.Xaml.Controls.FlyoutPresenter);
+            _typeTable[166] = typeof(global::Windows.UI.Xaml.VisualStateManager);
+            _typeTable[167] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyoutPresenter);
+            _typeTable[168] = typeof(global::Windows.UI.Xaml.Controls.Flyout);
+            _typeTable[169] = typeof(global::Windows.UI.Xaml.Controls.MenuFlyout);
+            _typeTable[170] = typeof(global::Windows.UI.Xaml.Controls.Grid);
+            _typeTable[171] = typeof(global::Windows.UI.Xaml.Controls.PivotItem);
+            _typeTable[172] = typeof(global::System.ValueType);
         }
 
         private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
@@ -448,6 +446,9 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 userType.AddMemberName("SelectedBorderHover");
                 userType.AddMemberName("SelectedBorderPressed");
                 userType.AddMemberName("SelectedForeground");
+                userType.AddMemberName("ErrorStyle");
+                userType.AddMemberName("QuietStyle");
+                userType.AddMemberName("KeyBoardFocusedBorderThickness");
                 userType.SetIsLocalType();
                 break;
 
@@ -498,13 +499,11 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 userType.AddMemberName("ClearColor");
                 userType.AddMemberName("ReadyToDraw");
                 userType.AddMemberName("Size");
-                userType.SetIsLocalType();
                 break;
 
             case 18:   //  Microsoft.Graphics.Canvas.CanvasDevice
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_18_CanvasDevice;
-                userType.SetIsLocalType();
                 break;
 
             case 19:   //  Single
@@ -1360,6 +1359,8 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             case 135:   //  Adobe.SpectrumComponents.Controls.SpectrumFlyout
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Flyout"));
                 userType.Activator = Activate_135_SpectrumFlyout;
+                userType.AddMemberName("Width");
+                userType.AddMemberName("Height");
                 userType.SetIsLocalType();
                 break;
 
@@ -1380,12 +1381,15 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             case 138:   //  Adobe.SpectrumComponents.Controls.SpectrumRule
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Grid"));
                 userType.Activator = Activate_138_SpectrumRule;
+                userType.AddMemberName("Variant");
                 userType.SetIsLocalType();
                 break;
 
             case 139:   //  Adobe.SpectrumComponents.Controls.SpectrumTabItem
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.PivotItem"));
                 userType.Activator = Activate_139_SpectrumTabItem;
+                userType.AddMemberName("HeaderContent");
+                userType.AddMemberName("IconPath");
                 userType.SetIsLocalType();
                 break;
 
@@ -1410,6 +1414,11 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             case 143:   //  Adobe.SpectrumComponents.Controls.SpectrumTooltip
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Flyout"));
                 userType.Activator = Activate_143_SpectrumTooltip;
+                userType.AddMemberName("Type");
+                userType.AddMemberName("Text");
+                userType.AddMemberName("Width");
+                userType.AddMemberName("Height");
+                userType.AddMemberName("IsIconShown");
                 userType.SetIsLocalType();
                 break;
 
@@ -1419,94 +1428,88 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 userType.SetIsLocalType();
                 break;
 
-            case 145:   //  Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatchEdge
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                userType.AddEnumValue("Antialiased", global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatchEdge.Antialiased);
-                userType.SetIsLocalType();
-                break;
-
-            case 146:   //  Windows.UI.Xaml.Controls.ListViewItem
+            case 145:   //  Windows.UI.Xaml.Controls.ListViewItem
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 147:   //  Windows.UI.Xaml.Controls.Primitives.ToggleButton
+            case 146:   //  Windows.UI.Xaml.Controls.Primitives.ToggleButton
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 148:   //  System.Enum
+            case 147:   //  System.Enum
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 149:   //  Windows.UI.Xaml.Controls.Button
+            case 148:   //  Windows.UI.Xaml.Controls.Button
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 150:   //  Windows.UI.Xaml.DependencyObject
+            case 149:   //  Windows.UI.Xaml.DependencyObject
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 151:   //  Windows.UI.Xaml.Controls.Control
+            case 150:   //  Windows.UI.Xaml.Controls.Control
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 152:   //  Windows.UI.Xaml.Controls.UserControl
+            case 151:   //  Windows.UI.Xaml.Controls.UserControl
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 153:   //  Windows.UI.Xaml.Controls.Slider
+            case 152:   //  Windows.UI.Xaml.Controls.Slider
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 154:   //  Windows.UI.Xaml.Controls.ContentControl
+            case 153:   //  Windows.UI.Xaml.Controls.ContentControl
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 155:   //  Windows.UI.Xaml.Controls.CheckBox
+            case 154:   //  Windows.UI.Xaml.Controls.CheckBox
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 156:   //  Windows.UI.Xaml.Controls.ComboBox
+            case 155:   //  Windows.UI.Xaml.Controls.ComboBox
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 157:   //  Windows.UI.Xaml.Controls.TextBox
+            case 156:   //  Windows.UI.Xaml.Controls.TextBox
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 158:   //  Windows.UI.Xaml.Controls.MenuFlyoutItem
+            case 157:   //  Windows.UI.Xaml.Controls.MenuFlyoutItem
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 159:   //  Windows.UI.Xaml.Controls.HyperlinkButton
+            case 158:   //  Windows.UI.Xaml.Controls.HyperlinkButton
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 160:   //  Windows.UI.Xaml.Controls.ProgressBar
+            case 159:   //  Windows.UI.Xaml.Controls.ProgressBar
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 161:   //  Windows.UI.Xaml.Controls.RadioButton
+            case 160:   //  Windows.UI.Xaml.Controls.RadioButton
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 162:   //  Windows.UI.Xaml.Controls.ContentDialog
+            case 161:   //  Windows.UI.Xaml.Controls.ContentDialog
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 163:   //  Windows.UI.Xaml.Controls.ListView
+            case 162:   //  Windows.UI.Xaml.Controls.ListView
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 164:   //  Windows.UI.Xaml.Controls.ComboBoxItem
+            case 163:   //  Windows.UI.Xaml.Controls.ComboBoxItem
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 165:   //  Windows.UI.Xaml.Controls.Pivot
+            case 164:   //  Windows.UI.Xaml.Controls.Pivot
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 166:   //  Windows.UI.Xaml.Controls.FlyoutPresenter
+            case 165:   //  Windows.UI.Xaml.Controls.FlyoutPresenter
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 167:   //  Windows.UI.Xaml.VisualStateManager
+            case 166:   //  Windows.UI.Xaml.VisualStateManager
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 168:   //  Windows.UI.Xaml.Controls.MenuFlyoutPresenter
+            case 167:   //  Windows.UI.Xaml.Controls.MenuFlyoutPresenter
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 169:   //  Windows.UI.Xaml.Controls.Flyout
+            case 168:   //  Windows.UI.Xaml.Controls.Flyout
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 170:   //  Windows.UI.Xaml.Controls.MenuFlyout
+            case 169:   //  Windows.UI.Xaml.Controls.MenuFlyout
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 171:   //  Windows.UI.Xaml.Controls.Grid
+            case 170:   //  Windows.UI.Xaml.Controls.Grid
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 172:   //  Windows.UI.Xaml.Controls.PivotItem
+            case 171:   //  Windows.UI.Xaml.Controls.PivotItem
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
-            case 173:   //  System.ValueType
+            case 172:   //  System.ValueType
                 return new global::Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo.XamlSystemBaseType(typeName, type);
 
             }
@@ -3250,6 +3253,130 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
         {
             var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltipPresenter)instance;
             that.IsIconShown = (bool)Value;
+        }
+        private object get_181_SpectrumTabItem_HeaderContent(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTabItem)instance;
+            return that.HeaderContent;
+        }
+        private void set_181_SpectrumTabItem_HeaderContent(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTabItem)instance;
+            that.HeaderContent = (string)Value;
+        }
+        private object get_182_SpectrumTabItem_IconPath(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTabItem)instance;
+            return that.IconPath;
+        }
+        private void set_182_SpectrumTabItem_IconPath(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTabItem)instance;
+            that.IconPath = (global::System.Uri)Value;
+        }
+        private object get_183_SpectrumTooltip_Type(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            return that.Type;
+        }
+        private void set_183_SpectrumTooltip_Type(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            that.Type = (global::Adobe.SpectrumComponents.Controls.SpectrumToolTipType)Value;
+        }
+        private object get_184_SpectrumTooltip_Text(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            return that.Text;
+        }
+        private void set_184_SpectrumTooltip_Text(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            that.Text = (string)Value;
+        }
+        private object get_185_SpectrumTooltip_Width(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            return that.Width;
+        }
+        private void set_185_SpectrumTooltip_Width(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            that.Width = (double)Value;
+        }
+        private object get_186_SpectrumTooltip_Height(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            return that.Height;
+        }
+        private void set_186_SpectrumTooltip_Height(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            that.Height = (double)Value;
+        }
+        private object get_187_SpectrumTooltip_IsIconShown(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            return that.IsIconShown;
+        }
+        private void set_187_SpectrumTooltip_IsIconShown(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumTooltip)instance;
+            that.IsIconShown = (bool)Value;
+        }
+        private object get_188_SpectrumRule_Variant(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumRule)instance;
+            return that.Variant;
+        }
+        private void set_188_SpectrumRule_Variant(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumRule)instance;
+            that.Variant = (global::Adobe.SpectrumComponents.Controls.SpectrumRuleVariant)Value;
+        }
+        private object get_189_SpectrumFlyout_Width(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumFlyout)instance;
+            return that.Width;
+        }
+        private void set_189_SpectrumFlyout_Width(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumFlyout)instance;
+            that.Width = (double)Value;
+        }
+        private object get_190_SpectrumFlyout_Height(object instance)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumFlyout)instance;
+            return that.Height;
+        }
+        private void set_190_SpectrumFlyout_Height(object instance, object Value)
+        {
+            var that = (global::Adobe.SpectrumComponents.Controls.SpectrumFlyout)instance;
+            that.Height = (double)Value;
+        }
+        private object get_191_SpectrumProperties_ErrorStyle(object instance)
+        {
+            return global::Adobe.SpectrumComponents.Controls.SpectrumProperties.GetErrorStyle((global::Windows.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_191_SpectrumProperties_ErrorStyle(object instance, object Value)
+        {
+            global::Adobe.SpectrumComponents.Controls.SpectrumProperties.SetErrorStyle((global::Windows.UI.Xaml.DependencyObject)instance, (global::Windows.UI.Xaml.Style)Value);
+        }
+        private object get_192_SpectrumProperties_QuietStyle(object instance)
+        {
+            return global::Adobe.SpectrumComponents.Controls.SpectrumProperties.GetQuietStyle((global::Windows.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_192_SpectrumProperties_QuietStyle(object instance, object Value)
+        {
+            global::Adobe.SpectrumComponents.Controls.SpectrumProperties.SetQuietStyle((global::Windows.UI.Xaml.DependencyObject)instance, (global::Windows.UI.Xaml.Style)Value);
+        }
+        private object get_193_SpectrumProperties_KeyBoardFocusedBorderThickness(object instance)
+        {
+            return global::Adobe.SpectrumComponents.Controls.SpectrumProperties.GetKeyBoardFocusedBorderThickness((global::Windows.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_193_SpectrumProperties_KeyBoardFocusedBorderThickness(object instance, object Value)
+        {
+            global::Adobe.SpectrumComponents.Controls.SpectrumProperties.SetKeyBoardFocusedBorderThickness((global::Windows.UI.Xaml.DependencyObject)instance, (global::Windows.UI.Xaml.Thickness)Value);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void OnColorPickerLoaded(object sender, RoutedEventArgs e)
         {
-            SetThumbLocation();
+            UpdateHorizontalVerticalValue();
             (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
         }
 

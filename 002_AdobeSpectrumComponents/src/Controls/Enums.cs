@@ -1,7 +1,7 @@
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
-    /// AnimateLoader only tells Default apart from the other variants.
+    /// The meter's Variant picks its fill colour and its Size picks its style.
     /// </summary>
     public enum SpectrumMeterVariant { Default, Positive, Warning, Critical}
     public enum SpectrumMeterSize { Small, Large }

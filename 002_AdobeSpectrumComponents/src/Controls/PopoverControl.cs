@@ -14,7 +14,7 @@ using Windows.UI.Xaml.Media;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumPopover : ContentControl, ISpectrumPopover, ISpectrumPopoverClass
+    public sealed partial class SpectrumPopover : ContentControl, ISpectrumPopover
     {
         private const string PartRootPopup = "RootPopup";
         private const string PartShadowRectangle = "ShadowHost";

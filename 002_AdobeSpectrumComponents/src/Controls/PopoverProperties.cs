@@ -9,7 +9,7 @@ namespace Adobe.SpectrumComponents.Controls {
     /// <summary>
     /// Attached properties that configure a popover's placement, size, shadow and dismissal.
     /// </summary>
-    public sealed partial class SpectrumPopoverProperties : DependencyObject, ISpectrumPopoverPropertiesClass
+    public sealed partial class SpectrumPopoverProperties : DependencyObject
     {
         /// <summary>
         /// Set while an Internal setter writes, so that write does not notify the popover.

@@ -8,7 +8,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// A combo box item that can switch to a separator style.
     /// </summary>
-    public sealed partial class SpectrumSelectorComboBoxItem : ComboBoxItem, ISpectrumSelectorComboBoxItemClass
+    public sealed partial class SpectrumSelectorComboBoxItem : ComboBoxItem
     {
         private bool isDivider;
         public SpectrumSelectorComboBoxItem()

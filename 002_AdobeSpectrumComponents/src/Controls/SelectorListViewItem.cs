@@ -14,7 +14,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Spectrum Select Menu list view item.
     /// </summary>
-    public sealed partial class SpectrumSelectorListViewItem : ListViewItem, ISpectrumSelectorListViewItemClass
+    public sealed partial class SpectrumSelectorListViewItem : ListViewItem
     {
         private const string PointerOverSelectedState = "PointerOverSelected";
         private const string SelectedState = "Selected";
@@ -160,7 +160,7 @@ namespace Adobe.SpectrumComponents.Controls
             set
             {
                 // Setting IsDivider replaces Style immediately. Setting it to false applies
-                // "SpectrumSelectorListViewItemStyle", not the theme-handler key.
+                // "SpectrumSelectorListViewItemStyle"; the theme handler reapplies the same choice.
                 this.isDivider = value;
                 if (this.isDivider)
                 {

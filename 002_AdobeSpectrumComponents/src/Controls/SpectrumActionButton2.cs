@@ -317,6 +317,7 @@ namespace Adobe.SpectrumComponents.Controls
             if (e.HoldingState == HoldingState.Started)
             {
                 LongClick?.Invoke(this, new SpectrumLongPressEventArgs(e.HoldingState, e.PointerDeviceType));
+                longPressedInvoked = true;
             }
         }
 

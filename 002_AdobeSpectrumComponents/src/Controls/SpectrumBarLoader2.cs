@@ -99,7 +99,8 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
             }
 
-            OnPropertyChanged(nameof(ClipRectangle));
+            // The clip follows the new width; the ClipWidth setter also raises ClipRectangle.
+            this.ClipWidth = CalculateClipWidth(this.Value);
 
             // Half the height rounds both ends into a pill. A 4-pixel-high bar gets radius 2 on
             // the outer grid, its root and the fill alike.
@@ -207,6 +208,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         #region SpectrumBarLoader Properties
         /// <summary>
+        /// Gets the clip width of the loader.
         /// Gets or sets ClipWidth property, mainly used by the animations for smooth clip transition.
         /// </summary>
         public double ClipWidth
@@ -240,6 +242,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the Size.
+        /// Gets or sets the size of the loader.
         /// </summary>
         public SpectrumBarLoaderSize Size
         {
@@ -266,6 +269,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the Label.
+        /// Gets or sets the label of the loader.
         /// </summary>
         public string Label
         {
@@ -275,6 +279,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the ValueLabel.
+        /// Gets or sets the value label of the loader.
         /// </summary>
         public string ValueLabel
         {

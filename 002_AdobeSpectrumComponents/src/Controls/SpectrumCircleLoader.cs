@@ -21,7 +21,7 @@ namespace Adobe.SpectrumComponents.Controls
             DependencyProperty.Register("Size", typeof(SpectrumCircleLoaderSize), typeof(SpectrumCircleLoader), new PropertyMetadata(SpectrumCircleLoaderSize.Small, (d, e) => ((SpectrumCircleLoader)d).UpdateStates()));
         /// <summary>
         /// Start and Thickness default to 0.0 and Outline to null, so the template sees these
-        /// values until a caller sets them.
+        /// values until a caller or the default style sets them.
         /// </summary>
         private static readonly DependencyProperty m_startProperty =
             DependencyProperty.Register("Start", typeof(double), typeof(SpectrumCircleLoader), new PropertyMetadata(0.0));

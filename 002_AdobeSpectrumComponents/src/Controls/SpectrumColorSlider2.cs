@@ -33,7 +33,7 @@ namespace Adobe.SpectrumComponents.Controls
             DefaultStyleKey = typeof(SpectrumColorSlider);
             GradientColors = new Dictionary<double, SpectrumColor>
             {
-                [0] = SpectrumColor2.FromColor(Colors.Black).ToSpectrumColor(),
+                [0] = SpectrumColor2.FromColor(Colors.Transparent).ToSpectrumColor(),
                 [1] = SpectrumColor2.FromColor(Colors.White).ToSpectrumColor()
             };
         }
@@ -49,7 +49,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// The default dictionary lives in metadata and is shared by every instance, so the
-        /// constructor gives each slider its own, with black and white ends.
+        /// constructor gives each slider its own, from transparent to opaque white: the look-ups
+        /// read the stops' alpha, so the two ends must differ in it.
         /// </summary>
         static readonly DependencyProperty GradientColorsProperty = DependencyProperty.Register(
             "GradientColors",
@@ -231,7 +232,10 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
 
-
+        /// <summary>
+        /// Pairs of offset and colour. The sequence is stored as given, so later changes to the
+        /// source show through.
+        /// </summary>
         public IEnumerable<KeyValuePair<double, SpectrumColor>> GradientColors
         {
             get => (IEnumerable<KeyValuePair<double, SpectrumColor>>)GetValue(GradientColorsProperty);

@@ -106,7 +106,8 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
             }
 
-            OnPropertyChanged(nameof(ClipRectangle));
+            // The clip follows the new width; the ClipWidth setter also raises ClipRectangle.
+            this.ClipWidth = CalculateClipWidth(this.Value);
 
             // Half the height rounds both ends into a pill. A 4-pixel-high meter gets radius 2 on
             // the outer grid, its root and the fill alike.

@@ -69,6 +69,9 @@ namespace Adobe.SpectrumComponents.Controls
                 this.scrollViewer.AddHandler(ListView.PointerReleasedEvent, new Windows.UI.Xaml.Input.PointerEventHandler(PointerReleasedEventHandler), true);
                 this.scrollViewer.AddHandler(ListView.PointerPressedEvent, new Windows.UI.Xaml.Input.PointerEventHandler(PointerPressedEventHandler), true);
             }
+
+            // Values set before the template existed, IsOpen among them, reach the popup now.
+            ((Interfaces.ISpectrumPopover)this).OnPopoverPropertiesChanged("IsOpenProperty");
         }
 
         private void PointerPressedEventHandler(object sender, Windows.UI.Xaml.Input.PointerRoutedEventArgs e)
@@ -116,7 +119,7 @@ namespace Adobe.SpectrumComponents.Controls
         void Interfaces.ISpectrumPopover.OnPopoverPropertiesChanged(string property)
         {
             // Property changes that arrive before the template is applied are dropped, not queued.
-            // The popup only gets values set after OnApplyTemplate.
+            // OnApplyTemplate hands every value set until then to the popup.
             if (popup == null)
                 return;
 

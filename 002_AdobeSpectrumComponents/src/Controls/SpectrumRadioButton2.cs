@@ -9,7 +9,7 @@ using Windows.System;
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumRadioButton : RadioButton, ISpectrumRadioButtonClass
+    public sealed partial class SpectrumRadioButton : RadioButton
     {
         /// <summary>
         /// Theme and scale events hold this instance through a static subscription, and it is never

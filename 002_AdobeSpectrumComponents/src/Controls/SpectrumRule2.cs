@@ -9,7 +9,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// A horizontal rule whose thickness, colour and corner radius come from the theme according to
     /// Variant. Only the medium-scale resources are read.
     /// </summary>
-    public sealed partial class SpectrumRule : Grid, ISpectrumRuleClass
+    public sealed partial class SpectrumRule : Grid
     {
         /// <summary>
         /// No DefaultStyleKey is set, so this Grid has no template of its own.

@@ -237,7 +237,7 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnDeleteButtonClick(object sender, RoutedEventArgs e)
         {
             // Clears the text; the delete button then collapses only if OnTextChanged is wired to
-            // text changes.
+            // text changes, as the constructor does.
             this.Text = string.Empty;
         }
 

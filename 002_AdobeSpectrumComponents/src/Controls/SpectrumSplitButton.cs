@@ -29,13 +29,14 @@ namespace Adobe.SpectrumComponents.Controls
             = DependencyProperty.Register("RightButtonWidth",
                 typeof(int),
                 typeof(SpectrumSplitButton),
-                null);
+                new PropertyMetadata(default(int)));
 
         /// <summary>
         /// Gets or sets Width of the Right button of the Spectrum Split button
         /// </summary>
         public int RightButtonWidth
         {
+            // Defaults to 0.
             get { return (int)GetValue(RightButtonWidthProperty); }
             set { SetValue(RightButtonWidthProperty, value); }
         }

@@ -23,7 +23,6 @@ namespace Adobe.SpectrumComponents.Controls
 
         public SpectrumSplitButton()
         {
-            IsEnabledChanged += OnIsEnabledChanged;
             SelectionChanged += OnSpectrumSplitButtonSelectionChanged;
             // Theme and scale changes reapply the variant's style from the new resources.
             SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
@@ -41,6 +40,8 @@ namespace Adobe.SpectrumComponents.Controls
             rightButton.Click += OnRightButtonClick;
             popup.Opened += OnPopupOpened;
             popup.Closed += OnPopupClosed;
+            IsEnabledChanged += OnIsEnabledChanged;
+            OnIsEnabledChanged(this, null);
             // The menu opens beside the whole split button.
             SpectrumPopoverProperties.SetPlacementTarget(popup, this);
         }

@@ -17,7 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
     )]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Focused")]
     [TemplateVisualStateAttribute(GroupName = "FocusedStates", Name = "Unfocused")]
-    public sealed partial class SpectrumTabItem : PivotItem, ISpectrumTabItemClass
+    public sealed partial class SpectrumTabItem : PivotItem
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="SpectrumTabItem" /> class.

@@ -18,7 +18,7 @@ namespace Adobe.SpectrumComponents.Controls
     [TemplateVisualState(GroupName = "CommonStates", Name = "Disabled")]
     [TemplateVisualState(GroupName = "FocusedStates", Name = "Focused")]
     [TemplateVisualState(GroupName = "FocusedStates", Name = "Unfocused")]
-    public sealed partial class SpectrumTags : Button, ISpectrumTagsClass
+    public sealed partial class SpectrumTags : Button
     {
         /// <summary>
         /// Captured once on Loaded and used as the baseline that the focus resize adds to and that

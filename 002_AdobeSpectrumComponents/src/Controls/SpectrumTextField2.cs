@@ -151,6 +151,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the message when the tooltip is shown when the state is set to error
+        /// Gets or sets the error tooltip message.
         /// </summary>
         public string TooltipErrorMessage
         {
@@ -160,6 +161,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Whether the content of the textfield is selected when focused.
+        /// Gets or sets whether when the component is focused the text is highlighted
         /// </summary>
         public bool WillSelectAllWhenFocused
         {
@@ -170,6 +172,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Set focus on the TextBox component
+        /// Sets the default focus of the SpectrumTextField instance.
         /// Returns whether programmatic focus succeeded.
         /// </summary>
         /// <returns>True if the focus was set correctly</returns>

@@ -6,7 +6,7 @@ namespace Adobe.SpectrumComponents.Controls
     public enum SpectrumToastType
     {
         /// <summary>
-        /// The type is passed to ShowToast to pick the toast's style.
+        /// The toast's Type picks its background and icon.
         /// </summary>
         Neutral,
         Positive,

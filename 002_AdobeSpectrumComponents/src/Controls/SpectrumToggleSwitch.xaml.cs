@@ -81,6 +81,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets OffContent
+        /// Gets or sets the message shown on the track when the component is not toggled
         /// </summary>
         public string OffContent
         {
@@ -90,6 +91,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets OnContent
+        /// Gets or sets the message shown on the track when the component is toggled
         /// </summary>
         public string OnContent
         {
@@ -132,18 +134,8 @@ namespace Adobe.SpectrumComponents.Controls
             // The inner switch handles the press, so the handler asks for handled events too.
             AddHandler(PointerPressedEvent, new PointerEventHandler((sender, e) => isPointerPressed = true), true);
             UpdateColorsForCurrentState();
-            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
-            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
         }
 
-        /// <summary>
-        /// A new theme or scale reads the height again and reapplies the switch style.
-        /// </summary>
-        private void OnThemeChanged(object sender, RoutedEventArgs e)
-        {
-            Height = (double)ThemeResources.GetValue("SpectrumSwitchDefaultDimensionsHeight");
-            UpdateColorsForCurrentState();
-        }
         /// <summary>
         /// Called when [key down].
         /// </summary>

@@ -351,6 +351,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Toggles the tool when clicked manually.
+        /// Toggles the state of the component
         /// </summary>
         public void Toggle()
         {
@@ -456,6 +457,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets the <see cref="System.Uri" /> for the Image that should appear in the tool button.
+        /// Gets or sets the icon source for the component
         /// </summary>
         public Uri Source
         {

@@ -74,6 +74,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Width
+        /// Set or get the width of the ToolTip
         /// </summary>
         public double Width
         {
@@ -83,6 +84,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Gets or sets Height
+        /// Set or get the height of the ToolTip
         /// </summary>
         public double Height
         {

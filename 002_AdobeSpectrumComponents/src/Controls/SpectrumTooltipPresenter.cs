@@ -15,7 +15,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// A <see cref="FlyoutPresenter"/> for Spectrum Tooltip.
     /// </summary>
     [TemplatePart(Name = PartRootPanel, Type = typeof(RelativePanel))]
-    public sealed partial class SpectrumTooltipPresenter : FlyoutPresenter, ISpectrumTooltipPresenterClass
+    public sealed partial class SpectrumTooltipPresenter : FlyoutPresenter
     {
         // Holds the current instance of Tip.
         private Polygon triangle;

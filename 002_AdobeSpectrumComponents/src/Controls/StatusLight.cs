@@ -16,7 +16,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// StatusLight control.
     /// </summary>
-    public sealed partial class SpectrumStatusLight : ContentControl, ISpectrumStatusLightClass
+    public sealed partial class SpectrumStatusLight : ContentControl
     {
         private TextBlock textBlock;
         private Ellipse dot;

@@ -7,7 +7,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// Tab control.
     /// </summary>
-    public sealed partial class SpectrumTab : Pivot, ISpectrumTabClass
+    public sealed partial class SpectrumTab : Pivot
     {
         /// <summary>
         /// Method that runs these specified actions when starting.

@@ -237,15 +237,16 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         /// parameterless.
         /// </summary>
         public partial SpectrumBoolToVisibilityConverter();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new InverseBoolToVisibilityConverter();
         /// <summary>
         /// Convert receives the target type as a TypeName, not a System.Type, because this is the
         /// Windows Runtime IValueConverter signature.
         /// </summary>
-        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return value is bool && (bool)value ? global::Windows.UI.Xaml.Visibility.Visible : global::Windows.UI.Xaml.Visibility.Collapsed; }
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         /// <summary>
         /// ConvertBack is called only for TwoWay bindings.
         /// </summary>
-        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return value is global::Windows.UI.Xaml.Visibility && (global::Windows.UI.Xaml.Visibility)value == global::Windows.UI.Xaml.Visibility.Visible; }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
@@ -271,9 +272,12 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumColorToColorConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumColorToColorConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumColorToColorConverter2();
-        public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
-        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
+        /// <summary>
+        /// Converts the public SpectrumColor, the type of every colour property of the library, to
+        /// a Windows Color and back.
+        /// </summary>
+        public object Convert(object value, global::System.Type targetType, object parameter, string language) { var color = (global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor)value; return global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColorConst.ToColor(color.A, color.R, color.G, color.B); }
+        public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return global::Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor2.FromColor((global::Windows.UI.Color)value).ToSpectrumColor(); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
     }
     [global::Windows.Foundation.Metadata.MarshalingBehaviorAttribute(global::Windows.Foundation.Metadata.MarshalingType.Agile)]

@@ -8,13 +8,13 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            // Only a boxed true collapses; false, null or any other type gives Visible, and
+            // Only a boxed true gives Visible; false, null or any other type collapses, and
             // ConvertBack mirrors this.
-            return value is bool && (bool)value ? Visibility.Collapsed : Visibility.Visible;
+            return value is bool && (bool)value ? Visibility.Visible : Visibility.Collapsed;
         }
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            return value is Visibility && (Visibility)value == Visibility.Collapsed;
+            return value is Visibility && (Visibility)value == Visibility.Visible;
         }
     }
 }
