@@ -53,7 +53,6 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnColorPickerLoaded(object sender, RoutedEventArgs e)
         {
             UpdateHorizontalVerticalValue();
-            (Thumb as SpectrumColorSliderThumb).Background = new SolidColorBrush(GetColor().ToColor());
         }
 
         #region Attributes
