@@ -280,6 +280,14 @@ namespace CrashReporter
             catch (Exception ex)
             {
                 // no file saved in case of an exception
+                // The parts written so far are deleted, so a later run does not append the whole
+                // dump onto them again.
+                for (int part = 1; part <= numberOfFilesSaved; part++)
+                {
+                    var partFile = await parentFolder.TryGetItemAsync(FileUtils.CreateCompressedFileName(Path.GetFileNameWithoutExtension(dumpName.Path), part, 0));
+                    if (partFile != null)
+                        await partFile.DeleteAsync(StorageDeleteOption.PermanentDelete);
+                }
                 return -1;
             }
         }

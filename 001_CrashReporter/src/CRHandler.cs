@@ -300,9 +300,8 @@ namespace CrashReporter
             Instance.IsCrashReporterInitialized = true;
 
             
-            // Passes the raw applicationLocale parameter, already defaulted to "en-US", not the
-            // mapped clientLocale.
-            FileUtils.CreateCrashLogFile(applicationLocale, CRHighbeamSessionId);
+            // Passes the mapped clientLocale, as SetCRLocale does.
+            FileUtils.CreateCrashLogFile(clientLocale, CRHighbeamSessionId);
 
             // Must run after the crash log setup so that LastCrashSessionId is available to
             // GetLastCrashSessionId.
