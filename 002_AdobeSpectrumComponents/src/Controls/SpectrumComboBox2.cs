@@ -222,8 +222,8 @@ namespace Adobe.SpectrumComponents.Controls
             TextValue = this.textField.Text;
             var item = this.Items?.FirstOrDefault(candidate => GetText(candidate) == TextValue) as ContentControl;
 
-            // Text matching no item reverts to the current selection. It is accepted as free text
-            // only while nothing is selected, and SelectedItem then becomes null.
+            // Text matching no item reverts the text and TextValue to the current selection. It is
+            // accepted as free text only while nothing is selected, and SelectedItem then becomes null.
             if (item == null && this.SelectedIndex != -1) RevertToPreviousValue();
             else this.SelectedItem = item;
             Select(0, 0);
@@ -231,7 +231,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         void RevertToPreviousValue()
         {
-            UpdateTextField(GetText(this.SelectedItem));
+            TextValue = GetText(this.SelectedItem);
+            UpdateTextField(TextValue);
         }
 
         void OnTextFieldKeyDown(object sender, KeyRoutedEventArgs e)
@@ -310,8 +311,8 @@ namespace Adobe.SpectrumComponents.Controls
         void OnScrollViewerSizeChanged(object sender, SizeChangedEventArgs e)
         {
             // The template parts may not be applied yet, so size changes are ignored until they
-            // exist.
-            if (popupBorder == null || background == null) return;
+            // and the popover controller exist.
+            if (popupBorder == null || background == null || popoverController == null) return;
 
             // In the quiet style the pop-up is at least the field width plus the themed horizontal
             // offset on both sides. Otherwise its width equals the field width exactly.
@@ -334,9 +335,9 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Null text leaves the field untouched, so a null TextValue never clears typed text.
             if (textField == null || text == null) return;
-            // The flag is set just before writing the text, so only that write's TextChanged is
-            // skipped.
-            isSelfUpdation = true;
+            // The flag is set just before writing a different text, so only that write's TextChanged
+            // is skipped; the same text raises none, and a flag still waiting for one stays set.
+            if (textField.Text != text) isSelfUpdation = true;
             textField.Text = text;
         }
 

@@ -214,7 +214,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void OnScrollViewerSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            if (popupBorder == null || background == null)
+            if (popupBorder == null || background == null || popoverController == null)
             {
                 return;
             }

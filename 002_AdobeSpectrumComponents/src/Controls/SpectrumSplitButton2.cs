@@ -194,10 +194,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Before the template is applied there is no left button, so a selection leaves the
             // content and open state untouched. SelectedItem is expected to be a
-            // SpectrumSelectorListViewItem. A cleared selection gives null and fails here.
+            // SpectrumSelectorListViewItem; a cleared selection or another item leaves no content.
             if (leftButton != null)
             {
-                leftButton.Content = (this.SelectedItem as SpectrumSelectorListViewItem).Content;
+                leftButton.Content = (this.SelectedItem as SpectrumSelectorListViewItem)?.Content;
                 SpectrumPopoverProperties.SetIsOpen(this, false);
             }
         }

@@ -123,9 +123,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void ToggleTool()
         {
-            // holdIcon is not checked here even though it is set below, so a template with
-            // SelectedHoldIcon but no HoldIcon throws.
-            if (toolIcon == null || selectedToolIcon == null || selectedHoldIcon == null)
+            // A template without all four icon parts leaves the icons as they are.
+            if (toolIcon == null || selectedToolIcon == null || holdIcon == null || selectedHoldIcon == null)
             {
                 return;
             }
