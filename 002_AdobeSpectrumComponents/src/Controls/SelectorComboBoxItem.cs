@@ -17,6 +17,7 @@ namespace Adobe.SpectrumComponents.Controls
             // Both theme and scale changes reapply the item style.
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         #region DependencyProperties

@@ -25,8 +25,8 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public SpectrumSelectorListViewItem()
         {
-            // The constructor subscribes to the static SpectrumThemeManager events and never unsubscribes in the
-            // shown code, so the events keep each item reachable.
+            // The constructor subscribes to the static SpectrumThemeManager events, which let the
+            // item go while it is unloaded.
             this.DefaultStyleKey = typeof(SpectrumSelectorListViewItem);
 
             // Theme, resolution scale and language are not resource dependent. They are context dependent and should trigger a manual resource update (by calling SetValue again or similar)
@@ -34,6 +34,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             // Update the style when the scaling changes
             Utils.SpectrumThemeManager.ScaleChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, this.OnThemeChanged, this.OnThemeChanged);
         }
 
         /// <summary>

@@ -45,6 +45,7 @@ namespace Adobe.SpectrumComponents.Controls
             AddHandler(PointerExitedEvent, new PointerEventHandler(OnPointerExited), true);
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
     }
 }

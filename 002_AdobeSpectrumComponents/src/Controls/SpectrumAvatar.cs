@@ -36,10 +36,11 @@ namespace Adobe.SpectrumComponents.Controls
             // Selects the avatar's own template instead of Button's.
             DefaultStyleKey = typeof(SpectrumAvatar);
 
-            // Static events keep a reference to this control and are never unsubscribed here, so
-            // the control stays reachable for as long as SpectrumThemeManager is.
+            // Static events keep a reference to this control while it is loaded; they let it go
+            // when it is unloaded.
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
         }
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

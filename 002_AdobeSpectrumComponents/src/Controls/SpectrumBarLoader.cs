@@ -23,6 +23,7 @@ namespace Adobe.SpectrumComponents.Controls
             SizeChanged += OnSizeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
         }
     }
 }

@@ -43,7 +43,9 @@ new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<str
             BreadcrumbItems = new ObservableCollection<string>();
             // Separators and overflow icons read their colours when they are made, so a theme
             // change rebuilds the trail.
-            SpectrumThemeManager.ThemeChanged += (sender, e) => OnApplyTemplate();
+            EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => OnApplyTemplate();
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, null);
         }
         /// <summary>
         /// Copies the items, so later changes to the passed list are not seen.

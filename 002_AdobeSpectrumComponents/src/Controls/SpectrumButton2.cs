@@ -88,6 +88,7 @@ namespace Adobe.SpectrumComponents.Controls
             // attached.
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

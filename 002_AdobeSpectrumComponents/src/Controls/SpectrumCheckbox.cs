@@ -21,6 +21,7 @@ namespace Adobe.SpectrumComponents.Controls
             Click += OnSpectrumCheckboxClick;
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         /// <summary>

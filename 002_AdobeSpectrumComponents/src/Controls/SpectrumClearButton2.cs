@@ -54,10 +54,11 @@ namespace Adobe.SpectrumComponents.Controls
             IsKeyBoardFocused = false;
             IsMouseFocused = false;
             
-            // These subscriptions are never removed, so the static events keep each instance
-            // alive.
+            // These subscriptions are removed while the button is unloaded, so the static events
+            // do not keep a discarded instance alive.
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

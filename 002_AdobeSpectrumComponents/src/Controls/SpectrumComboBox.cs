@@ -22,8 +22,10 @@ namespace Adobe.SpectrumComponents.Controls
             PointerEntered += OnPointerEntered;
             PointerExited += OnPointerExited;
             SelectionChanged += OnSelectionChanged;
-            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
-            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            System.EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
             UpdateStyle();
         }
 

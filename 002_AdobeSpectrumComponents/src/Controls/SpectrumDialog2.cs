@@ -205,6 +205,7 @@ namespace Adobe.SpectrumComponents.Controls
             DefaultStyleKey = typeof(SpectrumDialog);
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
             Opened += OnDialogOpenend;
             // The underlay exists only once the dialog is shown, and Escape is heard only while it
             // is open.

@@ -41,8 +41,10 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 if (rootPopup != null) SpectrumPopoverProperties.SetIsOpen(rootPopup, IsDropDownOpen);
             });
-            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
-            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
             UpdateStyle();
         }
 

@@ -26,6 +26,7 @@ namespace Adobe.SpectrumComponents.Controls
             LostFocus += OnLostFocus;
             Adobe.SpectrumComponents.Utils.SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             Adobe.SpectrumComponents.Utils.SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            Adobe.SpectrumComponents.Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
             UpdateStyle();
         }
 

@@ -20,6 +20,7 @@ namespace Adobe.SpectrumComponents.Controls
 			this.DefaultStyleKey = typeof(SpectrumFlyoutPresenter);
 			SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
 			SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
+			SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
 		}
 
 		private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

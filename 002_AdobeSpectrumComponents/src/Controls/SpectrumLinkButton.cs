@@ -19,6 +19,7 @@ namespace Adobe.SpectrumComponents.Controls
             this.DefaultStyleKey = typeof(SpectrumLinkButton);
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
         #region DP
         private static readonly DependencyProperty VariantProperty =

@@ -12,8 +12,8 @@ namespace Adobe.SpectrumComponents.Controls
     public sealed partial class SpectrumRadioButton : RadioButton
     {
         /// <summary>
-        /// Theme and scale events hold this instance through a static subscription, and it is never
-        /// removed.
+        /// Theme and scale events hold this instance through a static subscription, which is
+        /// removed while it is unloaded.
         /// </summary>
         public SpectrumRadioButton()
         {
@@ -21,6 +21,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
         }
 
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)

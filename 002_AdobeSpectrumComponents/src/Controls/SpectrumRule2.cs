@@ -21,6 +21,7 @@ namespace Adobe.SpectrumComponents.Controls
             Update();
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

@@ -35,8 +35,10 @@ namespace Adobe.SpectrumComponents.Controls
             IsEnabledChanged += OnIsEnablePropertyChanged;
             // Enter is taken also when the TextBox has already handled the key.
             AddHandler(KeyDownEvent, new KeyEventHandler(OnEnterKeyPressed), true);
-            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
-            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
         }
 
         protected override void OnApplyTemplate()

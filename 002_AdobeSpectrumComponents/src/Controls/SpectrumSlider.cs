@@ -36,8 +36,10 @@ namespace Adobe.SpectrumComponents.Controls
             AddHandler(PointerPressedEvent, new PointerEventHandler(OnPointerPressed), true);
             AddHandler(PointerReleasedEvent, new PointerEventHandler(OnPointerReleased), true);
             // A theme or scale change picks the orientation's Style again and refreshes the fill.
-            SpectrumThemeManager.ThemeChanged += (sender, e) => OnOrientationChanged(this, OrientationProperty);
-            SpectrumThemeManager.ScaleChanged += (sender, e) => OnOrientationChanged(this, OrientationProperty);
+            EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => OnOrientationChanged(this, OrientationProperty);
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
         }
 
         // The SpectrumSlider component's accent colors

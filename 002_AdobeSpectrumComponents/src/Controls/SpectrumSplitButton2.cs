@@ -25,8 +25,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             SelectionChanged += OnSpectrumSplitButtonSelectionChanged;
             // Theme and scale changes reapply the variant's style from the new resources.
-            SpectrumThemeManager.ThemeChanged += (sender, e) => UpdateStyle();
-            SpectrumThemeManager.ScaleChanged += (sender, e) => UpdateStyle();
+            EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => UpdateStyle();
+            SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
             UpdateStyle();
         }
 

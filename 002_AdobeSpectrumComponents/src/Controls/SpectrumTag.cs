@@ -37,6 +37,7 @@ namespace Adobe.SpectrumComponents.Controls
             Loaded += OnSpectrumTagsLoaded;
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

@@ -25,6 +25,8 @@ namespace Adobe.SpectrumComponents.Controls
             // The TextBox handles pointer presses itself, so the handler also takes handled ones;
             // it is added once here, the other handlers in InitializeHandlers.
             AddHandler(PointerPressedEvent, new PointerEventHandler(OnPointerPressedEventHandler), true);
+            // InitializeHandlers attaches the theme handler; it is off the static events while the field is unloaded.
+            Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
         }
     }
 }

@@ -237,6 +237,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             SpectrumThemeManager.ThemeChanged += OnThemeScaleChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeScaleChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeScaleChanged, OnThemeScaleChanged);
         }
 
         /// <summary>

@@ -62,6 +62,7 @@ namespace Adobe.SpectrumComponents.Controls
             AddHandler(PointerCanceledEvent, new PointerEventHandler(OnPointerCanceled), true);
             SpectrumThemeManager.ThemeChanged += OnThemeChanged;
             SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
     }
 }

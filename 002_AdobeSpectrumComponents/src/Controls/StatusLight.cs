@@ -27,6 +27,7 @@ namespace Adobe.SpectrumComponents.Controls
             this.IsEnabledChanged += this.OnIsEnabledChanged;
             Utils.SpectrumThemeManager.ThemeChanged += this.OnThemeChanged;
             Utils.SpectrumThemeManager.ScaleChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, this.OnThemeChanged, this.OnThemeChanged);
         }
 
         private void OnThemeChanged(object sender, RoutedEventArgs e)

@@ -21,8 +21,10 @@ namespace Adobe.SpectrumComponents.Controls
             // The holders get their first values here; the sizes are read again whenever the
             // theme or the scale changes.
             this.Update();
-            Utils.SpectrumThemeManager.ThemeChanged += (sender, e) => this.Update();
-            Utils.SpectrumThemeManager.ScaleChanged += (sender, e) => this.Update();
+            System.EventHandler<RoutedEventArgs> onThemeChanged = (sender, e) => this.Update();
+            Utils.SpectrumThemeManager.ThemeChanged += onThemeChanged;
+            Utils.SpectrumThemeManager.ScaleChanged += onThemeChanged;
+            Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, onThemeChanged, onThemeChanged);
         }
 
         /// <summary>

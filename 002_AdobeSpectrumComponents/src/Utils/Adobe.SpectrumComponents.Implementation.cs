@@ -48,6 +48,37 @@ namespace Adobe.SpectrumComponents.Utils
             ThemeResources.Reload();
             ThemeChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
         }
+
+        /// <summary>
+        /// Takes a control's handlers off the static events while it is unloaded, so the events do not
+        /// keep a discarded control alive, and puts them back when it is loaded; a change made in the
+        /// meantime is applied then. A null handler leaves its event alone.
+        /// </summary>
+        internal static void ReleaseWhenUnloaded(global::Windows.UI.Xaml.FrameworkElement element, global::System.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> onThemeChanged, global::System.EventHandler<global::Windows.UI.Xaml.RoutedEventArgs> onScaleChanged)
+        {
+            SpectrumThemeVariant theme = ThemeResources.CurrentTheme;
+            global::Adobe.SpectrumComponents.Utils.SpectrumScale scale = currentScale;
+            element.Unloaded += (sender, e) =>
+            {
+                ThemeChanged -= onThemeChanged;
+                ScaleChanged -= onScaleChanged;
+                theme = ThemeResources.CurrentTheme;
+                scale = currentScale;
+            };
+            element.Loaded += (sender, e) =>
+            {
+                // The constructor attached them before the first Loaded, so they are taken off before they are added.
+                ThemeChanged -= onThemeChanged;
+                ScaleChanged -= onScaleChanged;
+                ThemeChanged += onThemeChanged;
+                ScaleChanged += onScaleChanged;
+                // A theme handler restyles for the current scale too, so one call catches up on both.
+                if (theme != ThemeResources.CurrentTheme)
+                    onThemeChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
+                else if (scale != currentScale)
+                    onScaleChanged?.Invoke(null, new global::Windows.UI.Xaml.RoutedEventArgs());
+            };
+        }
     }
     public sealed partial class SpectrumUIHelper
     {
