@@ -28,19 +28,19 @@ namespace CrashReporter
 
             if (file.Result != null)
             {
-                var testLogFile = ApplicationData.Current.TemporaryFolder.CreateFileAsync("CRAppService.txt", CreationCollisionOption.ReplaceExisting).AsTask();
-                testLogFile.Wait();
-                logFile = testLogFile.Result;
+                var logFileTask = ApplicationData.Current.TemporaryFolder.CreateFileAsync("CRAppService.txt", CreationCollisionOption.ReplaceExisting).AsTask();
+                logFileTask.Wait();
+                logFile = logFileTask.Result;
 
                 FileIO.AppendTextAsync(logFile, "Inside in CRAppService \n").AsTask().Wait();
             }
         }
 
-        public static void StartBackGroundTask()
+        public static void StartBackgroundTask()
         {
             // The four jobs run concurrently and are not awaited. Their exceptions are never
             // observed by the caller, and they may touch LocalCacheFolder at the same time.
-            Task.Run(() => UpdateProductPerference());
+            Task.Run(() => UpdateProductPreference());
             Task.Run(() => ProcessCrashLogs());
             Task.Run(() => DeleteOldCustomFiles());
             Task.Run(() => DeleteOldCrashFolders());
@@ -233,10 +233,10 @@ namespace CrashReporter
 
                 // The dump is read in 1 MB blocks (1048576 bytes), and each block is compressed on
                 // its own into the current output file.
-                using (var rafDump = File.Open(dumpName.Path, FileMode.Open))
+                using (var dumpStream = File.Open(dumpName.Path, FileMode.Open))
                 {
                     // Read the dump file bytes to a large enough buffer
-                    while ((bytesToBeRead = await rafDump.ReadAsync(buffer, 0, buffer.Length)) > 0)
+                    while ((bytesToBeRead = await dumpStream.ReadAsync(buffer, 0, buffer.Length)) > 0)
                     {
                         // The final argument to CreateCompressedFileName is always 0 here. The
                         // trailing number is rewritten later by RenameSplittedFilesAndMove.
@@ -268,7 +268,7 @@ namespace CrashReporter
                         bytesRead += bytesToBeRead;
                         // Seeks to the sum of the block lengths already compressed, so the next
                         // read continues where the last one stopped.
-                        rafDump.Seek(bytesRead, SeekOrigin.Begin);
+                        dumpStream.Seek(bytesRead, SeekOrigin.Begin);
                     }
                 }
 
@@ -313,29 +313,29 @@ namespace CrashReporter
             }
             
             var fileList = await crashFolder.GetFilesAsync();
-            int LogNumber = 0;
+            int digitCount = 0;
 
             if(fileNumbers!=0)
             {
                 // This is the count of decimal digits in fileNumbers. For example, floor(log10(12)
                 // + 1) = 2 and floor(log10(7) + 1) = 1.
-                LogNumber = (int) Math.Floor(Math.Log10((double)fileNumbers) + 1);
+                digitCount = (int) Math.Floor(Math.Log10((double)fileNumbers) + 1);
             }
             
             foreach (var file in fileList)
             {
-                if (LogNumber == 0)
+                if (digitCount == 0)
                 {
                     await file.MoveAsync(logStorageFolder);
                 }
                 else
                 {
                     var fileName = Path.GetFileNameWithoutExtension(file.Path);
-                    // The last LogNumber characters of each name are replaced by the total file
+                    // The last digitCount characters of each name are replaced by the total file
                     // count, and ".log" is added. With fileNumbers = 3, a name ending in "0" ends
                     // in "3" instead. ReplaceExisting overwrites any file in the upload folder
                     // with the same name.
-                    fileName = fileName.Substring(0, fileName.Length - LogNumber) + fileNumbers.ToString() + ".log";
+                    fileName = fileName.Substring(0, fileName.Length - digitCount) + fileNumbers.ToString() + ".log";
                     await file.MoveAsync(logStorageFolder, fileName, NameCollisionOption.ReplaceExisting);
                 }
             }
@@ -444,7 +444,7 @@ namespace CrashReporter
             }
         }
 
-        public static async Task UpdateProductPerference()
+        public static async Task UpdateProductPreference()
         {
             if (logFile != null)
             {
@@ -478,7 +478,7 @@ namespace CrashReporter
                     list.Add(jsonList.Stringify());
                     FileIO.AppendLinesAsync(logFile, list).AsTask().Wait();
                 }
-                var data = await HttpUtils.GetProductPerferences(crcnUrl, jsonList.Stringify());
+                var data = await HttpUtils.GetProductPreferences(crcnUrl, jsonList.Stringify());
 
                 if (String.IsNullOrWhiteSpace(data))
                 {

@@ -192,7 +192,7 @@ namespace CrashReporter
 
             // Started without being awaited, so the background task runs alongside the rest of
             // initialization and its failures are not seen here.
-            Task.Run(() => CRAppService.StartBackGroundTask());
+            Task.Run(() => CRAppService.StartBackgroundTask());
 
             // Default settings must exist before the reads below, otherwise the session id and the
             // preference flags would come back unset.
@@ -370,8 +370,8 @@ namespace CrashReporter
                 return false;
             }
 
-            int customDatLength = Math.Min(Math.Min(dataLength, customData.Length), 4096);
-            Boolean success = FileUtils.AddApplicationCustomData(System.Text.Encoding.ASCII.GetBytes(customData.Substring(0, customDatLength)));
+            int customDataLength = Math.Min(Math.Min(dataLength, customData.Length), 4096);
+            Boolean success = FileUtils.AddApplicationCustomData(System.Text.Encoding.ASCII.GetBytes(customData.Substring(0, customDataLength)));
             if (!success)
             {
                 if (logFile != null)
@@ -926,9 +926,9 @@ namespace CrashReporter
                                                                     Constant.CrashLogFileDictionary[Constant.CrashLogFile.CRCrashDumpFolderName]);
 
             string crSessionId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
-            string lasProcessId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastProcessId]);
+            string lastProcessId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastProcessId]);
 
-            if (string.IsNullOrWhiteSpace(crSessionId) || string.IsNullOrWhiteSpace(lasProcessId))
+            if (string.IsNullOrWhiteSpace(crSessionId) || string.IsNullOrWhiteSpace(lastProcessId))
             {
                 return;
             }
@@ -936,7 +936,7 @@ namespace CrashReporter
             // The dump name is expected to be the display name followed by ".exe.", the process id
             // and ".dmp". For example, with display name "App" and process id 1234 it is
             // "App.exe.1234.dmp".
-            string crashDumpFileName = PackageInfo.DisplayName + ".exe." + lasProcessId + ".dmp";
+            string crashDumpFileName = PackageInfo.DisplayName + ".exe." + lastProcessId + ".dmp";
 
             string crashDumpFilePath = System.IO.Path.Combine(logFileFolder, crashDumpFileName);
 

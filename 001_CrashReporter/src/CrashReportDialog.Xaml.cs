@@ -50,7 +50,7 @@ namespace CrashReporter
             this.DontSendDontAskButton = (Button)this.FindName("DontSendDontAskButton");
             this.SendButton = (Button)this.FindName("SendButton");
 
-            this.LearnMore1.Click += this.LearnMore4_Click;
+            this.LearnMore1.Click += this.LearnMore1_Click;
             this.ContactPermission.Click += this.ContactPermission_Click;
             this.DontSendButton.Click += this.DontSendButton_Click;
             this.DontSendDontAskButton.Click += this.DontSendDontAskButton_Click;

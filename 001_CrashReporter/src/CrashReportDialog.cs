@@ -90,9 +90,9 @@ namespace CrashReporter
             {
                 // ReplaceExisting truncates the log, so it only ever holds output from the current
                 // process.
-                Windows.Foundation.IAsyncOperation<StorageFile> folderCreation = applicationTemporaryFolder.CreateFileAsync("CRDialog.txt", CreationCollisionOption.ReplaceExisting);
-                folderCreation.AsTask().Wait();
-                CrashReportDialog.logFile = folderCreation.GetResults();
+                Windows.Foundation.IAsyncOperation<StorageFile> fileCreation = applicationTemporaryFolder.CreateFileAsync("CRDialog.txt", CreationCollisionOption.ReplaceExisting);
+                fileCreation.AsTask().Wait();
+                CrashReportDialog.logFile = fileCreation.GetResults();
                 Windows.Foundation.IAsyncAction result = FileIO.WriteTextAsync(CrashReportDialog.logFile, "Inside in CRDialog \n");
                 result.AsTask().Wait();
             }
@@ -406,7 +406,7 @@ namespace CrashReporter
         /// </summary>
         /// <param name="sender">Event Sender.</param>
         /// <param name="args">Event Arguments.</param>
-        private async void LearnMore4_Click(Hyperlink sender, HyperlinkClickEventArgs args)
+        private async void LearnMore1_Click(Hyperlink sender, HyperlinkClickEventArgs args)
         {
             string lastCRSessionId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
             // Crash logs sit beside LocalFolder, under its parent, not inside it.

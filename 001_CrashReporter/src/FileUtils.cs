@@ -411,21 +411,21 @@ namespace CrashReporter
                 }
                 // The crash log folder must already exist; if it does not, the save is skipped
                 // without error.
-                StorageFolder jsonFolder = GetFolderFromPath(Path.Combine(Directory.GetParent(ApplicationData.Current.LocalFolder.Path).FullName, Constant.CrashLogFileDictionary[Constant.CrashLogFile.CrashLogFolderName]));
-                if (jsonFolder == null)
+                StorageFolder crashLogFolder = GetFolderFromPath(Path.Combine(Directory.GetParent(ApplicationData.Current.LocalFolder.Path).FullName, Constant.CrashLogFileDictionary[Constant.CrashLogFile.CrashLogFolderName]));
+                if (crashLogFolder == null)
                 {
                     return;
                 }
                 // The session subfolder is opened if it exists, and the file is replaced, so each
                 // save rewrites the whole document.
-                StorageFile newJsonFile = CreateFile(CreateFolder(jsonFolder, crSessionId), logFileName);
+                StorageFile crashLogFile = CreateFile(CreateFolder(crashLogFolder, crSessionId), logFileName);
                 if (logFile != null)
                 {
                     List<string> str = new List<string>();
                     str.Add("File Opened");
                     logFile.AppendLinesAsync(str).AsTask().Wait();
                 }
-                var streamTask = newJsonFile.OpenStreamForWriteAsync();
+                var streamTask = crashLogFile.OpenStreamForWriteAsync();
                 streamTask.Wait();
                 using (Stream stream = streamTask.Result)
                 {
@@ -555,31 +555,31 @@ namespace CrashReporter
             {
                 logFile.AppendTextAsync("Inside GetCustomFile\n").AsTask().Wait();
             }
-            StorageFile sampleFile = null;
-            var sampleFileTask = localCacheFolder.TryGetItemAsync(fileName).AsTask();
-            sampleFileTask.Wait();
-            IStorageItem file = sampleFileTask.Result;
+            StorageFile customFile = null;
+            var customFileTask = localCacheFolder.TryGetItemAsync(fileName).AsTask();
+            customFileTask.Wait();
+            IStorageItem file = customFileTask.Result;
             if (logFile != null)
             {
                 logFile.AppendTextAsync("After TryGetItemAsync for CustomFile\n").AsTask().Wait();
             }
             if (file == null)
             {
-                sampleFile = localCacheFolder.CreateFileAsync(fileName).AsTask().Result;
+                customFile = localCacheFolder.CreateFileAsync(fileName).AsTask().Result;
             }
             else
             {
                 //Get the file, if file is storage file.
                 if (file.IsOfType(StorageItemTypes.File))
                 {
-                    sampleFile = file as StorageFile;
+                    customFile = file as StorageFile;
                 }
             }
             if (logFile != null)
             {
                 logFile.AppendTextAsync("Exits GetCustomFile\n").AsTask().Wait();
             }
-            return sampleFile;
+            return customFile;
         }
         /// <summary>
         /// fileName is a CR session id; the custom file extension is added here. Returns null when

@@ -99,7 +99,7 @@ namespace CrashReporter
         /// Posts the JSON string in data and returns the response body. It returns null on any
         /// exception, which is logged only when the debug log exists.
         /// </summary>
-        public async static Task<string> GetProductPerferences(string crcnUrl, string data)
+        public async static Task<string> GetProductPreferences(string crcnUrl, string data)
         {
             try
             {
