@@ -122,8 +122,8 @@ namespace CrashReporter
         {
             StorageFolder appFolder = ApplicationData.Current.LocalCacheFolder;
 
-            string lastEventInstanceId = (string)UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
-            String currentCRSessionId = (string)UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.CRSessionId]);
+            string lastEventInstanceId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
+            String currentCRSessionId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.CRSessionId]);
 
             var fileList = await appFolder.GetFilesAsync();
 
@@ -145,7 +145,7 @@ namespace CrashReporter
         {
             var rootFolder = await StorageFolder.GetFolderFromPathAsync(Directory.GetParent(ApplicationData.Current.LocalFolder.Path).FullName + Path.DirectorySeparatorChar + Constant.CrashLogFileDictionary[Constant.CrashLogFile.CrashLogFolderName]);
 
-            string lastEventInstanceId = (string)UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
+            string lastEventInstanceId = UserSetting.GetCRLocalSetting<string>(Constant.SessionSettingDictionary[Constant.SessionSetting.LastCRSessionId]);
             String currentEventInstanceId = UserSetting.GetCurrentCRSessionId();
 
             var crashFolderList = await rootFolder.GetFoldersAsync();
@@ -319,7 +319,7 @@ namespace CrashReporter
             {
                 // This is the count of decimal digits in fileNumbers. For example, floor(log10(12)
                 // + 1) = 2 and floor(log10(7) + 1) = 1.
-                digitCount = (int) Math.Floor(Math.Log10((double)fileNumbers) + 1);
+                digitCount = (int) Math.Floor(Math.Log10(fileNumbers) + 1);
             }
             
             foreach (var file in fileList)

@@ -891,7 +891,7 @@ namespace CrashReporter
                 }
             }
             // A null e.Exception passes through as a null inner exception.
-            Exception aggregateException = new Exception(e.Exception?.Message, (Exception) e.Exception);
+            Exception aggregateException = new Exception(e.Exception?.Message, e.Exception);
             ProcessApplicationException(aggregateException);
         }
 

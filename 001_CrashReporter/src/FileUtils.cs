@@ -652,7 +652,7 @@ namespace CrashReporter
             Dictionary<string, string> configurationMap = new Dictionary<string, string>();
 
             // A folder with the config file's name gives an empty map.
-            IStorageItem configFileItem = await ApplicationData.Current.TemporaryFolder.TryGetItemAsync("cr_uwp_client_config.cfg") as IStorageItem;
+            IStorageItem configFileItem = await ApplicationData.Current.TemporaryFolder.TryGetItemAsync("cr_uwp_client_config.cfg");
             if (configFileItem == null)
             {
                 ResourceContext context = new ResourceContext();
