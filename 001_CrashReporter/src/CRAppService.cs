@@ -469,7 +469,7 @@ namespace CrashReporter
                 {
                     crcnUrl = "https://crcn.example";
                 }
-                crcnUrl += "/crcn/PvbPreference/uwp";
+                crcnUrl += Constant.DefaultCRCNRelativeURL;
 
                 if (logFile != null)
                 {

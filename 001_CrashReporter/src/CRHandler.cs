@@ -370,7 +370,7 @@ namespace CrashReporter
                 return false;
             }
 
-            int customDataLength = Math.Min(Math.Min(dataLength, customData.Length), 4096);
+            int customDataLength = Math.Min(Math.Min(dataLength, customData.Length), Constant.MaxCustomDataSize);
             Boolean success = FileUtils.AddApplicationCustomData(System.Text.Encoding.ASCII.GetBytes(customData.Substring(0, customDataLength)));
             if (!success)
             {

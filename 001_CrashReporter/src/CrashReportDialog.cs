@@ -294,7 +294,7 @@ namespace CrashReporter
             {
                 // IsMatch succeeds when any part of the text matches the pattern; the whole string
                 // does not have to match.
-                if (!string.IsNullOrWhiteSpace(emailId) && Regex.IsMatch(emailId, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*"))
+                if (!string.IsNullOrWhiteSpace(emailId) && Regex.IsMatch(emailId, Constant.EmailValidation))
                 {
                     return false;
                 }
@@ -325,7 +325,7 @@ namespace CrashReporter
             {
                 // An email that fails the check is saved as empty, so a rejected address is never
                 // restored on the next run.
-                if (string.IsNullOrWhiteSpace(emailId) || !Regex.IsMatch(emailId, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*"))
+                if (string.IsNullOrWhiteSpace(emailId) || !Regex.IsMatch(emailId, Constant.EmailValidation))
                 {
                     emailId = string.Empty;
                 }

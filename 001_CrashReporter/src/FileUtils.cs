@@ -456,7 +456,7 @@ namespace CrashReporter
         /// </summary>
         public static bool ShouldConsiderForTransfer(string fileName)
         {
-            bool flag = Regex.IsMatch(fileName, @"(uwplog)_([0-9A-Fa-f]{8}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{12})_([0-9A-Fa-f]{8}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{4}[-][0-9A-Fa-f]{12})_[0-9]{6}.log", RegexOptions.IgnoreCase)
+            bool flag = Regex.IsMatch(fileName, Constant.FinalLogFileRegex, RegexOptions.IgnoreCase)
                          && ".log".Equals(Path.GetExtension(fileName));
             return flag;
         }
@@ -604,9 +604,9 @@ namespace CrashReporter
                     {
                         //Only 4 KB of data will be used 
                         var length = fs.Length;
-                        if (length > 4096)
+                        if (length > Constant.MaxCustomDataSize)
                         {
-                            fs.Seek(length - 4096, SeekOrigin.Begin);
+                            fs.Seek(length - Constant.MaxCustomDataSize, SeekOrigin.Begin);
                         }
                         using (StreamReader sr = new StreamReader(fs))
                         {

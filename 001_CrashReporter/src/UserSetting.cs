@@ -91,7 +91,7 @@ namespace CrashReporter
                 localSettings.Values[Constant.UserSettingDictionary[Constant.UserSetting.ContactPermission]] = false;
                 localSettings.Values[Constant.UserSettingDictionary[Constant.UserSetting.HighbeamSessionIdPermission]] = false;
                 localSettings.Values[Constant.UserSettingDictionary[Constant.UserSetting.EmailId]] = string.Empty;
-                localSettings.Values["ShowDialogNextLaunch"] = false;
+                localSettings.Values[Constant.ShowDialogNextLaunch] = false;
                 return true;
             }
             catch(Exception){
