@@ -32,7 +32,7 @@ namespace CrashReporter
                 // ReplaceExisting starts a fresh trace each time the type is first used, so only
                 // the latest process's trace is kept.
                 logFile = folder.CreateFileAsync("FileUtils.txt", Windows.Storage.CreationCollisionOption.ReplaceExisting).AsTask().Result;
-                logFile.AppendTextAsync("Inside in FileUtils \n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "Inside in FileUtils \n").AsTask().Wait();
             }
         }
 
@@ -44,7 +44,7 @@ namespace CrashReporter
                 str.Add("Inside CreateCrashLogFile");
                 str.Add("CRSessionId:- " + UserSetting.GetCurrentCRSessionId());
                 str.Add("MachineId:- " + UserSetting.GetMachineGuid());
-                logFile.AppendLinesAsync(str).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
             }
 
             XDocument xmlDoc = XmlRepository.CreateCrashXmlDocument(applicationLocale, hbSessionId);
@@ -58,7 +58,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Saving crash log file:- " + finalFileName);
-                logFile.AppendLinesAsync(str).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
             }
 
             // Errors while saving are traced but not rethrown, so this method returns normally
@@ -68,7 +68,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Saved crash log file:- " + finalFileName);
-                logFile.AppendLinesAsync(str).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
             }
         }
         /// <summary>
@@ -225,7 +225,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("AppendUserDataAndProcessCrashLogs::finalFolderPath:- " + finalFolderPath);
-                    FileUtils.logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(FileUtils.logFile, str).AsTask().Wait();
                 }
                 // Throws if the log file is missing; the caller sees the exception.
                 StorageFile file = await StorageFile.GetFileFromPathAsync(Path.Combine(parentPath, finalFolderPath));
@@ -240,7 +240,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Before AppendUserDataAndProcessCrashLogs::MoveToLocalCacheFolder");
-                    FileUtils.logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(FileUtils.logFile, str).AsTask().Wait();
 
                 }
                 await FileUtils.MoveToLocalCacheFolder(lastCrashCRSessionId, logFileName).ConfigureAwait(false);
@@ -407,7 +407,7 @@ namespace CrashReporter
                     str.Add("Inside SaveCrashLogFile");
                     str.Add("LogFileName:- " + logFileName);
                     str.Add("CRSessionId:-" + crSessionId);
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
                 // The crash log folder must already exist; if it does not, the save is skipped
                 // without error.
@@ -423,7 +423,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("File Opened");
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
                 var streamTask = crashLogFile.OpenStreamForWriteAsync();
                 streamTask.Wait();
@@ -436,7 +436,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Exit SaveCrashLogFile");
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
             catch (Exception e)
@@ -445,7 +445,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("Exception:- " + e.Message);
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
         }
@@ -470,7 +470,7 @@ namespace CrashReporter
             {
                 List<string> str = new List<string>();
                 str.Add("Inside GetFolderFromPath with folderPath:- " + folderPath + "\n");
-                logFile.AppendLinesAsync(str).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
             }
             try
             {
@@ -482,7 +482,7 @@ namespace CrashReporter
                     {
                         List<string> str = new List<string>();
                         str.Add("Path not exist.");
-                        logFile.AppendLinesAsync(str).AsTask().Wait();
+                        FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                     }
                     return null;
                 }
@@ -496,7 +496,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("FileNotFoundException");
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
             catch (UnauthorizedAccessException)
@@ -505,7 +505,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("UnauthorizedAccessException");
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
             catch (ArgumentException)
@@ -514,7 +514,7 @@ namespace CrashReporter
                 {
                     List<string> str = new List<string>();
                     str.Add("ArgumentException");
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
             catch (Exception exception)
@@ -526,7 +526,7 @@ namespace CrashReporter
                     str.Add("Message" + exception.Message);
                     str.Add("Source" + exception.Source);
                     str.Add("String" + exception.ToString());
-                    logFile.AppendLinesAsync(str).AsTask().Wait();
+                    FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
                 }
             }
             return null;
@@ -553,7 +553,7 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                logFile.AppendTextAsync("Inside GetCustomFile\n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "Inside GetCustomFile\n").AsTask().Wait();
             }
             StorageFile customFile = null;
             var customFileTask = localCacheFolder.TryGetItemAsync(fileName).AsTask();
@@ -561,7 +561,7 @@ namespace CrashReporter
             IStorageItem file = customFileTask.Result;
             if (logFile != null)
             {
-                logFile.AppendTextAsync("After TryGetItemAsync for CustomFile\n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "After TryGetItemAsync for CustomFile\n").AsTask().Wait();
             }
             if (file == null)
             {
@@ -577,7 +577,7 @@ namespace CrashReporter
             }
             if (logFile != null)
             {
-                logFile.AppendTextAsync("Exits GetCustomFile\n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "Exits GetCustomFile\n").AsTask().Wait();
             }
             return customFile;
         }
@@ -590,7 +590,7 @@ namespace CrashReporter
             string customData = null;
             if (logFile != null)
             {
-                logFile.AppendTextAsync("GetCustomFileData::Inside GetCustomFileData and File Name:- " + fileName + "\n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "GetCustomFileData::Inside GetCustomFileData and File Name:- " + fileName + "\n").AsTask().Wait();
             }
             try
             {
@@ -626,13 +626,13 @@ namespace CrashReporter
             {
                 if (logFile != null)
                 {
-                    logFile.AppendTextAsync("GetCustomFileData::Expection:- " + e.ToString() + "\n").AsTask().Wait();
+                    FileIO.AppendTextAsync(logFile, "GetCustomFileData::Expection:- " + e.ToString() + "\n").AsTask().Wait();
                 }
                 return null;
             }
             if (logFile != null)
             {
-                logFile.AppendTextAsync("GetCustomFileData::Exit function\n").AsTask().Wait();
+                FileIO.AppendTextAsync(logFile, "GetCustomFileData::Exit function\n").AsTask().Wait();
             }
             return customData;
         }
@@ -714,7 +714,7 @@ namespace CrashReporter
                 str.Add("CheckCrashFileExist:: Inside CheckCrashFileExist");
                 str.Add("CheckCrashFileExist:: LastCRSessionId Folder Path:- " + parentFolder);
                 str.Add("CheckCrashFileExist:: Last Crash Log File Name:- " + finalFileName);
-                logFile.AppendLinesAsync(str).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, str).AsTask().Wait();
             }
             StorageFolder folder = GetFolderFromPath(parentFolder);
             if (folder == null)
