@@ -1,61 +1,134 @@
-using Windows.UI;
-using Windows.UI.Popups;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Automation;
-using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Media;
-using Adobe.SpectrumComponents.Utils.Helpers;
-
 namespace Adobe.SpectrumComponents.Controls
 {
-    public sealed partial class SpectrumStatusLight
+    using System.Runtime.InteropServices.WindowsRuntime;
+    using Windows.Foundation;
+    using Windows.Foundation.Collections;
+    using Windows.UI;
+    using Windows.UI.Text;
+    using Windows.UI.Xaml;
+    using Windows.UI.Xaml.Automation.Peers;
+    using Windows.UI.Xaml.Automation.Provider;
+    using Windows.UI.Xaml.Controls;
+    using Windows.UI.Xaml.Data;
+    using Windows.UI.Xaml.Media;
+    using Windows.UI.Xaml.Shapes;
+
+    /// <summary>
+    /// StatusLight control.
+    /// </summary>
+    public sealed partial class SpectrumStatusLight : ContentControl
     {
-        #region Dependency Properties
+        private TextBlock textBlock;
+        private Ellipse dot;
 
-        #region StatusLightColor
-
-        /// <summary>
-        /// Used to Style the color variation
-        /// Dependency Property for the StatusLight Color.
-        /// </summary>
-        private static readonly DependencyProperty StatusLightColorProperty =
-            DependencyProperty.Register
-                (nameof(StatusLightColor),
-                typeof(StatusLightVariant),
-                typeof(SpectrumStatusLight),
-                 new PropertyMetadata(StatusLightVariant.Neutral, OnStatusLightVariantChange));
-
-        /// <summary>
-        /// Gets the Color Variation of Status Light.
-        /// Gets or sets the status light color property.
-        /// </summary>
-        public StatusLightVariant StatusLightColor
+        public SpectrumStatusLight()
         {
-            // The default is Neutral, the grey variant.
-            get { return (StatusLightVariant)GetValue(StatusLightColorProperty); }
-            set { SetValue(StatusLightColorProperty, value); }
+            this.DefaultStyleKey = typeof(SpectrumStatusLight);
+            this.IsEnabledChanged += this.OnIsEnabledChanged;
+            Utils.SpectrumThemeManager.ThemeChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ScaleChanged += this.OnThemeChanged;
+            Utils.SpectrumThemeManager.ReleaseWhenUnloaded(this, this.OnThemeChanged, this.OnThemeChanged);
+        }
+
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            this.UpdateColors();
         }
 
         /// <summary>
-        /// When the Status Light Color Changes
+        /// Update StatusLight's color.
         /// </summary>
-        /// <param name="d">Spectrum Status Light which is having its color changed</param>
-        /// <param name="e">Event args sent along with the Status Light Color Change event.</param>
-        private static void OnStatusLightVariantChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private void UpdateColors()
         {
-            // The change callback for StatusLightColor; it recolours the dot and the label.
-            if (d is SpectrumStatusLight statuslightinstance)
+            // This is called from the property callback before the template exists. Until
+            // OnApplyTemplate finds "StatusDot", the call does nothing and the colour is applied
+            // later.
+            if (this.dot == null)
             {
-                // A value of another type is ignored, and the current colours stay.
-                if (e.NewValue is StatusLightVariant)
+                return;
+            }
+
+            // Text style and colour are reset first, because only the Neutral case changes them.
+            // Without the reset, italic text would persist after leaving Neutral.
+            this.textBlock.FontStyle = FontStyle.Normal;
+            this.textBlock.Foreground = (SolidColorBrush)Utils.ThemeResources.GetValue("SpectrumStatusLightDefaultStatesDefaultTextColor");
+
+            if (this.IsEnabled)
+            {
+                // A new brush is created on each update; a value not listed in the switch leaves
+                // it with the default colour.
+                var brush = new SolidColorBrush();
+
+                switch (this.StatusLightColor)
                 {
-                    statuslightinstance.UpdateColors();
+                    case StatusLightVariant.Negative:
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumRed400");
+                        break;
+                    case StatusLightVariant.Notice:
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumOrange400");
+                        break;
+                    case StatusLightVariant.Positive:
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumGreen400");
+                        break;
+                    case StatusLightVariant.Informative:
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumBlue400");
+                        break;
+                    case StatusLightVariant.Neutral:
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("SpectrumGray400");
+                        // Neutral is the only colour that also restyles the label, using grey 700
+                        // italic text.
+                        this.textBlock.Foreground = new SolidColorBrush((Color)Utils.ThemeResources.GetValue("SpectrumGray700"));
+                        this.textBlock.FontStyle = FontStyle.Italic;
+                        break;
+                    case StatusLightVariant.Indigo:
+                    case StatusLightVariant.Celery:
+                    case StatusLightVariant.Magenta:
+                    case StatusLightVariant.Yellow:
+                    case StatusLightVariant.Fuchsia:
+                    case StatusLightVariant.Seafoam:
+                    case StatusLightVariant.Chartreuse:
+                    case StatusLightVariant.Purple:
+                        // The resource key is built from the enum name, for example Purple becomes
+                        // "SpectrumPurple400". Renaming an enum member therefore needs a matching
+                        // theme resource.
+                        brush.Color = (Color)Utils.ThemeResources.GetValue("Spectrum" + this.StatusLightColor.ToString() + "400");
+                        break;
                 }
+
+                this.dot.Fill = brush;
+            }
+            else
+            {
+                // Disabled colours come from theme brushes rather than the chosen colour, so
+                // StatusLightColor has no visible effect while disabled.
+                this.dot.Fill = Utils.ThemeResources.GetValue("SpectrumStatusLightDefaultStatesDisabledDotColor") as SolidColorBrush;
+                this.textBlock.Foreground = Utils.ThemeResources.GetValue("SpectrumStatusLightDefaultStatesDisabledTextColor") as SolidColorBrush;
             }
         }
-        #endregion
 
-        #endregion
+        /// <summary>
+        /// Method that runs these specified actions when the template is applied.
+        /// </summary>
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.dot = this.GetTemplateChild("StatusDot") as Ellipse;
+            // If the template has a "StatusDot" but no "StatusText", UpdateColors throws on the
+            // text block.
+            this.textBlock = this.GetTemplateChild("StatusText") as TextBlock;
+
+            this.UpdateColors();
+        }
+
+        /// <summary>
+        /// Method that manages actions when the IsEnabled property changes.
+        /// </summary>
+        /// <param name="sender">sender.</param>
+        /// <param name="e">Event arguments.</param>
+        private void OnIsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            // Attached in the constructor, so enabling or disabling recolours the light.
+            this.UpdateColors();
+        }
     }
 }
