@@ -40,12 +40,12 @@ namespace Adobe.SpectrumComponents.Controls
         public object ConvertBack(object value, System.Type targetType, object parameter, string language)
         {
             var converted = (double)value;
-            var animation = (double)parameter;
+            var deduct = (double)parameter;
             Thickness gap = (Thickness)Utils.ThemeResources.GetValue("SpectrumSliderDefaultDimensionsHandleGap");
 
             // This is the exact inverse of Convert for the same parameter and gap, so 180 maps
             // back to 200.
-            return converted + ((animation * 2) + gap.Left + gap.Right);
+            return converted + ((deduct * 2) + gap.Left + gap.Right);
         }
     }
 }
