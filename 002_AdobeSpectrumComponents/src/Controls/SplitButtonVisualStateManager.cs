@@ -24,10 +24,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // This requires the control to be a Button; the Tag, null until the first open, is
             // compared as text.
-            var contentButton = (control as Button).Tag?.ToString();
+            var tag = (control as Button).Tag?.ToString();
             // While the Tag reads "Opened", every state request shows "Pressed", so the button
             // stays pressed while its menu is open.
-            if (contentButton == "Opened")
+            if (tag == "Opened")
             {
                 return base.GoToStateCore(control, templateRoot, "Pressed", group, SpectrumVisualStateUtil.GetState(group, "Pressed", state), useTransitions);
             }
