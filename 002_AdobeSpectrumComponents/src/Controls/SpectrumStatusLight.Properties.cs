@@ -45,12 +45,12 @@ namespace Adobe.SpectrumComponents.Controls
         private static void OnStatusLightVariantChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             // The change callback for StatusLightColor; it recolours the dot and the label.
-            if (d is SpectrumStatusLight statuslightinstance)
+            if (d is SpectrumStatusLight statusLight)
             {
                 // A value of another type is ignored, and the current colours stay.
                 if (e.NewValue is StatusLightVariant)
                 {
-                    statuslightinstance.UpdateColors();
+                    statusLight.UpdateColors();
                 }
             }
         }
