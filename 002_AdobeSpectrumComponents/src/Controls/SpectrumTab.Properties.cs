@@ -14,7 +14,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// <summary>
     /// SpectrumTab is Spectrum's Switcher Component. It represents the currently active data or page
     /// which is related to the TabItem header present.This extends the UI for Windows Pivot; its
-    /// behaviour is in Tab.cs and its style in SpectrumTab.xaml.
+    /// behaviour is in SpectrumTab.xaml.cs and its style in SpectrumTab.xaml.
     /// </summary>
     public sealed partial class SpectrumTab
     {
