@@ -11,7 +11,7 @@ namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
     /// A Toast component disaplys brief information to the user
-    /// Its parts, properties, events and Show/Dismiss are in SpectrumToast2.cs.
+    /// Its parts, properties, events and Show/Dismiss are in SpectrumToast.cs.
     /// </summary>
     public sealed partial class SpectrumToast
     {
