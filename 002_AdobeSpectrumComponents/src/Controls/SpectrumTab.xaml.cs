@@ -46,26 +46,26 @@ namespace Adobe.SpectrumComponents.Controls
             if (variant == SpectrumTabVariant.Compact)
             {
                 var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder;
-                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
+                var ruleVisibility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
                 var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder;
                 var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder;
 
                 height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsHeight");
                 // Compact always hides the rule, whatever IsQuiet is set to.
-                visbility.Value = Visibility.Collapsed;
+                ruleVisibility.Value = Visibility.Collapsed;
                 textMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsBaseline");
                 iconMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsCompactDimensionsIconGap");
             }
             else
             {
                 var height = this.Resources["SpectrumTabHeight"] as Utils.Helpers.BindableValueHolder;
-                var visbility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
+                var ruleVisibility = this.Resources["SpectrumTabRuleVisibility"] as Utils.Helpers.BindableValueHolder;
                 var textMargin = this.Resources["SpectrumTabTextMargin"] as Utils.Helpers.BindableValueHolder;
                 var iconMargin = this.Resources["SpectrumTabIconMargin"] as Utils.Helpers.BindableValueHolder;
 
                 height.Value = (double)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsHeight");
                 // Only Standard density honours IsQuiet, where quiet hides the rule.
-                visbility.Value = this.IsQuiet ? Visibility.Collapsed : Visibility.Visible;
+                ruleVisibility.Value = this.IsQuiet ? Visibility.Collapsed : Visibility.Visible;
                 textMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsBaseline");
                 iconMargin.Value = (Thickness)Utils.ThemeResources.GetValue("SpectrumTabsDefaultDimensionsIconGap");
             }
