@@ -423,20 +423,20 @@ namespace Adobe.SpectrumComponents.Controls
             double quietPadding = 3;
 
             // The bottom margin is 4 at the Small scale and 2 at any other scale.
-            var leftMarginPadding = SpectrumThemeManager.GetSpectrumScale() == SpectrumScale.Desktop ? 4 : 2;
+            var bottomMargin = SpectrumThemeManager.GetSpectrumScale() == SpectrumScale.Desktop ? 4 : 2;
 
             switch (State)
             {
                 case SpectrumTextFieldState.Default:
                     // Only the Default, non-quiet case keeps right padding; Valid and Error set it
                     // to 0, presumably leaving room for the icon on the right.
-                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, padding, leftMarginPadding);
+                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, padding, bottomMargin);
                     break;
                 case SpectrumTextFieldState.Valid:
-                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, leftMarginPadding);
+                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, bottomMargin);
                     break;
                 case SpectrumTextFieldState.Error:
-                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, leftMarginPadding);
+                    content.Margin = IsQuiet ? new Thickness(0, 0, 0, quietPadding) : new Thickness(padding, 0, 0, bottomMargin);
                     break;
             }
         }
