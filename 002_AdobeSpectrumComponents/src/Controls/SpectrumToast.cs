@@ -46,7 +46,7 @@ namespace Adobe.SpectrumComponents.Controls
         private Grid rule;
         private RelativePanel rootPanel;
         private SpectrumButton actionButton;
-        private TextBlock textBox;
+        private TextBlock toastMessage;
         /// <summary>
         /// Milliseconds. The parameterless Show uses this value, which is 5 seconds.
         /// </summary>
@@ -249,7 +249,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             icon = GetTemplateChild(PartToastIcon) as BitmapIcon;
             closeButton = GetTemplateChild(PartCloseButton) as SpectrumClearButton;
-            textBox = GetTemplateChild(PartToastMessage) as TextBlock;
+            toastMessage = GetTemplateChild(PartToastMessage) as TextBlock;
             actionButton = GetTemplateChild(PartActionButton) as SpectrumButton;
             rootPanel = GetTemplateChild(PartRootPanel) as RelativePanel;
             rootPopup = GetTemplateChild(PartRootPopup) as Popup;
@@ -273,11 +273,11 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private bool IsMultiLine()
         {
-            RelativePanel.SetLeftOf(textBox, actionButton);
+            RelativePanel.SetLeftOf(toastMessage, actionButton);
             RelativePanel.SetBelow(actionButton, null);
             rootPopup.UpdateLayout();
 
-            if (textBox.ActualHeight > textBox.LineHeight)
+            if (toastMessage.ActualHeight > toastMessage.LineHeight)
             {
                 return true;
             }
@@ -289,7 +289,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Without a content or Type change since the last layout, the existing arrangement is
             // kept.
-            if (!isDirty || textBox == null)
+            if (!isDirty || toastMessage == null)
             {
                 return;
             }
@@ -298,8 +298,8 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 // For multi-line text, the message spans up to the rule and the action button
                 // moves beneath it.
-                RelativePanel.SetLeftOf(textBox, rule);
-                RelativePanel.SetBelow(actionButton, textBox);
+                RelativePanel.SetLeftOf(toastMessage, rule);
+                RelativePanel.SetBelow(actionButton, toastMessage);
 
                 rootPopup.UpdateLayout();
             }
