@@ -13,7 +13,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// The Valid state pushes the label 150 to the right, which leaves room for the validation
         /// icon.
         /// </summary>
-        private static readonly int _invalidIconMarginLeft = 150;
+        private static readonly int _validIconMarginLeft = 150;
         private static readonly int _invalidQuietIconMarginLeft = 20;
         
         /// <summary>
@@ -43,7 +43,7 @@ namespace Adobe.SpectrumComponents.Controls
                     return $"{_invalidQuietIconMarginLeft},0,0,0";
                 
                 case "Valid":
-                    return $"{_invalidIconMarginLeft},0,0,0";
+                    return $"{_validIconMarginLeft},0,0,0";
 
                 case "Disabled":
                 case "DisabledQuiet":    

@@ -16,7 +16,7 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly string _topLeftQuietMargin = "4,8,0,0";
 
         // Label position - start
-        private static readonly int _invalidIconMarginLeft = 150;
+        private static readonly int _validIconMarginLeft = 150;
 
         // Conversion
         private static readonly int _labelMarginTop = 8;
@@ -67,7 +67,7 @@ namespace Adobe.SpectrumComponents.Controls
                         return "8,13,0,0";
 
                     case SpectrumTextFieldState.Valid:
-                        return $"{_invalidIconMarginLeft},13,0,0";
+                        return $"{_validIconMarginLeft},13,0,0";
 
                     default:
                         return $"8,13,0,0";

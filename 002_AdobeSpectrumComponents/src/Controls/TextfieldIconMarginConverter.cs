@@ -10,10 +10,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The parameter is a string, and only the exact text "False" selects the default
             // layout. Any other value, or null, gives the quiet layout.
-            var laguageNumber = (string) parameter;
+            var quietParameter = (string) parameter;
             var left = 0d;
             var right = 0d;
-            if (laguageNumber == "False")
+            if (quietParameter == "False")
             {
                 left = ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsIconMarginLeft")).Left;
                 var thickness = (Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize");

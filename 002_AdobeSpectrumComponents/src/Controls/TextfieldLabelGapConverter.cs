@@ -12,7 +12,7 @@ namespace Adobe.SpectrumComponents.Controls
             // The label gap uses the X token for a side label and the Y token for a top label.
             var hasSideAlignVariant = (SpectrumLabelPosition) value == SpectrumLabelPosition.Side;
             // Only the exact string "Quiet" counts; a null parameter gives the default variant.
-            var showLabelVariant = string.Equals((string) parameter, "Quiet");
+            var isQuietVariant = string.Equals((string) parameter, "Quiet");
             var thickness = (Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize");
             var labelGap = hasSideAlignVariant
                 ? (double) ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsLabelGapX")
@@ -20,7 +20,7 @@ namespace Adobe.SpectrumComponents.Controls
             Thickness margin;
             if (hasSideAlignVariant)
             {
-                if (!showLabelVariant)
+                if (!isQuietVariant)
                 {
                     // The default side label takes 1 off the gap on the right side.
                     margin = new Thickness(
@@ -36,7 +36,7 @@ namespace Adobe.SpectrumComponents.Controls
             }
             else
             {
-                if (!showLabelVariant)
+                if (!isQuietVariant)
                 {
                     // A default top label is indented by the left border width and its bottom gap
                     // is reduced by 5. With a gap of 8 that leaves 3.
