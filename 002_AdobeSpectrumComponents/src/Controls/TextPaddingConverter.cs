@@ -37,10 +37,9 @@ namespace Adobe.SpectrumComponents.Controls
             else
             {
                 left = 0;
-                right = textPadding.Right - borderSize.Right; ;
+                right = textPadding.Right - borderSize.Right;
             }
-            var awareles = new Thickness(left, 0, right, 0);
-            return awareles;
+            return new Thickness(left, 0, right, 0);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)

@@ -29,13 +29,12 @@ namespace Adobe.SpectrumComponents.Controls
                 right = 0;
             }
 
-            var thickn = new Thickness(
+            return new Thickness(
                 left,
                 0,
                 right,
                 0
             );
-            return thickn;
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter, string language)

@@ -22,13 +22,12 @@ namespace Adobe.SpectrumComponents.Controls
                                ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize")).Right;
             }
 
-            var thickn = new Thickness(
+            return new Thickness(
                 paddingLeft,
                 0,
                 paddingRight,
                 0
             );
-            return thickn;
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter, string language)

@@ -22,13 +22,12 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 left = 0;
             }
-            var thickn = new Thickness(
+            return new Thickness(
                 left,
                 0,
                 tooltipTextPadding.Right,
                 0
             );
-            return thickn;
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter, string language)
