@@ -95,19 +95,16 @@ namespace Adobe.SpectrumComponents.Controls
                 // first value and top/bottom to the second.
                 if (label.State == SpectrumTextFieldState.Valid)
                 {
-                    var margin = label.LabelPosition == SpectrumLabelPosition.Top ? 
+                    return label.LabelPosition == SpectrumLabelPosition.Top ? 
                         $"0{_marginSeparator}{_labelMarginTop}" : 
                         $"0{_marginSeparator}{_iconFlowTopBottomMargin}";
-
-                    return margin;
                 }
 
                 // This runs only when the state is not Valid, so here a start label gives
                 // "0,35,0,35". A top label falls through to zero.
                 if (label.LabelPosition == SpectrumLabelPosition.Side)
                 {
-                    var margin = $"0{_marginSeparator}{_iconFlowTopBottomMargin}{_marginSeparator}0{_marginSeparator}{_iconFlowTopBottomMargin}";
-                    return margin;
+                    return $"0{_marginSeparator}{_iconFlowTopBottomMargin}{_marginSeparator}0{_marginSeparator}{_iconFlowTopBottomMargin}";
                 }
             }
 
