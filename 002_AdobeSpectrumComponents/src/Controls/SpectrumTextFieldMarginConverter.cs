@@ -16,7 +16,7 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly string _topLeftQuietMargin = "4,8,0,0";
 
         // Label position - start
-        private static readonly int _invalidIconMarginLeft = 150;
+        private static readonly int _validIconMarginLeft = 150;
 
         // Conversion
         private static readonly int _labelMarginTop = 8;
@@ -67,7 +67,7 @@ namespace Adobe.SpectrumComponents.Controls
                         return "8,13,0,0";
 
                     case SpectrumTextFieldState.Valid:
-                        return $"{_invalidIconMarginLeft},13,0,0";
+                        return $"{_validIconMarginLeft},13,0,0";
 
                     default:
                         return $"8,13,0,0";
@@ -95,19 +95,16 @@ namespace Adobe.SpectrumComponents.Controls
                 // first value and top/bottom to the second.
                 if (label.State == SpectrumTextFieldState.Valid)
                 {
-                    var margin = label.LabelPosition == SpectrumLabelPosition.Top ? 
+                    return label.LabelPosition == SpectrumLabelPosition.Top ? 
                         $"0{_marginSeparator}{_labelMarginTop}" : 
                         $"0{_marginSeparator}{_iconFlowTopBottomMargin}";
-
-                    return margin;
                 }
 
                 // This runs only when the state is not Valid, so here a start label gives
                 // "0,35,0,35". A top label falls through to zero.
                 if (label.LabelPosition == SpectrumLabelPosition.Side)
                 {
-                    var margin = $"0{_marginSeparator}{_iconFlowTopBottomMargin}{_marginSeparator}0{_marginSeparator}{_iconFlowTopBottomMargin}";
-                    return margin;
+                    return $"0{_marginSeparator}{_iconFlowTopBottomMargin}{_marginSeparator}0{_marginSeparator}{_iconFlowTopBottomMargin}";
                 }
             }
 

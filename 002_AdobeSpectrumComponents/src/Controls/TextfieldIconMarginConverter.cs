@@ -10,10 +10,10 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The parameter is a string, and only the exact text "False" selects the default
             // layout. Any other value, or null, gives the quiet layout.
-            var laguageNumber = (string) parameter;
+            var quietParameter = (string) parameter;
             var left = 0d;
             var right = 0d;
-            if (laguageNumber == "False")
+            if (quietParameter == "False")
             {
                 left = ((Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsIconMarginLeft")).Left;
                 var thickness = (Thickness) ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize");
@@ -29,13 +29,12 @@ namespace Adobe.SpectrumComponents.Controls
                 right = 0;
             }
 
-            var thickn = new Thickness(
+            return new Thickness(
                 left,
                 0,
                 right,
                 0
             );
-            return thickn;
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter, string language)
