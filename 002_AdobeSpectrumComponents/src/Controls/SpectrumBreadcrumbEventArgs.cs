@@ -1,17 +1,14 @@
+using System.Runtime.InteropServices;
+
 namespace Adobe.SpectrumComponents.Controls
 {
     public sealed partial class SpectrumBreadcrumbEventArgs
     {
         /// <summary>
-        /// Construct a new SpectrumBreadcrumbEventArgs object.
+        /// Holds the selected text and its position in the trail.
         /// </summary>
-        /// <param name="item">An object that contains the selected breadcrumb item</param>
-        /// <param name="index">An int containing the  index that was selected</param>
-        public SpectrumBreadcrumbEventArgs(object item, int index)
-        {
-            // Item is object, so handlers must cast it.
-            Index = index;
-            Item = item;
-        }
+        public object Item { get; }
+
+        public int Index { get; }
     }
 }
