@@ -67,26 +67,26 @@ namespace Adobe.SpectrumComponents.Controls
             // later header release.
             itemPressed = false;
 
-            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
+            SpectrumAccordion parentAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
-            if (openAccordion != null)
+            if (parentAccordion != null)
             {
-                if (!openAccordion.IsItemClickEnabled)
+                if (!parentAccordion.IsItemClickEnabled)
                     return;
 
                 // Built before UpdateState so the Opening or Closing handlers run while IsSelected
                 // still holds the old state.
-                SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, openAccordion.Items.IndexOf(this));
+                SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, parentAccordion.Items.IndexOf(this));
 
                 if (!IsSelected)
                 {
                     // Before the open animation has started
-                    openAccordion.InvokeSectionOpening(args);
+                    parentAccordion.InvokeSectionOpening(args);
                 }
                 else
                 {
                     // Before the close animation has started
-                    openAccordion.InvokeSectionClosing(args);
+                    parentAccordion.InvokeSectionClosing(args);
                 }
 
                 // Toggles selection and then raises Opened or Closed, so each click gives one
@@ -108,10 +108,10 @@ namespace Adobe.SpectrumComponents.Controls
 
             icon = GetTemplateChild("ImagePresenter") as BitmapIcon;
 
-            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
+            SpectrumAccordion parentAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
             // If this is the first item in the SpectrumAccordion, have it display a border on top to start the accordion
-            if (openAccordion != null && openAccordion.Items.IndexOf(this) == 0)
+            if (parentAccordion != null && parentAccordion.Items.IndexOf(this) == 0)
             {
                 // Only the first item gets a top border, so neighbouring items do not show a
                 // doubled line.
@@ -166,7 +166,7 @@ namespace Adobe.SpectrumComponents.Controls
             }
         }
 
-        internal void UpdateArrow(bool inversionFactor)
+        internal void UpdateArrow(bool isClosed)
         {
             if (!IsEnabled)
                 return;
@@ -188,7 +188,7 @@ namespace Adobe.SpectrumComponents.Controls
                 currentAngle = (icon.RenderTransform as RotateTransform).Angle;
             }
             // Example: opening goes from 0 to 90 over 100 ms; closing goes from 90 back to 0.
-            rt.Angle = inversionFactor ? 0 : 90;
+            rt.Angle = isClosed ? 0 : 90;
             icon.RenderTransform = rt;
 
             // Animate Icon
@@ -202,33 +202,33 @@ namespace Adobe.SpectrumComponents.Controls
             if (!IsEnabled)
                 return;
 
-            SpectrumAccordion openAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
+            SpectrumAccordion parentAccordion = SpectrumVisualTreeUtil.FindAscendant<SpectrumAccordion>(this);
 
-            if (openAccordion != null)
+            if (parentAccordion != null)
             {
                 // In Multiple mode the item never toggles and no Opened or Closed event is raised.
-                if (openAccordion.SelectionMode != ListViewSelectionMode.Multiple)
+                if (parentAccordion.SelectionMode != ListViewSelectionMode.Multiple)
                 {
                     if (IsSelected)
                     {
                         IsSelected = false;
                         // Switching to None after deselecting leaves no section selected.
-                        openAccordion.SelectionMode = ListViewSelectionMode.None;
+                        parentAccordion.SelectionMode = ListViewSelectionMode.None;
                     }
                     else
                     {
                         // Single mode is set before selecting, so any other open section is
                         // deselected and only one stays open.
-                        openAccordion.SelectionMode = ListViewSelectionMode.Single;
+                        parentAccordion.SelectionMode = ListViewSelectionMode.Single;
                         IsSelected = true;
                     }
 
-                    SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, openAccordion.Items.IndexOf(this));
+                    SpectrumAccordionEventArgs args = new SpectrumAccordionEventArgs(this, parentAccordion.Items.IndexOf(this));
 
                     if (IsSelected)
-                        openAccordion.InvokeSectionOpened(args);
+                        parentAccordion.InvokeSectionOpened(args);
                     else
-                        openAccordion.InvokeSectionClosed(args);
+                        parentAccordion.InvokeSectionClosed(args);
                 }
             }
         }
