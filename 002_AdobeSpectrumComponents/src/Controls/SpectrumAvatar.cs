@@ -58,10 +58,10 @@ namespace Adobe.SpectrumComponents.Controls
         public object Convert(object value, Type targetType, object parameter, string language)
         {
             double input = (double)value;
-            double deduce = (double)parameter;
+            double deduction = (double)parameter;
 
             // return only multiple of 4 value
-            return ((int)Math.Round(input - deduce) / 4) * 4;
+            return ((int)Math.Round(input - deduction) / 4) * 4;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
