@@ -175,11 +175,11 @@ namespace Adobe.SpectrumComponents.Controls
                 // A Delete or Back that actually removed a character means the user is trimming
                 // the text. Completion then only accepts an exact-length match, so the removed
                 // suffix is not immediately typed back.
-                var isFinished = !wasLastKeyPressHandled && (this.lastKeyPressed == VirtualKey.Delete || this.lastKeyPressed == VirtualKey.Back);
+                var isTrimming = !wasLastKeyPressHandled && (this.lastKeyPressed == VirtualKey.Delete || this.lastKeyPressed == VirtualKey.Back);
                 // Set before any further TextChanged, so the deletion check applies to only the
                 // first change after the key press.
                 this.wasLastKeyPressHandled = true;
-                var shouldSearchWholeString = string.IsNullOrEmpty(textField.Text) || isFinished;
+                var shouldSearchWholeString = string.IsNullOrEmpty(textField.Text) || isTrimming;
 
                 // Items are matched case-insensitively by prefix. Items that are not
                 // ContentControls, or have null Content, match only empty text.
