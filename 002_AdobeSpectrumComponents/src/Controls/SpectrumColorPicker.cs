@@ -331,22 +331,19 @@ namespace Adobe.SpectrumComponents.Controls
             switch (ConstantChannel)
             {
                 case SpectrumColorPickerConstantChannel.Hue:
-                    Windows.UI.Color color = ColorConverter.FromHsv(constantValue * 360, 1, 1, 1);
-                    this.color = color;
+                    color = ColorConverter.FromHsv(constantValue * 360, 1, 1, 1);
                     hsvCanvas.Invalidate();
                     break;
                 case SpectrumColorPickerConstantChannel.Saturation:
                     // Saturation is a white overlay whose alpha falls as saturation rises: 0.25
                     // gives alpha 191, the opacity of the white wash.
                     color = Windows.UI.Color.FromArgb((byte)((1 - constantValue) * 255), 255, 255, 255);
-                    this.color = color;
                     hsvCanvas.Invalidate();
                     break;
                 case SpectrumColorPickerConstantChannel.Brightness:
                     // Brightness is a black overlay; 0.25 gives alpha 191, so low brightness
                     // darkens the field.
                     color = Windows.UI.Color.FromArgb((byte)((1 - constantValue) * 255), 0, 0, 0);
-                    this.color = color;
                     hsvCanvas.Invalidate();
                     break;
                 case SpectrumColorPickerConstantChannel.Red:
