@@ -212,7 +212,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // Empty string rather than null, so callers can use StartsWith and Length without null
             // checks.
-            return ((element as ContentControl) is ContentControl item) && item.Content is object ? item.Content.ToString() : string.Empty;
+            return (element is ContentControl item) && item.Content is object ? item.Content.ToString() : string.Empty;
         }
 
         void CommitEditBoxValue()
@@ -325,8 +325,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            var item = SelectedItem as ContentControl;
-            TextValue = GetText(item);
+            TextValue = GetText(SelectedItem);
             UpdateTextField(TextValue);
 
         }
