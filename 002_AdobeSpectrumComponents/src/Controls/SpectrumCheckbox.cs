@@ -22,7 +22,7 @@ namespace Adobe.SpectrumComponents.Controls
                 {
                     // Quiet and error share one update call, so each change re-evaluates both
                     // flags together.
-                    ((d as SpectrumCheckbox))?.UpdateColors();
+                    (d as SpectrumCheckbox)?.UpdateColors();
                 }));
 
         internal static readonly DependencyProperty SelectedBorderHoverProperty =
