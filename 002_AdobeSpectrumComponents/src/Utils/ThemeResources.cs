@@ -9,7 +9,7 @@ namespace Adobe.SpectrumComponents.Utils
     /// </summary>
     internal static class ThemeResources
     {
-        static bool initalized = false;
+        static bool isLoaded = false;
         static string lightThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Light/SpectrumThemeLight.xaml";
         static string lightestThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Lightest/SpectrumThemeLightest.xaml";
         static string darkThemeSource = "ms-appx:///Adobe.SpectrumComponents/Themes/Dark/SpectrumThemeDark.xaml";
@@ -70,19 +70,19 @@ namespace Adobe.SpectrumComponents.Utils
         /// </summary>
         static void Load()
         {
-            if (!initalized)
+            if (!isLoaded)
             {
                 // Order matters: theme colours first, then desktop sizes, then styles, so the
                 // styles can resolve both through the merged dictionaries.
-                ResourceDictionary lightThemeResource = new ResourceDictionary();
-                Application.LoadComponent(lightThemeResource, new Uri(GetCurrentThemePath(), UriKind.RelativeOrAbsolute));
-                Application.Current.Resources.MergedDictionaries.Add(lightThemeResource);
-                themeDictionary = lightThemeResource;
+                ResourceDictionary themeResource = new ResourceDictionary();
+                Application.LoadComponent(themeResource, new Uri(GetCurrentThemePath(), UriKind.RelativeOrAbsolute));
+                Application.Current.Resources.MergedDictionaries.Add(themeResource);
+                themeDictionary = themeResource;
 
-                ResourceDictionary csresource = new ResourceDictionary();
-                Application.LoadComponent(csresource, new Uri(GetCurrentResourcePath(), UriKind.RelativeOrAbsolute));
-                Application.Current.Resources.MergedDictionaries.Add(csresource);
-                sizeDictionary = csresource;
+                ResourceDictionary sizeResource = new ResourceDictionary();
+                Application.LoadComponent(sizeResource, new Uri(GetCurrentResourcePath(), UriKind.RelativeOrAbsolute));
+                Application.Current.Resources.MergedDictionaries.Add(sizeResource);
+                sizeDictionary = sizeResource;
 
                 ResourceDictionary spectrumStyles = new ResourceDictionary();
                 Application.LoadComponent(spectrumStyles, new Uri("ms-appx:///Adobe.SpectrumComponents/SpectrumStyles.xaml", UriKind.RelativeOrAbsolute));
@@ -91,7 +91,7 @@ namespace Adobe.SpectrumComponents.Utils
 
                 // Set only after all three loads succeed, so a failed load is retried on the next
                 // call.
-                initalized = true;
+                isLoaded = true;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Adobe.SpectrumComponents.Utils
                 }
             }
             themeDictionary = sizeDictionary = stylesDictionary = null;
-            initalized = false;
+            isLoaded = false;
             Load();
         }
     }
