@@ -11,7 +11,7 @@ public class FoundationTests
     [Fact]
     public void InvertConverterConvertBackUndoesConvert()
     {
-        var c = new SpectrumInvertConverter2();
+        var c = new InvertConverter();
         Assert.Equal(2.5, c.ConvertBack(c.Convert(2.5, null, null, null), null, null, null));
         Assert.Equal(true, c.ConvertBack(c.Convert(true, null, null, null), null, null, null));
         Assert.Equal("a", c.ConvertBack("a", null, null, null));
@@ -40,7 +40,7 @@ public class FoundationTests
     [Fact]
     public void BoolToVisibilityInverseCollapsesOnlyOnTrue()
     {
-        var c = new SpectrumBoolToVisibilityInverseConverter2();
+        var c = new BoolToVisibilityInverseConverter();
         Assert.Equal(Visibility.Collapsed, c.Convert(true, null, null, null));
         Assert.Equal(Visibility.Visible, c.Convert("true", null, null, null));
         Assert.Equal(true, c.ConvertBack(Visibility.Collapsed, null, null, null));
@@ -62,10 +62,10 @@ public class FoundationTests
     {
         Assert.Equal(7.0, new AddConverter().Convert(5.0, null, 2.0, null));
         Assert.Equal(5.0, new AddConverter().ConvertBack(7.0, null, 2.0, null));
-        Assert.Equal(4.0, new SpectrumIntegerDecrementConverter2().Convert(5.0, null, 1.0, null));
-        Assert.Equal(5.0, new SpectrumIntegerDecrementConverter2().ConvertBack(4.0, null, 1.0, null));
-        Assert.Equal(6.0, new SpectrumDoubleMultiplierConverter2().Convert(3.0, null, 2.0, null));
-        Assert.Equal(3.0, new SpectrumDoubleMultiplierConverter2().ConvertBack(6.0, null, 2.0, null));
+        Assert.Equal(4.0, new IntegerDecrementConverter().Convert(5.0, null, 1.0, null));
+        Assert.Equal(5.0, new IntegerDecrementConverter().ConvertBack(4.0, null, 1.0, null));
+        Assert.Equal(6.0, new DoubleMultiplierConverter().Convert(3.0, null, 2.0, null));
+        Assert.Equal(3.0, new DoubleMultiplierConverter().ConvertBack(6.0, null, 2.0, null));
         Assert.Equal(15.0, new ScaleConverter().Convert(10.0, null, 1.5, null));
     }
 
@@ -81,15 +81,15 @@ public class FoundationTests
     [Fact]
     public void FocusThicknessShrinksEachSideUnlessItWouldGoNegative()
     {
-        var t = (Thickness)new SpectrumFocusThicknessConverter2().Convert(new Thickness(5, 2, 5, 3), null, 3.0, null);
+        var t = (Thickness)new FocusThicknessConverter().Convert(new Thickness(5, 2, 5, 3), null, 3.0, null);
         Assert.Equal(new Thickness(2, 2, 2, 0), t);
-        Assert.Equal(new Thickness(4), new SpectrumDoubleToThicknessConverter2().Convert(4.0, null, null, null));
+        Assert.Equal(new Thickness(4), new DoubleToThicknessConverter().Convert(4.0, null, null, null));
     }
 
     [Fact]
     public void TabHeaderConverterPicksByParameter()
     {
-        var c = new SpectrumTabHeaderConverter2();
+        var c = new TabHeaderConverter();
         var icon = new Uri("ms-appx:///icon.png");
         Assert.Equal("Tab", c.Convert(Tuple.Create(icon, "Tab"), null, "1", null));
         Assert.Equal(icon, c.Convert(Tuple.Create(icon, "Tab"), null, "0", null));
@@ -103,7 +103,7 @@ public class FoundationTests
         var hex = new ColorValueToHexConverter();
         var color = (SpectrumColor2)hex.ConvertBack("#80102030", null, null, null);
         Assert.Equal("#80102030", hex.Convert(color, null, null, null));
-        var toColor = new SpectrumColorToColorConverter2();
+        var toColor = new ColorToColorConverter();
         Assert.Equal(Color.FromArgb(0x80, 0x10, 0x20, 0x30), toColor.Convert(color, null, null, null));
         Assert.Equal("#80102030", ((SpectrumColor2)toColor.ConvertBack(Color.FromArgb(0x80, 0x10, 0x20, 0x30), null, null, null)).ToHex());
     }
@@ -111,7 +111,7 @@ public class FoundationTests
     [Fact]
     public void FieldlabelVisibilityShowsTheNamedPositionOfThePublicEnum()
     {
-        var c = new SpectrumFieldlabelVisibilityConverter2();
+        var c = new FieldlabelVisibilityConverter();
         Assert.Equal(Visibility.Visible, c.Convert(SpectrumLabelPosition.Side, null, "Side", null));
         Assert.Equal(Visibility.Collapsed, c.Convert(SpectrumLabelPosition.Side, null, "Top", null));
     }

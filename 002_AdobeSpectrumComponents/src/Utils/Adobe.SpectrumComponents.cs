@@ -256,7 +256,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumBoolToVisibilityInverseConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumBoolToVisibilityInverseConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumBoolToVisibilityInverseConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new BoolToVisibilityInverseConverter();
         /// <summary>
         /// This Convert goes through the same IValueConverter signature as
         /// SpectrumBoolToVisibilityConverter, so the two converters can be swapped in a binding.
@@ -287,7 +287,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumDoubleMultiplierConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumDoubleMultiplierConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleMultiplierConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new DoubleMultiplierConverter();
         /// <summary>
         /// The parameter argument comes from the binding's ConverterParameter and reaches Convert
         /// as an object, not a double.
@@ -303,7 +303,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumDoubleToThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumDoubleToThicknessConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumDoubleToThicknessConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new DoubleToThicknessConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
@@ -315,7 +315,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumFieldlabelVisibilityConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumFieldlabelVisibilityConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFieldlabelVisibilityConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new FieldlabelVisibilityConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
@@ -327,7 +327,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumFocusThicknessConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumFocusThicknessConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumFocusThicknessConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new FocusThicknessConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
@@ -339,7 +339,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumIntegerDecrementConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumIntegerDecrementConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumIntegerDecrementConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new IntegerDecrementConverter();
         /// <summary>
         /// The increment and decrement converters share the IValueConverter shape, so one can stand
         /// in for the other in a binding.
@@ -367,7 +367,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumInvertConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumInvertConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumInvertConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new InvertConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }
@@ -403,7 +403,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
     public sealed partial class SpectrumTabHeaderConverter : global::Windows.UI.Xaml.Data.IValueConverter, global::Windows.Foundation.IStringable
     {
         public partial SpectrumTabHeaderConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new SpectrumTabHeaderConverter2();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new TabHeaderConverter();
         public object Convert(object value, global::System.Type targetType, object parameter, string language) { return converter.Convert(value, targetType, parameter, language); }
         public object ConvertBack(object value, global::System.Type targetType, object parameter, string language) { return converter.ConvertBack(value, targetType, parameter, language); }
         string global::Windows.Foundation.IStringable.ToString() { return GetType().FullName; }

@@ -5,7 +5,7 @@ using Adobe.SpectrumComponents.Utils.Enums;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumFieldlabelVisibilityConverter2 : IValueConverter
+    internal sealed class FieldlabelVisibilityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {

@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumFocusThicknessConverter2 : IValueConverter
+    internal sealed class FocusThicknessConverter : IValueConverter
     {
         /// <summary>
         /// Each side shrinks by the parameter unless that would go negative, in which case it keeps

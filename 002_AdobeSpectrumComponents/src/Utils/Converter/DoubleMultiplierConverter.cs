@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumDoubleMultiplierConverter2 : IValueConverter
+    internal sealed class DoubleMultiplierConverter : IValueConverter
     {
         /// <summary>
         /// Value and parameter must both be boxed doubles, not XAML text: 3 with parameter 2 gives

@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumIntegerDecrementConverter2 : IValueConverter
+    internal sealed class IntegerDecrementConverter : IValueConverter
     {
         /// <summary>
         /// Value and parameter are boxed doubles: 5 with parameter 1 gives 4, and ConvertBack adds

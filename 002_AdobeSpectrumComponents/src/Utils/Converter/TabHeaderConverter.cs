@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumTabHeaderConverter2 : IValueConverter
+    internal sealed class TabHeaderConverter : IValueConverter
     {
         /// <summary>
         /// Parameter "1" returns the tuple's string, "0" its Uri, and any other parameter a

@@ -5,7 +5,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumColorToColorConverter2 : IValueConverter
+    internal sealed class ColorToColorConverter : IValueConverter
     {
         /// <summary>
         /// Converts between SpectrumColor2 and a Windows Color both ways; a null value throws on

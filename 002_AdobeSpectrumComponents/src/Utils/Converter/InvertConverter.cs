@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class SpectrumInvertConverter2 : IValueConverter
+    internal sealed class InvertConverter : IValueConverter
     {
         /// <summary>
         /// Negates a double and flips a bool; any other value, including null, is returned
