@@ -237,7 +237,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
         /// parameterless.
         /// </summary>
         public partial SpectrumBoolToVisibilityConverter();
-        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new InverseBoolToVisibilityConverter();
+        private readonly global::Windows.UI.Xaml.Data.IValueConverter converter = new BoolToVisibilityConverter();
         /// <summary>
         /// Convert receives the target type as a TypeName, not a System.Type, because this is the
         /// Windows Runtime IValueConverter signature.

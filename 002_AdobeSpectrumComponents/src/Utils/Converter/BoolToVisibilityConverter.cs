@@ -4,7 +4,7 @@ using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils.Converter
 {
-    internal sealed class InverseBoolToVisibilityConverter : IValueConverter
+    internal sealed class BoolToVisibilityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
