@@ -12,7 +12,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
             // gives about 0.502.
             var val = (byte)value;
             var mod = (Double)parameter;
-            return (Double)val / mod;
+            return val / mod;
         }
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {

@@ -17,7 +17,7 @@ namespace Adobe.SpectrumComponents.Utils.Converter
             {
                 double v = (double)value;
                 return -1 * v;
-            };
+            }
 
             if (value is bool)
             {
