@@ -26,8 +26,7 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
             monitor = new Rectangle();
             // A transparent fill, unlike no fill, keeps the rectangle hit-testable so it receives
             // pointer events.
-            SolidColorBrush b = new SolidColorBrush(Colors.Transparent);
-            monitor.Fill = b;
+            monitor.Fill = new SolidColorBrush(Colors.Transparent);
 
             // Makes the rectangle cover every row and column when the panel is a Grid.
             monitor.SetValue(Grid.ColumnSpanProperty, Int32.MaxValue - 1);
