@@ -37,11 +37,11 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
 				if (llP == 1.0) llP = 0.999999;
 
 				double delP = urP - llP;
-				double delnormalizedValue = normalizedValue - llP;
+				double delValue = normalizedValue - llP;
 
 				// Alpha is interpolated linearly between the two stops; with stops 0→0.2 and
 				// 1→1.0, a value of 0.5 gives about 0.6.
-				double eY = llX + ((urX - llX) * (delnormalizedValue / delP));
+				double eY = llX + ((urX - llX) * (delValue / delP));
 				// A lower stop at the top end pins alpha to 1.
 				if (Math.Abs(1 - llP) < 0.00001)
 				{
