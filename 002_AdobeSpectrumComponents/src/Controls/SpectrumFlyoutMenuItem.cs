@@ -1,20 +1,41 @@
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml;
-using System.Runtime.CompilerServices;
-using System;
-using Adobe.SpectrumComponents.Utils.Helpers;
-using Windows.UI;
-using Windows.UI.Core;
-using Windows.UI.Input;
-using Windows.UI.Xaml.Media;
-using Windows.Storage;
+#pragma warning disable 1591
 
 namespace Adobe.SpectrumComponents.Controls
 {
-    /// <summary>
-    /// Menu item with an extra Source URI, which is null until set.
-    /// </summary>
-    public sealed partial class SpectrumFlyoutMenuItem
-    {
-    }
+	using System;
+    using global::Windows.UI.Xaml;
+    using global::Windows.UI.Xaml.Controls;
+
+    #if VIEWOBJECTS_EXPORTS
+	[global::Windows.Foundation.Metadata.WebHostHidden]
+	#endif
+
+	public sealed partial class SpectrumFlyoutMenuItem : MenuFlyoutItem, ISpectrumFlyoutMenuItemClass
+	{
+		/// <summary>
+		/// Source Dependency Property Definition
+		/// </summary>
+		private static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(Uri), typeof(SpectrumFlyoutMenuItem), new PropertyMetadata(null));
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SpectrumFlyoutMenuItem" /> class.
+		/// </summary>
+		public SpectrumFlyoutMenuItem()
+		{
+			this.DefaultStyleKey = typeof(SpectrumFlyoutMenuItem);
+		}
+
+		#region ISpectrumFlyoutMenuItemClass implementation
+
+		/// <summary>
+		/// Gets or sets the Source property
+		/// </summary>
+		public Uri Source
+		{
+			get { return (Uri)GetValue(SourceProperty); }
+			set { SetValue(SourceProperty, value); }
+		}
+
+		#endregion
+	}
 }
