@@ -1,48 +1,72 @@
-using Windows.Foundation;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Popups;
-using Windows.UI.Xaml.Controls.Primitives;
-using Adobe.SpectrumComponents.Utils.Helpers;
+using Adobe.SpectrumComponents.Utils;
+using Windows.UI.Xaml.Media;
 
 namespace Adobe.SpectrumComponents.Controls
 {
     /// <summary>
-    /// Spectrum Rule is a control which shows a rule / line seperator. This is used for lines which 
-    /// go horizontally across the screen
+    /// A horizontal rule whose thickness, colour and corner radius come from the theme according to
+    /// Variant. Only the medium-scale resources are read.
     /// </summary>
-    public sealed partial class SpectrumRule
+    public sealed partial class SpectrumRule : Grid
     {
-        #region Dependency Properties
-
-        #region Variant
-
-        internal static readonly DependencyProperty VariantProperty
-            = DependencyProperty.Register("Variant",
-                typeof(SpectrumRuleVariant),
-                typeof(SpectrumRule),
-                new PropertyMetadata(SpectrumRuleVariant.Large, (d, e) =>
-                {
-                    SpectrumRule rule = d as SpectrumRule;
-
-                    // This is a static callback, so the cast assumes the property is only ever set on a
-                    // SpectrumRule.
-                    rule.OnVariantPropertyChanged(e);
-                }));
-
         /// <summary>
-        /// Gets or sets Variant for SpectrumRule -large , medium or small
+        /// No DefaultStyleKey is set, so this Grid has no template of its own.
         /// </summary>
-        public SpectrumRuleVariant Variant
+        public SpectrumRule()
         {
-            get => (SpectrumRuleVariant)GetValue(VariantProperty);
-            set => SetValue(VariantProperty, value);
+            // Large is also the metadata default, so setting it raises no change; the theme values
+            // of the default variant are applied here instead.
+            Update();
+            SpectrumThemeManager.ThemeChanged += OnThemeChanged;
+            SpectrumThemeManager.ScaleChanged += OnThemeChanged;
+            SpectrumThemeManager.ReleaseWhenUnloaded(this, OnThemeChanged, OnThemeChanged);
         }
 
-        #endregion Variant
+        private void OnThemeChanged(object sender, RoutedEventArgs e)
+        {
+            Update();
+        }
 
-        #endregion Dependency Properties
+        private void Update()
+        {
+            switch (this.Variant)
+            {
+                case SpectrumRuleVariant.Large:
+
+                    this.Background = ThemeResources.GetValue("SpectrumRuleLargeScaleMediumBackgroundColor") as Brush;
+                    this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleLargeScaleMediumBorderRadius");
+                    this.Height = (double)ThemeResources.GetValue("SpectrumRuleLargeScaleMediumHeight");
+
+                    break;
+
+                case SpectrumRuleVariant.Medium:
+
+                    this.Background = ThemeResources.GetValue("SpectrumRuleMediumScaleMediumBackgroundColor") as Brush;
+                    this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleMediumScaleMediumBorderRadius");
+                    this.Height = (double)ThemeResources.GetValue("SpectrumRuleMediumScaleMediumHeight");
+
+                    break;
+
+                case SpectrumRuleVariant.Small:
+
+                    this.Background = ThemeResources.GetValue("SpectrumRuleSmallScaleMediumBackgroundColor") as Brush;
+                    this.CornerRadius = (CornerRadius)ThemeResources.GetValue("SpectrumRuleSmallScaleMediumBorderRadius");
+                    this.Height = (double)ThemeResources.GetValue("SpectrumRuleSmallScaleMediumHeight");
+
+                    break;
+
+            }
+
+        }
+
+        private void OnVariantPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            // The values are boxed enums, so != compares references and is true for every change
+            // raised.
+            if (e.OldValue != e.NewValue)
+                Update();
+        }
     }
 }
