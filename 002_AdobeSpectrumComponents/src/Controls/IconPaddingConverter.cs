@@ -13,13 +13,13 @@ namespace Adobe.SpectrumComponents.Controls
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            bool quiteState = (bool)value;
+            bool quietState = (bool)value;
             double left, right;
-            var borderThickness = quiteState
+            var borderThickness = quietState
                 ? (Thickness)ThemeResources.GetValue("SpectrumActionButtonQuietDimensionsBorderSize")
                 : (Thickness)ThemeResources.GetValue("SpectrumActionButtonDefaultDimensionsBorderSize");
 
-            var iconPadding = quiteState
+            var iconPadding = quietState
                 ? (Thickness)ThemeResources.GetValue("SpectrumActionButtonQuietDimensionsIconPadding")
                 : (Thickness)ThemeResources.GetValue("SpectrumActionButtonDefaultDimensionsIconPadding");
 

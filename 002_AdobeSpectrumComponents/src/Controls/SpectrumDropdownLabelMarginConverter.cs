@@ -11,39 +11,39 @@ namespace Adobe.SpectrumComponents.Controls
 		public object Convert(object value, global::System.Type targetType, object parameter, string language)
 		{
 			string inputParameter = (string)parameter;
-			Utils.Enums.SpectrumLabelPosition ParentLabelGapLocation = (Utils.Enums.SpectrumLabelPosition)value;
-			global::Windows.UI.Xaml.Thickness LabelMargin = new global::Windows.UI.Xaml.Thickness(0);
+			Utils.Enums.SpectrumLabelPosition labelPosition = (Utils.Enums.SpectrumLabelPosition)value;
+			global::Windows.UI.Xaml.Thickness labelMargin = new global::Windows.UI.Xaml.Thickness(0);
 
 			if (string.Equals(inputParameter, "False"))
 			{
 				var tempLabelGap = (global::Windows.UI.Xaml.Thickness)Utils.ThemeResources.GetValue("SpectrumDropdownDefaultDimensionsLabelGap");
 
-				if (ParentLabelGapLocation == Utils.Enums.SpectrumLabelPosition.Side)
+				if (labelPosition == Utils.Enums.SpectrumLabelPosition.Side)
 				{
-					LabelMargin.Right = tempLabelGap.Right - 1;
+					labelMargin.Right = tempLabelGap.Right - 1;
 				}
 				else
 				{
 					// 5 for Bottom
-					LabelMargin.Bottom = tempLabelGap.Bottom - 5;
+					labelMargin.Bottom = tempLabelGap.Bottom - 5;
 				}
 			}
 			else
 			{
 				var tempLabelGap = (global::Windows.UI.Xaml.Thickness)Utils.ThemeResources.GetValue("SpectrumDropdownQuietDimensionsLabelGap");
 
-				if (ParentLabelGapLocation == Utils.Enums.SpectrumLabelPosition.Side)
+				if (labelPosition == Utils.Enums.SpectrumLabelPosition.Side)
 				{
-					LabelMargin.Right = tempLabelGap.Right;
+					labelMargin.Right = tempLabelGap.Right;
 				}
 				else
 				{
 					// 4 for Bottom
-					LabelMargin.Bottom = tempLabelGap.Bottom - 4;
+					labelMargin.Bottom = tempLabelGap.Bottom - 4;
 				}
 			}
 
-			return LabelMargin;
+			return labelMargin;
 		}
 
 		public object ConvertBack(object value, global::System.Type targetType, object parameter, string language)
