@@ -116,12 +116,12 @@ namespace Adobe.SpectrumComponents.Controls
             // Maps the 12 edge cells of the 4x4 grid, visited in row-major order, to clockwise
             // patch order. The resulting layout is top row 0–3, right side 4–6, bottom row 9–6 and
             // left side 11–10.
-            int[] pointsconnectionOrder = new int[] { 0, 1, 2, 3, 11, 4, 10, 5, 9, 8, 7, 6 }; //clockwise connection
+            int[] pointsConnectionOrder = new int[] { 0, 1, 2, 3, 11, 4, 10, 5, 9, 8, 7, 6 }; //clockwise connection
 
             // The grid has three cells per side. For example, a 300×150 canvas gives 100×50 steps,
             // so the points sit at x 0, 100, 200, 300 and y 0, 50, 100, 150.
             float meshWidth = (float)ControlCanvas.Size.Width / 3;
-            float meshHeightRation = (float)ControlCanvas.Size.Height / 3;
+            float meshHeight = (float)ControlCanvas.Size.Height / 3;
 
             int patchCounter = 0;
 
@@ -137,8 +137,8 @@ namespace Adobe.SpectrumComponents.Controls
                     // patch takes only its edge points, which leaves exactly 12.
                     if (itemIndex != 5 && itemIndex != 6 && itemIndex != 9 && itemIndex != 10)
                     {
-                        index = pointsconnectionOrder[patchCounter];
-                        patchPoints[index] = new Vector2(j * meshWidth, i * meshHeightRation);
+                        index = pointsConnectionOrder[patchCounter];
+                        patchPoints[index] = new Vector2(j * meshWidth, i * meshHeight);
                         patchCounter++;
                     }
                 }
