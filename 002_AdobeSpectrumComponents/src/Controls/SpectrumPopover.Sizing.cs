@@ -35,32 +35,32 @@ namespace Adobe.SpectrumComponents.Controls
                 content.Width = CalculateWidth(content);
         }
 
-        private double CalculateHeight(FrameworkElement popoverProperties)
+        private double CalculateHeight(FrameworkElement popupContent)
         {
             double calculatedHeight = 0;
             double height;
-            double minHeight = popoverProperties.MinHeight;
-            double maxHeight = popoverProperties.MaxHeight;
+            double minHeight = popupContent.MinHeight;
+            double maxHeight = popupContent.MaxHeight;
             var bounds = Window.Current.Bounds;
             if (maxHeight > bounds.Height)
             {
                 maxHeight = bounds.Height - 50;
             }
 
-            if (popoverProperties.Height < minHeight)
+            if (popupContent.Height < minHeight)
             {
 
                 height = minHeight;
             }
-            else if (popoverProperties.Height > maxHeight)
+            else if (popupContent.Height > maxHeight)
             {
 
                 height = maxHeight;
             }
-            else if (double.IsNaN(popoverProperties.Height) == false)
+            else if (double.IsNaN(popupContent.Height) == false)
             {
 
-                height = popoverProperties.Height;
+                height = popupContent.Height;
             }
             else
             {
@@ -75,23 +75,23 @@ namespace Adobe.SpectrumComponents.Controls
             return calculatedHeight;
         }
 
-        private double CalculateWidth(FrameworkElement popoverProperties)
+        private double CalculateWidth(FrameworkElement popupContent)
         {
             Rect bounds = Window.Current.Bounds;
             double width;
-            double configuredMinWidth = popoverProperties.MinWidth;
-            double configuredMaxWidth = popoverProperties.MaxWidth;
-            if (double.IsNaN(popoverProperties.Width))
+            double configuredMinWidth = popupContent.MinWidth;
+            double configuredMaxWidth = popupContent.MaxWidth;
+            if (double.IsNaN(popupContent.Width))
             {
                 width = (!double.IsInfinity(configuredMaxWidth)) ? configuredMaxWidth : bounds.Width;
             }
-            else if (popoverProperties.Width < configuredMinWidth)
+            else if (popupContent.Width < configuredMinWidth)
             {
                 width = configuredMinWidth;
             }
             else
             {
-                width = popoverProperties.Width;
+                width = popupContent.Width;
             }
             return width;
         }

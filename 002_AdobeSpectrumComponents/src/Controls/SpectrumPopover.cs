@@ -288,19 +288,19 @@ namespace Adobe.SpectrumComponents.Controls
                 // Updating layout first makes the child's DesiredSize current, because both the
                 // space checks and the Top and Left offsets use it.
                 rootPopup.UpdateLayout();
-                var desiredheight = rootPopup.Child.DesiredSize.Height;
-                var desiredwidth = rootPopup.Child.DesiredSize.Width;
+                var desiredHeight = rootPopup.Child.DesiredSize.Height;
+                var desiredWidth = rootPopup.Child.DesiredSize.Width;
                 var placementMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(this);
                 var isDynamicPlacement = SpectrumPopoverProperties.GetIsDynamicPlacementEnabled(this);
-                var updatedPlacementmode =
+                var updatedPlacementMode =
                     isDynamicPlacement ? UpdatePositionIfNeeded() : placementMode;
-                switch (updatedPlacementmode)
+                switch (updatedPlacementMode)
                 {
                     case InternalPlacementMode.Left:
                         rootPopup.VerticalOffset = popupPosition.Y + popupOffset.Y;
                         // Left and Top subtract the popup size and the offset, so a positive
                         // offset always moves the popup away from the target.
-                        rootPopup.HorizontalOffset = popupPosition.X - desiredwidth - popupOffset.X;
+                        rootPopup.HorizontalOffset = popupPosition.X - desiredWidth - popupOffset.X;
                         break;
                     case InternalPlacementMode.Right:
                         rootPopup.VerticalOffset = popupPosition.Y + popupOffset.Y;
@@ -311,7 +311,7 @@ namespace Adobe.SpectrumComponents.Controls
                         rootPopup.HorizontalOffset = popupPosition.X + popupOffset.X;
                         break;
                     case InternalPlacementMode.Top:
-                        rootPopup.VerticalOffset = popupPosition.Y - desiredheight - popupOffset.Y;
+                        rootPopup.VerticalOffset = popupPosition.Y - desiredHeight - popupOffset.Y;
                         rootPopup.HorizontalOffset = popupPosition.X + popupOffset.X;
                         break;
                     case InternalPlacementMode.Default:
