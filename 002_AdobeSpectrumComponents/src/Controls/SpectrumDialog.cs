@@ -58,7 +58,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// Gives the primary button keyboard focus when the dialog opens; does nothing if the
         /// template part was not found.
         /// </summary>
-        private void OnDialogOpenend(ContentDialog sender, ContentDialogOpenedEventArgs args)
+        private void OnDialogOpened(ContentDialog sender, ContentDialogOpenedEventArgs args)
         {
             if (primaryButton != null)
             {
@@ -206,7 +206,7 @@ namespace Adobe.SpectrumComponents.Controls
             SpectrumThemeManager.ScaleChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ThemeChanged += OnSpectrumThemeChanged;
             SpectrumThemeManager.ReleaseWhenUnloaded(this, OnSpectrumThemeChanged, OnSpectrumThemeChanged);
-            Opened += OnDialogOpenend;
+            Opened += OnDialogOpened;
             // The underlay exists only once the dialog is shown, and Escape is heard only while it
             // is open.
             Opened += (sender, args) =>
