@@ -26,8 +26,7 @@ namespace Adobe.SpectrumComponents.Controls
             left = iconPadding.Left - borderThickness.Left;
             right = iconPadding.Right - borderThickness.Right;
 
-            var awareles = new Thickness(left, 0, right, 0);
-            return awareles;
+            return new Thickness(left, 0, right, 0);
         }
 
         /// <summary>
