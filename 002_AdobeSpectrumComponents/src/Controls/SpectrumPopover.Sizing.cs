@@ -37,7 +37,6 @@ namespace Adobe.SpectrumComponents.Controls
 
         private double CalculateHeight(FrameworkElement popupContent)
         {
-            double calculatedHeight = 0;
             double height;
             double minHeight = popupContent.MinHeight;
             double maxHeight = popupContent.MaxHeight;
@@ -71,8 +70,7 @@ namespace Adobe.SpectrumComponents.Controls
 #else
             var computedHeight = height <= bounds.Height ? height : bounds.Height;
 #endif
-            calculatedHeight = computedHeight;
-            return calculatedHeight;
+            return computedHeight;
         }
 
         private double CalculateWidth(FrameworkElement popupContent)
