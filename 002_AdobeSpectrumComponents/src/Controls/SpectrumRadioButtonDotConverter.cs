@@ -16,10 +16,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            var widthX64Size = 24.0;
-            double currentParamX64 = double.Parse(parameter.ToString());
-            var outputX64 = (widthX64Size - currentParamX64) / 2;
-            return outputX64;
+            var boxWidth = 24.0;
+            double dotWidth = double.Parse(parameter.ToString());
+            return (boxWidth - dotWidth) / 2;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
