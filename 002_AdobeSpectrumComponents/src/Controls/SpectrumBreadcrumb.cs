@@ -123,7 +123,7 @@ new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<str
             for (i = 0; i < BreadcrumbItems.Count - 1; i++)
             {
                 SetItem(StackPanel.Children, BreadcrumbItems[i]);
-                SetSeperatorItem(StackPanel.Children);
+                SetSeparatorItem(StackPanel.Children);
             }
 
             SetItem(StackPanel.Children, BreadcrumbItems[i]);
@@ -173,7 +173,7 @@ new PropertyMetadata(null, (d, e) => ((SpectrumBreadcrumb)d).SetItems((IList<str
             collection.Add(item);
         }
 
-        private void SetSeperatorItem(Windows.UI.Xaml.Controls.UIElementCollection collection)
+        private void SetSeparatorItem(Windows.UI.Xaml.Controls.UIElementCollection collection)
         {
             collection.Add(new SpectrumBreadcrumbSeparator());
         }

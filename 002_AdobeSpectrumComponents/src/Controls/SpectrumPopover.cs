@@ -103,9 +103,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// Tries the preferred vertical side first, then the opposite one, and returns Default when
         /// neither fits.
         /// </summary>
-        private InternalPlacementMode TopOrBottom(InternalPlacementMode prefferedMode)
+        private InternalPlacementMode TopOrBottom(InternalPlacementMode preferredMode)
         {
-            return prefferedMode == InternalPlacementMode.Top
+            return preferredMode == InternalPlacementMode.Top
                 ? IsSpaceAvailableTop()
                     ? InternalPlacementMode.Top
                     : IsSpaceAvailableBottom() ? InternalPlacementMode.Bottom : InternalPlacementMode.Default
@@ -118,10 +118,10 @@ namespace Adobe.SpectrumComponents.Controls
         /// Horizontal counterpart of TopOrBottom: preferred side first, then the opposite one, else
         /// Default.
         /// </summary>
-        private InternalPlacementMode LeftOrRight(InternalPlacementMode prefferedMode)
+        private InternalPlacementMode LeftOrRight(InternalPlacementMode preferredMode)
         {
             var res = InternalPlacementMode.Default;
-            if (prefferedMode == InternalPlacementMode.Left)
+            if (preferredMode == InternalPlacementMode.Left)
             {
                 res = IsSpaceAvailableLeft()
                     ? InternalPlacementMode.Left

@@ -76,9 +76,9 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
         /// Returns the preferred side if it fits, otherwise the opposite side if that fits,
         /// otherwise Default to tell the caller that neither vertical side fits.
         /// </summary>
-        InternalPlacementMode TopOrBottom(InternalPlacementMode prefferedMode)
+        InternalPlacementMode TopOrBottom(InternalPlacementMode preferredMode)
         {
-            if (prefferedMode == InternalPlacementMode.Top)
+            if (preferredMode == InternalPlacementMode.Top)
             {
                 InternalPlacementMode oppositeMode = IsSpaceAvailableBottom() ? InternalPlacementMode.Bottom : InternalPlacementMode.Default;
                 return IsSpaceAvailableTop() ? InternalPlacementMode.Top : oppositeMode;
@@ -90,9 +90,9 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
             }
         }
 
-        InternalPlacementMode LeftOrRight(InternalPlacementMode prefferedMode)
+        InternalPlacementMode LeftOrRight(InternalPlacementMode preferredMode)
         {
-            if (prefferedMode == InternalPlacementMode.Left)
+            if (preferredMode == InternalPlacementMode.Left)
             {
                 InternalPlacementMode oppositeMode = IsSpaceAvailableRight() ? InternalPlacementMode.Right : InternalPlacementMode.Default;
                 return IsSpaceAvailableLeft() ? InternalPlacementMode.Left : oppositeMode;
@@ -113,11 +113,11 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
         {
             // Reads the placement mode from backgroundBorder, as PositionPopup does, so dynamic
             // placement starts from the same preferred side.
-            InternalPlacementMode prefferedMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
+            InternalPlacementMode preferredMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
 
-            InternalPlacementMode modeToBeUsed = prefferedMode;
+            InternalPlacementMode modeToBeUsed = preferredMode;
 
-            switch (prefferedMode)
+            switch (preferredMode)
             {
                 case InternalPlacementMode.Left:
                     modeToBeUsed = LeftOrRight(InternalPlacementMode.Left);
@@ -274,10 +274,10 @@ namespace Adobe.SpectrumComponents.Utils.Helpers
                 parentSize.Width = SpectrumNumberUtilities.IsApproximately(parent.ActualWidth, 0, 0.001f) ? parent.DesiredSize.Width : parent.ActualWidth;
                 parentSize.Height = SpectrumNumberUtilities.IsApproximately(parent.ActualHeight, 0, 0.001f) ? parent.DesiredSize.Height : parent.ActualHeight;
 
-                InternalPlacementMode prefferedMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
+                InternalPlacementMode preferredMode = (InternalPlacementMode)SpectrumPopoverProperties.GetPlacementMode(backgroundBorder);
                 bool isDynamicPlacement = SpectrumPopoverProperties.GetIsDynamicPlacementEnabled(backgroundBorder);
 
-                InternalPlacementMode modeToBeUsed = isDynamicPlacement ? UpdatePositionIfNeeded() : prefferedMode;
+                InternalPlacementMode modeToBeUsed = isDynamicPlacement ? UpdatePositionIfNeeded() : preferredMode;
 
                 switch (modeToBeUsed)
                 {
