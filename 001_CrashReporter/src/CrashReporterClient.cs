@@ -50,12 +50,11 @@ namespace CrashReporter
             // first, so tracing is skipped without error.
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside CrashReporterInitialize");
                 // Each trace write blocks the caller until the append completes, so entries land
                 // in call order.
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
 
             return CRHandler.Instance.CrashReporterInitialize(applicationLocale,
@@ -73,10 +72,9 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside ShowErrorMessageLastRun");
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
             CRHandler.Instance.ShowErrorMessageLastRun(allowDontAskButtons);
         }
@@ -85,14 +83,13 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside SetCRDisplayName");
                 // The display name and, below, the session id and locale are written to the trace
                 // verbatim, including a null value, which concatenation turns into an empty
                 // string.
                 lines1.Add("Display name passed: "+displayName);
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
             return CRHandler.Instance.SetCRDisplayName(displayName);
         }
@@ -100,11 +97,10 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside SetCRHighbeamSessionId");
                 lines1.Add("HighbeamSessionId is: "+hbSessionId);
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
 
             return CRHandler.Instance.SetCRHighbeamSessionId(hbSessionId);
@@ -113,11 +109,10 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside SetCRLocale");
                 lines1.Add("Applocale is: " + appLocale);
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
 
             return CRHandler.Instance.SetCRLocale(appLocale);
@@ -126,10 +121,9 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside GetCRSessionId");
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
             return CRHandler.Instance.GetCRSessionId();
         }
@@ -138,10 +132,9 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside AddCRCustomData");
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
 
             // dataLength is passed through unchanged alongside customData and is not checked here
@@ -152,10 +145,9 @@ namespace CrashReporter
         {
             if (logFile != null)
             {
-                StorageFile temp = logFile;
                 var lines1 = new List<String>();
                 lines1.Add("Inside ClearCRSetting");
-                FileIO.AppendLinesAsync(temp, lines1).AsTask().Wait();
+                FileIO.AppendLinesAsync(logFile, lines1).AsTask().Wait();
             }
             return CRHandler.Instance.ClearCRSetting();
         }
